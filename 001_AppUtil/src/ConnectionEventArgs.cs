@@ -1,0 +1,13 @@
+using System;
+
+namespace AppUtil
+{
+    public class ConnectionEventArgs : EventArgs
+    {
+        public ConnectionEventArgs()
+        {
+
+        }
+
+    }
+}

@@ -1,0 +1,235 @@
+using System.Runtime.CompilerServices;
+using SharpDom.Attributes;
+
+namespace SharpDom.Tags
+{
+    /// <summary>
+    /// Models the level-five heading with the common core, language, mouse and keyboard event
+    /// attributes. Each property maps to one attribute type through GetAttr and SetAttr.
+    /// </summary>
+    public class TagH5 : IndexedTag
+    {
+        /// <summary>
+        /// StandardTag is passed because a heading holds content and has a closing tag.
+        /// </summary>
+        public TagH5()
+            : base("h5", EmptinessType.StandardTag)
+        {
+        }
+        public virtual string Id
+        {
+            get
+            {
+                return GetAttr<AttrId>();
+            }
+            set
+            {
+                SetAttr<AttrId>(value);
+            }
+        }
+        public virtual string Class
+        {
+            get
+            {
+                return GetAttr<AttrClass>();
+            }
+            set
+            {
+                SetAttr<AttrClass>(value);
+            }
+        }
+        public virtual string Style
+        {
+            get
+            {
+                return GetAttr<AttrStyle>();
+            }
+            set
+            {
+                SetAttr<AttrStyle>(value);
+            }
+        }
+        public virtual string Title
+        {
+            get
+            {
+                return GetAttr<AttrTitle>();
+            }
+            set
+            {
+                SetAttr<AttrTitle>(value);
+            }
+        }
+        public virtual LangCode Lang
+        {
+            get
+            {
+                return GetAttr<AttrLang>();
+            }
+            set
+            {
+                SetAttr<AttrLang>(value);
+            }
+        }
+        public virtual string XmlLang
+        {
+            get
+            {
+                return GetAttr<AttrXmlLang>();
+            }
+            set
+            {
+                SetAttr<AttrXmlLang>(value);
+            }
+        }
+        /// <summary>
+        /// Dir is nullable, so null stands for a direction left unset, matching the default in
+        /// attr.
+        /// </summary>
+        public virtual Dir? Dir
+        {
+            get
+            {
+                return GetAttr<AttrDir>();
+            }
+            set
+            {
+                SetAttr<AttrDir>(value);
+            }
+        }
+        public virtual string OnClick
+        {
+            get
+            {
+                return GetAttr<AttrOnClick>();
+            }
+            set
+            {
+                SetAttr<AttrOnClick>(value);
+            }
+        }
+        public virtual string OnDblClick
+        {
+            get
+            {
+                return GetAttr<AttrOnDblClick>();
+            }
+            set
+            {
+                SetAttr<AttrOnDblClick>(value);
+            }
+        }
+        public virtual string OnMouseDown
+        {
+            get
+            {
+                return GetAttr<AttrOnMouseDown>();
+            }
+            set
+            {
+                SetAttr<AttrOnMouseDown>(value);
+            }
+        }
+        public virtual string OnMouseUp
+        {
+            get
+            {
+                return GetAttr<AttrOnMouseUp>();
+            }
+            set
+            {
+                SetAttr<AttrOnMouseUp>(value);
+            }
+        }
+        public virtual string OnMouseOver
+        {
+            get
+            {
+                return GetAttr<AttrOnMouseOver>();
+            }
+            set
+            {
+                SetAttr<AttrOnMouseOver>(value);
+            }
+        }
+        public virtual string OnMouseMove
+        {
+            get
+            {
+                return GetAttr<AttrOnMouseMove>();
+            }
+            set
+            {
+                SetAttr<AttrOnMouseMove>(value);
+            }
+        }
+        public virtual string OnMouseOut
+        {
+            get
+            {
+                return GetAttr<AttrOnMouseOut>();
+            }
+            set
+            {
+                SetAttr<AttrOnMouseOut>(value);
+            }
+        }
+        public virtual string OnKeyPress
+        {
+            get
+            {
+                return GetAttr<AttrOnKeyPress>();
+            }
+            set
+            {
+                SetAttr<AttrOnKeyPress>(value);
+            }
+        }
+        public virtual string OnKeyDown
+        {
+            get
+            {
+                return GetAttr<AttrOnKeyDown>();
+            }
+            set
+            {
+                SetAttr<AttrOnKeyDown>(value);
+            }
+        }
+        public virtual string OnKeyUp
+        {
+            get
+            {
+                return GetAttr<AttrOnKeyUp>();
+            }
+            set
+            {
+                SetAttr<AttrOnKeyUp>(value);
+            }
+        }
+        public virtual IndexedTag attr(string id = null, string @class = null, string style = null, string title = null, LangCode lang = null, string xmllang = null, Dir? dir = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null)
+        {
+            // Every property is assigned, including those whose argument was left out; their
+            // setters receive null, so each call writes the whole attribute set. Because the
+            // properties are virtual, an override in a subclass runs here too.
+            Id = id;
+            Class = @class;
+            Style = style;
+            Title = title;
+            Lang = lang;
+            XmlLang = xmllang;
+            Dir = dir;
+            OnClick = onclick;
+            OnDblClick = ondblclick;
+            OnMouseDown = onmousedown;
+            OnMouseUp = onmouseup;
+            OnMouseOver = onmouseover;
+            OnMouseMove = onmousemove;
+            OnMouseOut = onmouseout;
+            OnKeyPress = onkeypress;
+            OnKeyDown = onkeydown;
+            OnKeyUp = onkeyup;
+            return this;
+        }
+    }
+}

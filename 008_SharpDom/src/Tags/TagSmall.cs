@@ -1,0 +1,76 @@
+using SharpDom.Attributes;
+
+namespace SharpDom.Tags
+{
+    /// <summary>
+    /// Represents a Html small element.
+    /// </summary>
+    public class TagSmall : IndexedTag
+    {
+        /// <summary>
+        /// A standard tag, so it is written with separate opening and closing tags and may hold
+        /// content.
+        /// </summary>
+        public TagSmall()
+            : base("small", EmptinessType.StandardTag)
+        { }
+
+        /// <summary>
+        /// Every property maps to a typed attribute class through GetAttr and SetAttr. Assigning a
+        /// null or empty value yields a null attribute through that class's conversion, which
+        /// removes or omits the attribute.
+        /// </summary>
+        public virtual string Id { get { return GetAttr<AttrId>(); } set { SetAttr<AttrId>(value); } }
+        public virtual string Class { get { return GetAttr<AttrClass>(); } set { SetAttr<AttrClass>(value); } }
+        public virtual string Style { get { return GetAttr<AttrStyle>(); } set { SetAttr<AttrStyle>(value); } }
+        public virtual string Title { get { return GetAttr<AttrTitle>(); } set { SetAttr<AttrTitle>(value); } }
+        /// <summary>
+        /// LangCode is a reference type, so null here means no lang attribute.
+        /// </summary>
+        public virtual LangCode Lang { get { return GetAttr<AttrLang>(); } set { SetAttr<AttrLang>(value); } }
+        public virtual string XmlLang { get { return GetAttr<AttrXmlLang>(); } set { SetAttr<AttrXmlLang>(value); } }
+        /// <summary>
+        /// Nullable, so a missing dir attribute reads back as null.
+        /// </summary>
+        public virtual Dir? Dir { get { return GetAttr<AttrDir>(); } set { SetAttr<AttrDir>(value); } }
+        public virtual string OnClick { get { return GetAttr<AttrOnClick>(); } set { SetAttr<AttrOnClick>(value); } }
+        public virtual string OnDblClick { get { return GetAttr<AttrOnDblClick>(); } set { SetAttr<AttrOnDblClick>(value); } }
+        public virtual string OnMouseDown { get { return GetAttr<AttrOnMouseDown>(); } set { SetAttr<AttrOnMouseDown>(value); } }
+        public virtual string OnMouseUp { get { return GetAttr<AttrOnMouseUp>(); } set { SetAttr<AttrOnMouseUp>(value); } }
+        public virtual string OnMouseOver { get { return GetAttr<AttrOnMouseOver>(); } set { SetAttr<AttrOnMouseOver>(value); } }
+        public virtual string OnMouseMove { get { return GetAttr<AttrOnMouseMove>(); } set { SetAttr<AttrOnMouseMove>(value); } }
+        public virtual string OnMouseOut { get { return GetAttr<AttrOnMouseOut>(); } set { SetAttr<AttrOnMouseOut>(value); } }
+        public virtual string OnKeyPress { get { return GetAttr<AttrOnKeyPress>(); } set { SetAttr<AttrOnKeyPress>(value); } }
+        public virtual string OnKeyDown { get { return GetAttr<AttrOnKeyDown>(); } set { SetAttr<AttrOnKeyDown>(value); } }
+        public virtual string OnKeyUp { get { return GetAttr<AttrOnKeyUp>(); } set { SetAttr<AttrOnKeyUp>(value); } }
+
+        /// <summary>
+        /// This sets every attribute at once. Any argument left out defaults to null and clears
+        /// that attribute, so a call that passes only id also wipes any class, style or handlers
+        /// set earlier.
+        /// </summary>
+        public virtual IndexedTag attr(string id = null, string @class = null, string style = null, string title = null, LangCode lang = null, string xmllang = null, Dir? dir = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null)
+        {
+            Id = id;
+            Class = @class;
+            Style = style;
+            Title = title;
+            Lang = lang;
+            XmlLang = xmllang;
+            Dir = dir;
+            OnClick = onclick;
+            OnDblClick = ondblclick;
+            OnMouseDown = onmousedown;
+            OnMouseUp = onmouseup;
+            OnMouseOver = onmouseover;
+            OnMouseMove = onmousemove;
+            OnMouseOut = onmouseout;
+            OnKeyPress = onkeypress;
+            OnKeyDown = onkeydown;
+            OnKeyUp = onkeyup;
+            // Returns the same instance, typed as IndexedTag, so chained calls lose the
+            // TagSmall-specific members.
+            return this;
+        }
+    }
+}

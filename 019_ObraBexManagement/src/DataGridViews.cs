@@ -1,0 +1,14 @@
+namespace ObraBex.Management
+{
+    /// <summary>
+    /// Its ToString() name is matched against the stored ViewName, so renaming a member breaks the
+    /// lookup.
+    /// </summary>
+    public enum DataGridViews
+    {
+        None = 0,
+        User = 1,
+        TemplateClient = 2,
+        TemplateDatabase = 3,
+    }
+}

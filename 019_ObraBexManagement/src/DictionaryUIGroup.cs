@@ -1,0 +1,27 @@
+using System;
+
+namespace ObraBex.Management
+{
+    /// <summary>
+    /// This Enumeration is used to define Groups for UI Variables<br/>
+    /// database model GroupDictionaryUIs<br/>
+    /// </summary>    
+    public enum DictionaryUIGroup
+    {
+        /// <summary>
+        /// 0 means no group, and the grouping is used to sort dictionary UI entries.
+        /// </summary>
+        None = 0,
+        Controller = 1,
+        Action = 2,
+        Field = 3,
+        Message = 4,
+        Module = 5,
+        Button = 6,
+        Label = 7,
+        Text = 8,
+        Title = 9,
+        Enumeration = 10,
+        Help = 11
+    }
+}

@@ -1,0 +1,9 @@
+namespace LorvaNix.Helper
+{
+    public class ActionResult
+    {
+        public ActionResult()
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
+    public partial class CheckAddHostEvcRequestType {
+
+        private ManagedObjectReference _thisField;
+
+        private HostConnectSpec cnxSpecField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public HostConnectSpec cnxSpec {
+            get {
+                return this.cnxSpecField;
+            }
+            set {
+                this.cnxSpecField = value;
+            }
+        }
+    }
+}

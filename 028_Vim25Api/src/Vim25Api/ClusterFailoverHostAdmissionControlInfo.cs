@@ -1,0 +1,29 @@
+namespace Vim25Api {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ServiceModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ClusterFailoverHostAdmissionControlInfo : ClusterDasAdmissionControlInfo {
+        
+        private ClusterFailoverHostAdmissionControlInfoHostStatus[] hostStatusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("hostStatus", Order=0)]
+        public ClusterFailoverHostAdmissionControlInfoHostStatus[] hostStatus {
+            get {
+                return this.hostStatusField;
+            }
+            set {
+                this.hostStatusField = value;
+            }
+        }
+    }
+}

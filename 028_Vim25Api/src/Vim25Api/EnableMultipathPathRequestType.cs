@@ -1,0 +1,23 @@
+namespace Vim25Api {
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("svcutil", "4.0.30319.1")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(Namespace = "urn:vim25")]
+    [System.Diagnostics.DebuggerStepThrough]
+    public class EnableMultipathPathRequestType {
+        private Vim25Api.ManagedObjectReference _thisField;
+        private string pathNameField;
+
+        [System.Xml.Serialization.XmlElement(Order = 0)]
+        public Vim25Api.ManagedObjectReference _this {
+            get { return _thisField; }
+            set { _thisField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElement(Order = 1)]
+        public string pathName {
+            get { return pathNameField; }
+            set { pathNameField = value; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Vim25Api {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostMultipathStateInfo : DynamicData {
+        
+        private HostMultipathStateInfoPath[] pathField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("path", Order=0)]
+        public HostMultipathStateInfoPath[] path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace Vim25Api {
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("svcutil", "4.0.30319.1")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(Namespace = "urn:vim25")]
+    [System.Diagnostics.DebuggerStepThrough]
+    public class UpdateInternetScsiDiscoveryPropertiesRequestType {
+        private Vim25Api.ManagedObjectReference _thisField;
+        private string iScsiHbaDeviceField;
+        private Vim25Api.HostInternetScsiHbaDiscoveryProperties discoveryPropertiesField;
+
+        [System.Xml.Serialization.XmlElement(Order = 0)]
+        public Vim25Api.ManagedObjectReference _this {
+            get { return _thisField; }
+            set { _thisField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElement(Order = 1)]
+        public string iScsiHbaDevice {
+            get { return iScsiHbaDeviceField; }
+            set { iScsiHbaDeviceField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElement(Order = 2)]
+        public Vim25Api.HostInternetScsiHbaDiscoveryProperties discoveryProperties {
+            get { return discoveryPropertiesField; }
+            set { discoveryPropertiesField = value; }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+namespace Vim25Api
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class VirtualMachineSerialInfo : VirtualMachineTargetInfo {
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,27 @@
+namespace evteto.vim25
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="CheckProfileCompliance_TaskResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
+    public class CheckProfileCompliance_TaskResponse
+    {
+        
+        [MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
+        public evteto.vim25.ManagedObjectReference returnval;
+        
+        public CheckProfileCompliance_TaskResponse()
+        {
+        }
+        
+        public CheckProfileCompliance_TaskResponse(evteto.vim25.ManagedObjectReference returnval)
+        {
+            this.returnval = returnval;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace evteto.vim25
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="DissociateProfile", WrapperNamespace="urn:vim25", IsWrapped=true)]
+    public class DissociateProfileRequest
+    {
+        
+        [MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
+        public evteto.vim25.ManagedObjectReference _this;
+        
+        [MessageBodyMemberAttribute(Namespace="urn:vim25", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("entity")]
+        public evteto.vim25.ManagedObjectReference[] entity;
+        
+        public DissociateProfileRequest()
+        {
+        }
+        
+        public DissociateProfileRequest(evteto.vim25.ManagedObjectReference _this, evteto.vim25.ManagedObjectReference[] entity)
+        {
+            this._this = _this;
+            this.entity = entity;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace evteto.vim25 {
+  /// <remarks/>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+  [System.SerializableAttribute()]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  public class QueryVsanStatisticsRequestType {
+    private ManagedObjectReference _thisField;
+
+    private string[] labelsField;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    public ManagedObjectReference _this {
+      get {
+        return this._thisField;
+      }
+      set {
+        this._thisField = value;
+      }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("labels", Order=1)]
+    public string[] labels {
+      get {
+        return this.labelsField;
+      }
+      set {
+        this.labelsField = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,28 @@
+namespace evteto.vim25
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="RetrieveHostCustomizationsForProfileResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
+    public class RetrieveHostCustomizationsForProfileResponse
+    {
+        
+        [MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public evteto.vim25.StructuredCustomizations[] returnval;
+        
+        public RetrieveHostCustomizationsForProfileResponse()
+        {
+        }
+        
+        public RetrieveHostCustomizationsForProfileResponse(evteto.vim25.StructuredCustomizations[] returnval)
+        {
+            this.returnval = returnval;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace evteto.vim25
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="RetrieveHostCustomizations", WrapperNamespace="urn:vim25", IsWrapped=true)]
+    public class RetrieveHostCustomizationsRequest
+    {
+        
+        [MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
+        public evteto.vim25.ManagedObjectReference _this;
+        
+        [MessageBodyMemberAttribute(Namespace="urn:vim25", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("hosts")]
+        public evteto.vim25.ManagedObjectReference[] hosts;
+        
+        public RetrieveHostCustomizationsRequest()
+        {
+        }
+        
+        public RetrieveHostCustomizationsRequest(evteto.vim25.ManagedObjectReference _this, evteto.vim25.ManagedObjectReference[] hosts)
+        {
+            this._this = _this;
+            this.hosts = hosts;
+        }
+    }
+}

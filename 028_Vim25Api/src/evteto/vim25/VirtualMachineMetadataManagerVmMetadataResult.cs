@@ -1,0 +1,51 @@
+using evteto.vim25;
+
+
+namespace evteto.vim25 {
+	using System;
+	using System.IO.Compression;
+	using System.Xml.Serialization;
+	using System.Xml;
+	using System.Diagnostics;
+	using System.CodeDom.Compiler;
+	using System.ServiceModel;
+		
+	#region ManagedTypes
+	
+    [System.Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class VirtualMachineMetadataManagerVmMetadataResult : DynamicData {
+        
+        private VirtualMachineMetadataManagerVmMetadata vmMetadataField;
+        
+        private LocalizedMethodFault errorField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public VirtualMachineMetadataManagerVmMetadata vmMetadata {
+            get {
+                return this.vmMetadataField;
+            }
+            set {
+                this.vmMetadataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public LocalizedMethodFault error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+
+    }
+	
+	#endregion
+
+
+}
