@@ -133,7 +133,7 @@ namespace SharpDom.Tags
 		public virtual IndexedTag attr(
 			string id = null, string @class = null, string style = null,
 			string title = null, LangCode lang = null, string xmllang = null,
-			SharpDom.Tags.Dir? dir = null, string onclick = null,
+			Dir? dir = null, string onclick = null,
 			string ondblclick = null, string onmousedown = null,
 			string onmouseup = null, string onmouseover = null,
 			string onmousemove = null, string onmouseout = null,

@@ -61,7 +61,7 @@ using Attributes;
 		/// The value is used in the Form Fields component. 
 		/// It specifies the control is unavailable in some way.
         /// </summary>
-        public virtual Attributes.Disabled? Disabled
+        public virtual Disabled? Disabled
 		{
 			// Disabled and ReadOnly are nullable enumeration values rather than bools.
 			get { return GetAttr<AttrDisabled>(); }
@@ -73,7 +73,7 @@ using Attributes;
 		/// The value is used in the Form Fields component. 
 		/// It specifies the control's value is not read-write.
         /// </summary>
-        public virtual Attributes.ReadOnly? ReadOnly
+        public virtual ReadOnly? ReadOnly
 		{
 			get { return GetAttr<AttrReadOnly>(); }
 			set { SetAttr<AttrReadOnly>(value);  }
@@ -166,7 +166,7 @@ using Attributes;
         /// Gets or sets the attribute value.
 		/// The value specifies the Direction of the tag.
         /// </summary>
-        public virtual Attributes.Dir? Dir
+        public virtual Dir? Dir
 		{
 			get { return GetAttr<AttrDir>(); }
 			set { SetAttr<AttrDir>(value);  }
@@ -331,8 +331,8 @@ using Attributes;
     string name=null, 
     int? rows=null, 
     int? cols=null, 
-    Attributes.Disabled? disabled=null, 
-    Attributes.ReadOnly? @readonly=null, 
+    Disabled? disabled=null, 
+    ReadOnly? @readonly=null, 
     string onselect=null, 
     string onchange=null, 
     string id=null, 
@@ -341,7 +341,7 @@ using Attributes;
     string title=null, 
     LangCode lang=null, 
     string xmllang=null, 
-    Attributes.Dir? dir=null, 
+    Dir? dir=null, 
     string onclick=null, 
     string ondblclick=null, 
     string onmousedown=null, 

@@ -1,0 +1,81 @@
+using SharpDom.Attributes;
+
+namespace SharpDom.Tags
+{
+    /// <summary>
+    /// Represents a Html td element: a table data cell.
+    /// </summary>
+    public class TagTd : IndexedTag
+    {
+        /// <summary>
+        /// A standard tag, written with opening and closing tags around its content.
+        /// </summary>
+        public TagTd()
+            : base("td", EmptinessType.StandardTag)
+        { }
+
+        public virtual string Abbr { get { return GetAttr<AttrAbbr>(); } set { SetAttr<AttrAbbr>(value); } }
+        public virtual string Axis { get { return GetAttr<AttrAxis>(); } set { SetAttr<AttrAxis>(value); } }
+        public virtual string Headers { get { return GetAttr<AttrHeaders>(); } set { SetAttr<AttrHeaders>(value); } }
+        public virtual Scope? Scope { get { return GetAttr<AttrScope>(); } set { SetAttr<AttrScope>(value); } }
+        public virtual int? RowSpan { get { return GetAttr<AttrRowSpan>(); } set { SetAttr<AttrRowSpan>(value); } }
+        public virtual int? ColSpan { get { return GetAttr<AttrColSpan>(); } set { SetAttr<AttrColSpan>(value); } }
+        public virtual string Id { get { return GetAttr<AttrId>(); } set { SetAttr<AttrId>(value); } }
+        public virtual string Class { get { return GetAttr<AttrClass>(); } set { SetAttr<AttrClass>(value); } }
+        public virtual string Style { get { return GetAttr<AttrStyle>(); } set { SetAttr<AttrStyle>(value); } }
+        public virtual string Title { get { return GetAttr<AttrTitle>(); } set { SetAttr<AttrTitle>(value); } }
+        public virtual LangCode Lang { get { return GetAttr<AttrLang>(); } set { SetAttr<AttrLang>(value); } }
+        public virtual string XmlLang { get { return GetAttr<AttrXmlLang>(); } set { SetAttr<AttrXmlLang>(value); } }
+        public virtual Dir? Dir { get { return GetAttr<AttrDir>(); } set { SetAttr<AttrDir>(value); } }
+        public virtual string OnClick { get { return GetAttr<AttrOnClick>(); } set { SetAttr<AttrOnClick>(value); } }
+        public virtual string OnDblClick { get { return GetAttr<AttrOnDblClick>(); } set { SetAttr<AttrOnDblClick>(value); } }
+        public virtual string OnMouseDown { get { return GetAttr<AttrOnMouseDown>(); } set { SetAttr<AttrOnMouseDown>(value); } }
+        public virtual string OnMouseUp { get { return GetAttr<AttrOnMouseUp>(); } set { SetAttr<AttrOnMouseUp>(value); } }
+        public virtual string OnMouseOver { get { return GetAttr<AttrOnMouseOver>(); } set { SetAttr<AttrOnMouseOver>(value); } }
+        public virtual string OnMouseMove { get { return GetAttr<AttrOnMouseMove>(); } set { SetAttr<AttrOnMouseMove>(value); } }
+        public virtual string OnMouseOut { get { return GetAttr<AttrOnMouseOut>(); } set { SetAttr<AttrOnMouseOut>(value); } }
+        public virtual string OnKeyPress { get { return GetAttr<AttrOnKeyPress>(); } set { SetAttr<AttrOnKeyPress>(value); } }
+        public virtual string OnKeyDown { get { return GetAttr<AttrOnKeyDown>(); } set { SetAttr<AttrOnKeyDown>(value); } }
+        public virtual string OnKeyUp { get { return GetAttr<AttrOnKeyUp>(); } set { SetAttr<AttrOnKeyUp>(value); } }
+        public virtual Align? Align { get { return GetAttr<AttrAlign>(); } set { SetAttr<AttrAlign>(value); } }
+        public virtual char? Char { get { return GetAttr<AttrChar>(); } set { SetAttr<AttrChar>(value); } }
+        public virtual Length CharOff { get { return GetAttr<AttrCharOff>(); } set { SetAttr<AttrCharOff>(value); } }
+        public virtual Valign? Valign { get { return GetAttr<AttrValign>(); } set { SetAttr<AttrValign>(value); } }
+
+        /// <summary>
+        /// Sets every attribute; parameters not passed are null and clear earlier values.
+        /// The parameters come in the order of TagTh, because callers pass them by position.
+        /// </summary>
+        public virtual IndexedTag attr(string abbr = null, string axis = null, string headers = null, Scope? scope = null, int? rowspan = null, int? colspan = null, string id = null, string @class = null, string style = null, string title = null, LangCode lang = null, string xmllang = null, Dir? dir = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null, Align? align = null, char? @char = null, Length charoff = null, Valign? valign = null)
+        {
+            Abbr = abbr;
+            Axis = axis;
+            Headers = headers;
+            this.Scope = scope;
+            RowSpan = rowspan;
+            ColSpan = colspan;
+            Id = id;
+            Class = @class;
+            Style = style;
+            Title = title;
+            Lang = lang;
+            XmlLang = xmllang;
+            this.Dir = dir;
+            OnClick = onclick;
+            OnDblClick = ondblclick;
+            OnMouseDown = onmousedown;
+            OnMouseUp = onmouseup;
+            OnMouseOver = onmouseover;
+            OnMouseMove = onmousemove;
+            OnMouseOut = onmouseout;
+            OnKeyPress = onkeypress;
+            OnKeyDown = onkeydown;
+            OnKeyUp = onkeyup;
+            this.Align = align;
+            Char = @char;
+            CharOff = charoff;
+            this.Valign = valign;
+            return this;
+        }
+    }
+}
