@@ -24,7 +24,7 @@ namespace SharpDom.Attributes
 		/// Private, so the implicit conversion below is the only way to create one.
 		/// </summary>
 		private AttrXmlLang()
-			: base("xmllang")
+			: base("xml:lang")
 		{
 		}
 

@@ -3,7 +3,7 @@ namespace SharpDom.Attributes
 	internal class AttrXmlSpace : StringBasedAttribute
 	{
 		private AttrXmlSpace()
-			: base("xmlspace")
+			: base("xml:space")
 		{
 		}
 		

@@ -43,7 +43,7 @@ namespace SharpDom.Tags
             Title = title;
             Lang = lang;
             XmlLang = xmllang;
-            this.Dir = dir;
+            Dir = dir;
             OnClick = onclick;
             OnDblClick = ondblclick;
             OnMouseDown = onmousedown;

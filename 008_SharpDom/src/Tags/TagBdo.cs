@@ -30,7 +30,7 @@ namespace SharpDom.Tags
         {
             Lang = lang;
             XmlLang = xmllang;
-            this.Dir = dir;
+            Dir = dir;
             Id = id;
             Class = @class;
             Style = style;

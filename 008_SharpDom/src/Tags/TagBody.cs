@@ -47,7 +47,7 @@ namespace SharpDom.Tags
             Title = title;
             Lang = lang;
             XmlLang = xmllang;
-            this.Dir = dir;
+            Dir = dir;
             OnClick = onclick;
             OnDblClick = ondblclick;
             OnMouseDown = onmousedown;

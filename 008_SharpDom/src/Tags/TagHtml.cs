@@ -25,7 +25,7 @@ namespace SharpDom.Tags
         {
             Lang = lang;
             XmlLang = xmllang;
-            this.Dir = dir;
+            Dir = dir;
             return this;
         }
     }

@@ -52,7 +52,7 @@ namespace SharpDom.Tags
             Height = height;
             Width = width;
             UseMap = usemap;
-            this.IsMap = ismap;
+            IsMap = ismap;
             Id = id;
             Name = name;
             Class = @class;
@@ -60,7 +60,7 @@ namespace SharpDom.Tags
             Title = title;
             Lang = lang;
             XmlLang = xmllang;
-            this.Dir = dir;
+            Dir = dir;
             OnClick = onclick;
             OnDblClick = ondblclick;
             OnMouseDown = onmousedown;

@@ -41,14 +41,14 @@ namespace SharpDom.Tags
         public virtual IndexedTag attr(string cite = null, DateTime? datetime = null, string id = null, string @class = null, string style = null, string title = null, LangCode lang = null, string xmllang = null, Dir? dir = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null)
         {
             Cite = cite;
-            this.DateTime = datetime;
+            DateTime = datetime;
             Id = id;
             Class = @class;
             Style = style;
             Title = title;
             Lang = lang;
             XmlLang = xmllang;
-            this.Dir = dir;
+            Dir = dir;
             OnClick = onclick;
             OnDblClick = ondblclick;
             OnMouseDown = onmousedown;

@@ -25,10 +25,10 @@ namespace SharpDom.Tags
         /// </summary>
         public virtual IndexedTag attr(Charset charset = null, MimeType type = null, string src = null, Defer? defer = null, string xmlspace = null)
         {
-            this.Charset = charset;
+            Charset = charset;
             Type = type;
             Src = src;
-            this.Defer = defer;
+            Defer = defer;
             XmlSpace = xmlspace;
             return this;
         }

@@ -51,7 +51,7 @@ namespace SharpDom.Tags
             Abbr = abbr;
             Axis = axis;
             Headers = headers;
-            this.Scope = scope;
+            Scope = scope;
             RowSpan = rowspan;
             ColSpan = colspan;
             Id = id;
@@ -60,7 +60,7 @@ namespace SharpDom.Tags
             Title = title;
             Lang = lang;
             XmlLang = xmllang;
-            this.Dir = dir;
+            Dir = dir;
             OnClick = onclick;
             OnDblClick = ondblclick;
             OnMouseDown = onmousedown;
@@ -71,10 +71,10 @@ namespace SharpDom.Tags
             OnKeyPress = onkeypress;
             OnKeyDown = onkeydown;
             OnKeyUp = onkeyup;
-            this.Align = align;
+            Align = align;
             Char = @char;
             CharOff = charoff;
-            this.Valign = valign;
+            Valign = valign;
             return this;
         }
     }

@@ -47,7 +47,7 @@ namespace SharpDom.Tags
             Title = title;
             Lang = lang;
             XmlLang = xmllang;
-            this.Dir = dir;
+            Dir = dir;
             OnClick = onclick;
             OnDblClick = ondblclick;
             OnMouseDown = onmousedown;
@@ -58,10 +58,10 @@ namespace SharpDom.Tags
             OnKeyPress = onkeypress;
             OnKeyDown = onkeydown;
             OnKeyUp = onkeyup;
-            this.Align = align;
+            Align = align;
             Char = @char;
             CharOff = charoff;
-            this.Valign = valign;
+            Valign = valign;
             return this;
         }
     }
