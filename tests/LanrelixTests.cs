@@ -1,0 +1,123 @@
+using System;
+using System.Data;
+using System.IO;
+using LANRELIX;
+using LANRELIX.File;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// The LANRELIX core: .sconfig settings, the protocol, text and CSV files. One class, because
+    /// Settings.Configuration and Protocol are static.
+    /// </summary>
+    public class LanrelixTests : IDisposable
+    {
+        private readonly string Dir = Path.Combine(Path.GetTempPath(), "lanrelix-" + Guid.NewGuid().ToString("N"));
+
+        public LanrelixTests() { Directory.CreateDirectory(Dir); }
+
+        public void Dispose() { Directory.Delete(Dir, true); }
+
+        [Fact]
+        public void SconfigSettingsAreWrittenAndReadBackThroughTheConfigurationStores()
+        {
+            string file = Path.Combine(Dir, "app.sconfig");
+            var databases = new LANRELIX.Configuration.Database(file);
+            databases.Insert(new LANRELIX.Setting.Database { Name = "Test", Server = "db1", DatabaseName = "Main", UserName = "u" });
+            var smtp = new LANRELIX.Setting.SMTP { Name = "Test" };
+            smtp["Port"] = "587";           // a grid cell gives text
+            smtp["EnableSsl"] = true;
+            new LANRELIX.Configuration.SMTP(file).Insert(smtp);
+
+            var read = new LANRELIX.Configuration.Database(file).GetByName("Test");
+            Assert.Equal("db1", read.Server);
+            Assert.Contains("Initial Catalog=Main", read.ConnectionString);
+            Assert.True(new LANRELIX.Configuration.Database(file).ExistOne("Test"));
+            var readSmtp = new LANRELIX.Configuration.SMTP(file).GetByName("Test");
+            Assert.Equal(587, readSmtp.Port);
+            Assert.True(readSmtp.EnableSsl);
+
+            // A new Protocol setting takes SMTP from the entry named SettingName.
+            string oldFile = LANRELIX.Settings.Configuration.FileName, oldName = LANRELIX.Settings.Configuration.SettingName;
+            LANRELIX.Settings.Configuration.FileName = file;
+            LANRELIX.Settings.Configuration.SettingName = LANRELIX.Settings.SettingNames.Test.ToString();
+            try { Assert.Equal(587, new LANRELIX.Setting.Protocol().SMTP.Port); }
+            finally { LANRELIX.Settings.Configuration.FileName = oldFile; LANRELIX.Settings.Configuration.SettingName = oldName; }
+        }
+
+        [Fact]
+        public void StoreRenamesDeletesAndRefusesASecondItemOfOneName()
+        {
+            string file = Path.Combine(Dir, "app.sconfig");
+            var store = new LANRELIX.Configuration.Email(file);
+            store.Insert(new LANRELIX.Setting.EmailSimple { Name = "A", AddressTo = "a@x" });
+            new LANRELIX.Configuration.Database(file).Insert(new LANRELIX.Setting.Database { Name = "A" });
+            Assert.ThrowsAny<Exception>(() => store.Insert(new LANRELIX.Setting.EmailSimple { Name = "A" }));
+
+            var item = store.GetByName("A");
+            item.Name = "B";
+            store.Update(item, "A");
+            Assert.Null(store.GetByName("A"));
+            Assert.Equal("a@x", store.GetByName("B").AddressTo);
+
+            store.SaveAs(Path.Combine(Dir, "copy.sconfig"));
+            store.Delete("B");
+            Assert.Empty(store.GetAll());
+            // The other section stays, and the copy holds the state before Delete.
+            Assert.True(new LANRELIX.Configuration.Database(file).ExistOne("A"));
+            Assert.True(new LANRELIX.Configuration.Email(Path.Combine(Dir, "copy.sconfig")).ExistOne("B"));
+        }
+
+        [Fact]
+        public void ProtocolWriteAppendsAReadableEntryAndNeverThrows()
+        {
+            string oldPath = Protocol.Path;
+            Protocol.Path = Dir + Path.DirectorySeparatorChar;
+            try
+            {
+                try { throw new InvalidOperationException("outer", new ArgumentException("inner")); }
+                catch (Exception ex)
+                {
+                    Protocol.Write(ref ex, new LANRELIX.Setting.EmailSimple { Name = "Mail1" }, "while sending");
+                    Protocol.Write(ref ex);
+                }
+                string text = new Textfile(Protocol.Path + Protocol.FileName).Text;
+                Assert.Contains("outer", text);
+                Assert.Contains("inner", text);
+                Assert.Contains("while sending", text);
+                Assert.Contains("Name: Mail1", text);
+                Assert.Equal(2, text.Split(new[] { "InvalidOperationException" }, StringSplitOptions.None).Length - 1);
+
+                Protocol.Path = Path.Combine(Dir, "file.txt") + Path.DirectorySeparatorChar;
+                System.IO.File.WriteAllText(Path.Combine(Dir, "file.txt"), "");   // a file where the folder should be
+                Protocol.Write("no folder");
+            }
+            finally { Protocol.Path = oldPath; }
+        }
+
+        [Fact]
+        public void TextfileAndCsvReadWhatTheyWrote()
+        {
+            var text = new Textfile(Path.Combine(Dir, "a.txt"));
+            text.Write("one");
+            text.Write("two");
+            Assert.Equal("one" + Environment.NewLine + "two" + Environment.NewLine, text.Text);
+            text.OverWrite("three");
+            Assert.Equal("three", text.Text);
+
+            var table = new DataTable();
+            table.Columns.Add("Name");
+            table.Columns.Add("Note");
+            table.Rows.Add("Ann", "a;b \"c\"");
+            table.Rows.Add("Bob", "");
+            string csv = Path.Combine(Dir, "a.csv");
+            CSV.WriteDataTable(ref table, csv, true);
+            DataTable read = CSV.GetDataTable(csv, ";");
+            Assert.Equal(new[] { "Name", "Note" }, new[] { read.Columns[0].ColumnName, read.Columns[1].ColumnName });
+            Assert.Equal(2, read.Rows.Count);
+            Assert.Equal("a;b \"c\"", read.Rows[0]["Note"]);
+            Assert.Equal("Bob", CSV.GetDataTable(new StringReader("Name;Note\nBob;x"), ";").Rows[0]["Name"]);
+        }
+    }
+}
