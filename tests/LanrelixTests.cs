@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 using LANRELIX;
 using LANRELIX.File;
 using Xunit;
@@ -118,6 +120,47 @@ namespace BackEnd.Tests
             Assert.Equal(2, read.Rows.Count);
             Assert.Equal("a;b \"c\"", read.Rows[0]["Note"]);
             Assert.Equal("Bob", CSV.GetDataTable(new StringReader("Name;Note\nBob;x"), ";").Rows[0]["Name"]);
+        }
+    }
+
+    public class LanrelixVersioningTests : IDisposable
+    {
+        private readonly string Dir = Path.Combine(Path.GetTempPath(), "lanrelix-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+
+        public LanrelixVersioningTests() { Directory.CreateDirectory(Dir); }
+
+        public void Dispose() { Directory.Delete(Dir, true); }
+
+        private string AssemblyVersion()
+        {
+            return Regex.Match(System.IO.File.ReadAllText(Dir + "AssemblyInfoVersion.cs"), "AssemblyVersion\\(\"([^\"]+)\"\\)").Groups[1].Value;
+        }
+
+        [Fact]
+        public void ProgramWritesAVersionFileAfterTheDateRule()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LANRELIX.Versioning.exe");
+            var start = new ProcessStartInfo("mono", "\"" + exe + "\" path:" + Dir) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process program = Process.Start(start))
+            {
+                Assert.StartsWith("LANRELIX.Versioning", program.StandardOutput.ReadToEnd());
+                program.WaitForExit();
+            }
+            DateTime now = DateTime.UtcNow;
+            Assert.Equal(now.ToString("yy").TrimStart('0') + "." + now.Month + "." + now.Day + ".1", AssemblyVersion());
+        }
+
+        [Fact]
+        public void RevisionCountsTheBuildsOfTheDayAndRestartsOnAnotherDay()
+        {
+            LANRELIX.Versioning.Version.Write(Dir, "AssemblyInfoVersion.cs");
+            LANRELIX.Versioning.Version.Write(Dir, "AssemblyInfoVersion.cs");
+            Assert.EndsWith("." + DateTime.UtcNow.Day + ".2", AssemblyVersion());
+
+            int otherDay = DateTime.UtcNow.Day % 28 + 1;
+            System.IO.File.WriteAllText(Dir + "AssemblyInfoVersion.cs", "[assembly: AssemblyVersion(\"17.1." + otherDay + ".63\")]");
+            LANRELIX.Versioning.Version.Write(Dir, "AssemblyInfoVersion.cs");
+            Assert.EndsWith("." + DateTime.UtcNow.Day + ".1", AssemblyVersion());
         }
     }
 }
