@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using LANRELIX;
 using LANRELIX.File;
@@ -161,6 +162,67 @@ namespace BackEnd.Tests
             System.IO.File.WriteAllText(Dir + "AssemblyInfoVersion.cs", "[assembly: AssemblyVersion(\"17.1." + otherDay + ".63\")]");
             LANRELIX.Versioning.Version.Write(Dir, "AssemblyInfoVersion.cs");
             Assert.EndsWith("." + DateTime.UtcNow.Day + ".1", AssemblyVersion());
+        }
+    }
+
+    public class LanrelixIdeTests : IDisposable
+    {
+        private readonly string Dir = Path.Combine(Path.GetTempPath(), "lanrelix-" + Guid.NewGuid().ToString("N"));
+
+        public LanrelixIdeTests() { Directory.CreateDirectory(Dir); }
+
+        public void Dispose() { Directory.Delete(Dir, true); }
+
+        private static string Run(string program, string arguments, string folder)
+        {
+            var start = new ProcessStartInfo(program, arguments) { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process process = Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+
+        [Fact]
+        public void SolutionCreateBuildsTheFolderTreeFromTheTemplates()
+        {
+            // Solution.cs joins its paths with '\', which Mono takes as a separator with MONO_IOMAP=all; so the
+            // job runs in a small program of its own, started that way, with the App_Data templates beside it.
+            string bin = AppDomain.CurrentDomain.BaseDirectory, app = Path.Combine(Dir, "app"), work = Path.Combine(Dir, "work");
+            Directory.CreateDirectory(Path.Combine(app, "App_Data"));
+            foreach (string file in Directory.GetFiles(bin, "LANRELIX.*").Concat(Directory.GetFiles(Path.Combine(bin, "App_Data"))))
+            {
+                System.IO.File.Copy(file, file.Replace(bin.TrimEnd('/'), app));
+            }
+            System.IO.File.WriteAllText(Path.Combine(app, "Create.cs"), "class P { static void Main(string[] a) { var r = new LANRELIX.IDE.Solution().Create(\"Demo\", a[0]); System.Console.Write(r.Successful + r.Text); } }");
+            Run("mcs", "-r:LANRELIX.IDE.dll Create.cs", app);
+
+            Assert.StartsWith("True", Run("mono", "Create.exe " + work, app));
+            string demo = Path.Combine(work, "Demo");
+            Assert.True(Directory.Exists(Path.Combine(demo, "Document", "Demo.Documentation_Content", "Slide")));
+            Assert.True(Directory.Exists(Path.Combine(demo, "ToDo")));
+            string sln = Path.Combine(demo, "Source", "Demo.sln");
+            Assert.Matches("SolutionGuid = \\{[0-9a-f-]{36}\\}", System.IO.File.ReadAllText(sln));
+            Assert.Contains("AssemblyProduct(\"Demo\")", System.IO.File.ReadAllText(Path.Combine(demo, "Source", "AssemblyInfoBrand.cs")));
+            Assert.Contains("AssemblyVersion(", System.IO.File.ReadAllText(Path.Combine(demo, "Source", "AssemblyInfoVersion.cs")));
+            Assert.Contains("Demo.Documentation_Content\\Demo.content", System.IO.File.ReadAllText(Path.Combine(demo, "Document", "Demo.Documentation.shfbproj")));
+            Assert.Equal(System.IO.File.ReadAllBytes(Path.Combine(app, "App_Data", "ProjectDocument.pptx.template")), System.IO.File.ReadAllBytes(Path.Combine(demo, "Document", "Demo.pptx")));
+
+            // A second run keeps the files that exist (no overwrite flags).
+            System.IO.File.WriteAllText(sln, "edited");
+            Assert.Contains("File exists and not overwrite", Run("mono", "Create.exe " + work, app));
+            Assert.Equal("edited", System.IO.File.ReadAllText(sln));
+        }
+
+        [Fact]
+        public void SolutionCreateReportsAMissingNameAndFolderWithoutTouchingTheDisk()
+        {
+            var result = new LANRELIX.IDE.Solution().Create("", "");
+            Assert.False(result.Successful);
+            Assert.Contains("name is missing", result.Text);
+            Assert.Contains("folder is missing", result.Text);
         }
     }
 }
