@@ -14,6 +14,7 @@ namespace BackEnd.Tests
     /// The LANRELIX core: .sconfig settings, the protocol, text and CSV files. One class, because
     /// Settings.Configuration and Protocol are static.
     /// </summary>
+    [Collection("LANRELIX")]
     public class LanrelixTests : IDisposable
     {
         private readonly string Dir = Path.Combine(Path.GetTempPath(), "lanrelix-" + Guid.NewGuid().ToString("N"));
@@ -124,6 +125,7 @@ namespace BackEnd.Tests
         }
     }
 
+    [Collection("LANRELIX")]
     public class LanrelixVersioningTests : IDisposable
     {
         private readonly string Dir = Path.Combine(Path.GetTempPath(), "lanrelix-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
@@ -165,6 +167,7 @@ namespace BackEnd.Tests
         }
     }
 
+    [Collection("LANRELIX")]
     public class LanrelixIdeTests : IDisposable
     {
         private readonly string Dir = Path.Combine(Path.GetTempPath(), "lanrelix-" + Guid.NewGuid().ToString("N"));
@@ -223,6 +226,56 @@ namespace BackEnd.Tests
             Assert.False(result.Successful);
             Assert.Contains("name is missing", result.Text);
             Assert.Contains("folder is missing", result.Text);
+        }
+    }
+
+    [Collection("LANRELIX")]
+    public class LanrelixOpenDocumentFormatTests : IDisposable
+    {
+        private readonly string Dir = Path.Combine(Path.GetTempPath(), "lanrelix-" + Guid.NewGuid().ToString("N"));
+
+        public LanrelixOpenDocumentFormatTests() { Directory.CreateDirectory(Dir); }
+
+        public void Dispose() { Directory.Delete(Dir, true); }
+
+        [Fact]
+        public void WordDocumentIsWrittenAndItsTextReadBack()
+        {
+            string file = Path.Combine(Dir, "a.docx");
+            var document = new LANRELIX.OpenDocumentFormat.MSWord.Document(file);
+            document.AddText("Hello world");
+            document.AddTable(new[,] { { "Name", "City" }, { "Ann", "Bern" } });
+            document.Replace("world", "Bern");
+            Assert.False(document.BookmarkExist("Address"));
+            Assert.Contains("L0000002", Assert.ThrowsAny<Exception>(() => document.BookmarkAddTable(new[,] { { "x" } }, "Address")).Message);
+            document.Close();
+
+            var read = new LANRELIX.OpenDocumentFormat.MSWord.Document(file, false, LANRELIX.OpenDocumentFormat.MSWord.Types.Document);
+            string text = read.MyDocument.MainDocumentPart.Document.Body.InnerText;
+            read.Close();
+            Assert.Equal("NameCityAnnBernHello Bern", text);   // AddTable puts the table at the top
+        }
+
+        [Fact]
+        public void WorkbookIsWrittenAndItsCellsReadBack()
+        {
+            string file = Path.Combine(Dir, "a.xlsx");
+            var workbook = new LANRELIX.OpenDocumentFormat.XLS.XLSDocument();
+            workbook.Create(file);
+            workbook.MySheet.Add("Data");
+            workbook.MySheet.Add("Data");                      // a second sheet of one name gets a number
+            workbook.MySheet.SetCellValueString("Data", "A", 1, "Name");
+            workbook.MySheet.SetCellValueString("Data", "A", 2, "Ann");
+            workbook.MySheet.SetCellValueString("Data", "B", 2, "Bern");
+            workbook.Save();
+            workbook.Close();
+
+            var read = new LANRELIX.OpenDocumentFormat.XLS.XLSDocument(file, false);
+            Assert.Equal(new[] { "Data", "Data1" }, read.MySheet.GetSheetNames());
+            Assert.Equal("Bern", read.MySheet.GetCellValue("Data", "B2").Value);
+            Assert.Equal(new[] { "Name", "Ann" }, read.MySheet.GetDataColumn("Data", "A").Select(c => c.Value));
+            Assert.Null(read.MySheet.GetDataColumn("Other", "A"));
+            read.Close();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
                 // The file is read back from disk, so edits still held in the open package may not
                 // be in the bytes yet.
                 if (this.FileName.Length > 0)
-                    return File.ReadAllBytes(this.FileName);
+                    return System.IO.File.ReadAllBytes(this.FileName);
                 else
                     return null;
 
@@ -48,7 +48,7 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
 
         public Document(String pFile)
         {
-            if (!File.Exists(pFile))
+            if (!System.IO.File.Exists(pFile))
             {
                 // A missing file is first created with one empty body. It is disposed at the end
                 // of this block and then opened again below, so MyDocument ends up pointing at the
@@ -90,7 +90,7 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
             {
                 // Without a template, the empty default is passed to the Uri constructor below and
                 // that throws. The file must also already exist to be opened.
-                if (pFileTemplate.Length > 0) File.Copy(pFileTemplate, pFile, true);
+                if (pFileTemplate.Length > 0) System.IO.File.Copy(pFileTemplate, pFile, true);
 
                 Open(pFile, true, Types.Document);
 
@@ -141,7 +141,7 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
             try
             {
                 this.FileName = pToFile;
-                File.WriteAllBytes(pToFile, pBytes);
+                System.IO.File.WriteAllBytes(pToFile, pBytes);
                 Open(pToFile, pEdit, pType);
             }
             catch (Exception ex)

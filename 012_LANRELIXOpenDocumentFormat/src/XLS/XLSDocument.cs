@@ -332,7 +332,7 @@ namespace LANRELIX.OpenDocumentFormat.XLS
 
                     foreach (Row lRow in lWorkSheet.Worksheet.GetFirstChild<SheetData>().Elements<Row>())
                     {
-                        int lRowNr = (int)lRow.RowIndex;
+                        int lRowNr = (int)lRow.RowIndex.Value;
                         // Builds references like "B7" from the column letter and each row index;
                         // rows without a cell in that column are skipped.
                         lCellReference = pColumn + lRowNr;
