@@ -10,6 +10,7 @@ namespace LANRELIX
     {
         private static string _Path;
         private static string _FileName;
+        private static readonly object Lock = new object();
 
         /// <summary>
         /// Folder of the protocol file, ending with a separator. Taken from the Setting.Protocol entry
@@ -69,8 +70,11 @@ namespace LANRELIX
         {
             try
             {
-                System.IO.Directory.CreateDirectory(Path);
-                new File.Textfile(Path + FileName).Write(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\t" + pText);
+                lock (Lock)
+                {
+                    System.IO.Directory.CreateDirectory(Path);
+                    new File.Textfile(Path + FileName).Write(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\t" + pText);
+                }
             }
             catch { }
         }

@@ -39,6 +39,9 @@ namespace LANRELIX.File
             return GetAll().FirstOrDefault(i => i.Name == pName);
         }
 
+        /// <summary>
+        /// True if exactly one item has the name.
+        /// </summary>
         public bool ExistOne(string pName)
         {
             return GetAll().Count(i => i.Name == pName) == 1;
