@@ -1,6 +1,4 @@
 namespace Vim25Api {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class VimPortTypeClient : System.ServiceModel.ClientBase<VimPortType>, VimPortType {
         public ManagedObjectReference StageHostPatch_Task(ManagedObjectReference _this, string[] metaUrls, string[] bundleUrls, string[] vibUrls, HostPatchManagerPatchManagerOperationSpec spec) {
             StageHostPatch_TaskRequest inValue = new StageHostPatch_TaskRequest();

@@ -6,8 +6,6 @@ namespace Vim25Api {
     using System.CodeDom.Compiler;
     
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class VimPortTypeClient : System.ServiceModel.ClientBase<VimPortType>, VimPortType {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.ServiceModel;
 namespace Vim25Api {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class VimPortTypeClient : System.ServiceModel.ClientBase<Vim25Api.VimPortType>, Vim25Api.VimPortType {
         
         public void HostSetVStorageObjectControlFlags(Vim25Api.ManagedObjectReference _this, Vim25Api.ID id, Vim25Api.ManagedObjectReference datastore, string[] controlFlags) {

@@ -2,8 +2,6 @@ namespace Vim25Api {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class VimPortTypeClient : System.ServiceModel.ClientBase<VimPortType>, VimPortType {
         /// <remarks/>
         public PerfCounterInfo[] EndQueryPerfCounter(System.IAsyncResult result) {

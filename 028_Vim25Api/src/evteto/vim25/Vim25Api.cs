@@ -1,26 +1,4 @@
 namespace evteto.vim25{
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
-    public class ManagedObjectReference {
-        private string typeField;
-        private string valueField;
-
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string type {
-            get { return typeField; }
-            set { typeField = value; }
-        }
-
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value {
-            get { return valueField; }
-            set { valueField = value; }
-        }
-    }
 
     /// <summary dojoType="CreatePropertyCollectorRequestType">
     ///    This data object type encapsulates the parameter for the <code>PropertyCollector.CreatePropertyCollector</code> operation.

@@ -403,16 +403,6 @@ namespace evteto.vim25 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SetVStorageObjectControlFlagsResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
-    public partial class SetVStorageObjectControlFlagsResponse {
-        
-        public SetVStorageObjectControlFlagsResponse() {
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ClearVStorageObjectControlFlags", WrapperNamespace="urn:vim25", IsWrapped=true)]
     public partial class ClearVStorageObjectControlFlagsRequest {
         
@@ -437,16 +427,6 @@ namespace evteto.vim25 {
             this.id = id;
             this.datastore = datastore;
             this.controlFlags = controlFlags;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ClearVStorageObjectControlFlagsResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
-    public partial class ClearVStorageObjectControlFlagsResponse {
-        
-        public ClearVStorageObjectControlFlagsResponse() {
         }
     }
     
@@ -575,23 +555,6 @@ namespace evteto.vim25 {
             this.profile = profile;
             this.crypto = crypto;
             this.path = path;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDiskFromSnapshot_TaskResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
-    public partial class CreateDiskFromSnapshot_TaskResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
-        public ManagedObjectReference returnval;
-        
-        public CreateDiskFromSnapshot_TaskResponse() {
-        }
-        
-        public CreateDiskFromSnapshot_TaskResponse(ManagedObjectReference returnval) {
-            this.returnval = returnval;
         }
     }
     

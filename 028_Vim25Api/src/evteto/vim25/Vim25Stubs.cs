@@ -8,160 +8,6 @@ namespace evteto.vim25
 	[DebuggerStepThrough]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "GetAlarmStateResponse", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class GetAlarmStateResponse
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0), XmlElement("returnval")]
-		public AlarmState[] returnval;
-
-		public GetAlarmStateResponse()
-		{
-		}
-
-		public GetAlarmStateResponse(AlarmState[] returnval)
-		{
-			this.returnval = returnval;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "QueryAvailableDvsSpec", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class QueryAvailableDvsSpecRequest
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0)]
-		public ManagedObjectReference _this;
-
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 1)]
-		public bool recommended;
-
-		public QueryAvailableDvsSpecRequest()
-		{
-		}
-
-		public QueryAvailableDvsSpecRequest(ManagedObjectReference _this, bool recommended)
-		{
-			this._this = _this;
-			this.recommended = recommended;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "QueryAvailableDvsSpecResponse", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class QueryAvailableDvsSpecResponse
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0), XmlElement("returnval")]
-		public DistributedVirtualSwitchProductSpec[] returnval;
-
-		public QueryAvailableDvsSpecResponse()
-		{
-		}
-
-		public QueryAvailableDvsSpecResponse(DistributedVirtualSwitchProductSpec[] returnval)
-		{
-			this.returnval = returnval;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "QueryCompatibleHostForNewDvs", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class QueryCompatibleHostForNewDvsRequest
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0)]
-		public ManagedObjectReference _this;
-
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 1)]
-		public ManagedObjectReference container;
-
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 2)]
-		public bool recursive;
-
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 3)]
-		public DistributedVirtualSwitchProductSpec switchProductSpec;
-
-		public QueryCompatibleHostForNewDvsRequest()
-		{
-		}
-
-		public QueryCompatibleHostForNewDvsRequest(ManagedObjectReference _this, ManagedObjectReference container, bool recursive, DistributedVirtualSwitchProductSpec switchProductSpec)
-		{
-			this._this = _this;
-			this.container = container;
-			this.recursive = recursive;
-			this.switchProductSpec = switchProductSpec;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "QueryCompatibleHostForNewDvsResponse", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class QueryCompatibleHostForNewDvsResponse
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0), XmlElement("returnval")]
-		public ManagedObjectReference[] returnval;
-
-		public QueryCompatibleHostForNewDvsResponse()
-		{
-		}
-
-		public QueryCompatibleHostForNewDvsResponse(ManagedObjectReference[] returnval)
-		{
-			this.returnval = returnval;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "QueryCompatibleHostForExistingDvs", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class QueryCompatibleHostForExistingDvsRequest
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0)]
-		public ManagedObjectReference _this;
-
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 1)]
-		public ManagedObjectReference container;
-
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 2)]
-		public bool recursive;
-
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 3)]
-		public ManagedObjectReference dvs;
-
-		public QueryCompatibleHostForExistingDvsRequest()
-		{
-		}
-
-		public QueryCompatibleHostForExistingDvsRequest(ManagedObjectReference _this, ManagedObjectReference container, bool recursive, ManagedObjectReference dvs)
-		{
-			this._this = _this;
-			this.container = container;
-			this.recursive = recursive;
-			this.dvs = dvs;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "QueryCompatibleHostForExistingDvsResponse", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class QueryCompatibleHostForExistingDvsResponse
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0), XmlElement("returnval")]
-		public ManagedObjectReference[] returnval;
-
-		public QueryCompatibleHostForExistingDvsResponse()
-		{
-		}
-
-		public QueryCompatibleHostForExistingDvsResponse(ManagedObjectReference[] returnval)
-		{
-			this.returnval = returnval;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	[MessageContract(WrapperName = "QueryDvsCompatibleHostSpec", WrapperNamespace = "urn:vim25", IsWrapped = true)]
 	public class QueryDvsCompatibleHostSpecRequest
 	{
@@ -179,24 +25,6 @@ namespace evteto.vim25
 		{
 			this._this = _this;
 			this.switchProductSpec = switchProductSpec;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "QueryDvsCompatibleHostSpecResponse", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class QueryDvsCompatibleHostSpecResponse
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0), XmlElement("returnval")]
-		public DistributedVirtualSwitchHostProductSpec[] returnval;
-
-		public QueryDvsCompatibleHostSpecResponse()
-		{
-		}
-
-		public QueryDvsCompatibleHostSpecResponse(DistributedVirtualSwitchHostProductSpec[] returnval)
-		{
-			this.returnval = returnval;
 		}
 	}
 	[DebuggerStepThrough]
@@ -268,24 +96,6 @@ namespace evteto.vim25
 		{
 			this._this = _this;
 			this.hosts = hosts;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "RectifyDvsOnHost_TaskResponse", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class RectifyDvsOnHost_TaskResponse
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0)]
-		public ManagedObjectReference returnval;
-
-		public RectifyDvsOnHost_TaskResponse()
-		{
-		}
-
-		public RectifyDvsOnHost_TaskResponse(ManagedObjectReference returnval)
-		{
-			this.returnval = returnval;
 		}
 	}
 	[DebuggerStepThrough]
@@ -476,24 +286,6 @@ namespace evteto.vim25
 			this._this = _this;
 			this.keys = keys;
 			this.force = force;
-		}
-	}
-	[DebuggerStepThrough]
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[EditorBrowsable(EditorBrowsableState.Advanced)]
-	[MessageContract(WrapperName = "RemoveKeysResponse", WrapperNamespace = "urn:vim25", IsWrapped = true)]
-	public class RemoveKeysResponse
-	{
-		[MessageBodyMember(Namespace = "urn:vim25", Order = 0), XmlElement("returnval")]
-		public CryptoKeyResult[] returnval;
-
-		public RemoveKeysResponse()
-		{
-		}
-
-		public RemoveKeysResponse(CryptoKeyResult[] returnval)
-		{
-			this.returnval = returnval;
 		}
 	}
 	[DebuggerStepThrough]

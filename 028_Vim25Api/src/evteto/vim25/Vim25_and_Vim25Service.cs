@@ -348,50 +348,6 @@ namespace evteto.vim25 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class DatastoreVVolContainerFailoverPair : DynamicData {
-        
-        private string srcContainerField;
-        
-        private string tgtContainerField;
-        
-        private KeyValue[] vvolMappingField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string srcContainer {
-            get {
-                return this.srcContainerField;
-            }
-            set {
-                this.srcContainerField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string tgtContainer {
-            get {
-                return this.tgtContainerField;
-            }
-            set {
-                this.tgtContainerField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("vvolMapping", Order=2)]
-        public KeyValue[] vvolMapping {
-            get {
-                return this.vvolMappingField;
-            }
-            set {
-                this.vvolMappingField = value;
-            }
-        }
-    }
-    
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DatastoreExitMaintenanceModeRequestType {
         
         private ManagedObjectReference _thisField;
@@ -516,38 +472,6 @@ namespace evteto.vim25 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class DatastoreMountPathDatastorePair : DynamicData {
-        
-        private string oldMountPathField;
-        
-        private ManagedObjectReference datastoreField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string oldMountPath {
-            get {
-                return this.oldMountPathField;
-            }
-            set {
-                this.oldMountPathField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ManagedObjectReference datastore {
-            get {
-                return this.datastoreField;
-            }
-            set {
-                this.datastoreField = value;
-            }
-        }
-    }
-    
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class RefreshDatastoreStorageInfoRequestType {
         
         private ManagedObjectReference _thisField;
@@ -623,26 +547,6 @@ namespace evteto.vim25 {
             }
             set {
                 this.modifyField = value;
-            }
-        }
-    }
-    
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class DatacenterConfigSpec : DynamicData {
-        
-        private string defaultHardwareVersionKeyField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string defaultHardwareVersionKey {
-            get {
-                return this.defaultHardwareVersionKeyField;
-            }
-            set {
-                this.defaultHardwareVersionKeyField = value;
             }
         }
     }
@@ -947,118 +851,6 @@ namespace evteto.vim25 {
             }
             set {
                 this.itemField = value;
-            }
-        }
-    }
-    
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class CustomizationSpecItem : DynamicData {
-        
-        private CustomizationSpecInfo infoField;
-        
-        private CustomizationSpec specField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public CustomizationSpecInfo info {
-            get {
-                return this.infoField;
-            }
-            set {
-                this.infoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public CustomizationSpec spec {
-            get {
-                return this.specField;
-            }
-            set {
-                this.specField = value;
-            }
-        }
-    }
-    
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.1055.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class CustomizationSpecInfo : DynamicData {
-        
-        private string nameField;
-        
-        private string descriptionField;
-        
-        private string typeField;
-        
-        private string changeVersionField;
-        
-        private System.DateTime lastUpdateTimeField;
-        
-        private bool lastUpdateTimeFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string description {
-            get {
-                return this.descriptionField;
-            }
-            set {
-                this.descriptionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public string type {
-            get {
-                return this.typeField;
-            }
-            set {
-                this.typeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public string changeVersion {
-            get {
-                return this.changeVersionField;
-            }
-            set {
-                this.changeVersionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public System.DateTime lastUpdateTime {
-            get {
-                return this.lastUpdateTimeField;
-            }
-            set {
-                this.lastUpdateTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool lastUpdateTimeSpecified {
-            get {
-                return this.lastUpdateTimeFieldSpecified;
-            }
-            set {
-                this.lastUpdateTimeFieldSpecified = value;
             }
         }
     }

@@ -32,24 +32,6 @@ namespace evteto.vim25 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ReconfigurationSatisfiableResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
-    public partial class ReconfigurationSatisfiableResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute("returnval")]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
-        public evteto.vim25.VsanPolicySatisfiability[] returnval;
-        
-        public ReconfigurationSatisfiableResponse() {
-        }
-        
-        public ReconfigurationSatisfiableResponse(evteto.vim25.VsanPolicySatisfiability[] returnval) {
-            this.returnval = returnval;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CanProvisionObjects", WrapperNamespace="urn:vim25", IsWrapped=true)]
     public partial class CanProvisionObjectsRequest {
         
@@ -314,23 +296,6 @@ namespace evteto.vim25 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="InitializeDisks_TaskResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
-    public partial class InitializeDisks_TaskResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
-        public evteto.vim25.ManagedObjectReference returnval;
-        
-        public InitializeDisks_TaskResponse() {
-        }
-        
-        public InitializeDisks_TaskResponse(evteto.vim25.ManagedObjectReference returnval) {
-            this.returnval = returnval;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveDisk_Task", WrapperNamespace="urn:vim25", IsWrapped=true)]
     public partial class RemoveDisk_TaskRequest {
         
@@ -391,23 +356,6 @@ namespace evteto.vim25 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveDiskMapping_TaskResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
-    public partial class RemoveDiskMapping_TaskResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
-        public evteto.vim25.ManagedObjectReference returnval;
-        
-        public RemoveDiskMapping_TaskResponse() {
-        }
-        
-        public RemoveDiskMapping_TaskResponse(evteto.vim25.ManagedObjectReference returnval) {
-            this.returnval = returnval;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(WrapperName="UnmountDiskMapping_Task", WrapperNamespace="urn:vim25", IsWrapped=true)]
     public partial class UnmountDiskMapping_TaskRequest {
         
@@ -424,23 +372,6 @@ namespace evteto.vim25 {
         public UnmountDiskMapping_TaskRequest(evteto.vim25.ManagedObjectReference _this, evteto.vim25.VsanHostDiskMapping[] mapping) {
             this._this = _this;
             this.mapping = mapping;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UnmountDiskMapping_TaskResponse", WrapperNamespace="urn:vim25", IsWrapped=true)]
-    public partial class UnmountDiskMapping_TaskResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:vim25", Order=0)]
-        public evteto.vim25.ManagedObjectReference returnval;
-        
-        public UnmountDiskMapping_TaskResponse() {
-        }
-        
-        public UnmountDiskMapping_TaskResponse(evteto.vim25.ManagedObjectReference returnval) {
-            this.returnval = returnval;
         }
     }
     
