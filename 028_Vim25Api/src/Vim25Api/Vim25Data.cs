@@ -59,6 +59,9 @@ namespace Vim25Api {
     }
 
     [XmlType(Namespace="urn:vim25")]
+    public partial class RetrieveResult : DynamicData { public string token; [XmlElement("objects")] public ObjectContent[] objects; }
+
+    [XmlType(Namespace="urn:vim25")]
     public partial class TaskInfo : DynamicData {
         public string key; public ManagedObjectReference task; public string name; public string descriptionId; public ManagedObjectReference entity; public string entityName;
         [XmlElement("locked")] public ManagedObjectReference[] locked;

@@ -321,7 +321,6 @@ namespace Vim25Api {
     [XmlType(Namespace="urn:vim25")] public partial class ReplicationConfigSpec : DynamicData { }
     [XmlType(Namespace="urn:vim25")] public partial class ResourceConfigSpec : DynamicData { }
     [XmlType(Namespace="urn:vim25")] public partial class ResourcePoolRuntimeInfo : DynamicData { }
-    [XmlType(Namespace="urn:vim25")] public partial class RetrieveResult : DynamicData { }
     [XmlType(Namespace="urn:vim25")] public partial class RetrieveVStorageObjSpec : DynamicData { }
     [XmlType(Namespace="urn:vim25")] public partial class SDDCBase : DynamicData { }
     [XmlType(Namespace="urn:vim25")] public partial class ScheduledHardwareUpgradeInfo : DynamicData { }
