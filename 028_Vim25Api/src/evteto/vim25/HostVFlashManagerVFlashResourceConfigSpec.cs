@@ -1,2 +1,0 @@
-namespace evteto.vim25 {
-}

@@ -1,7 +1,0 @@
-namespace evteto.vim25
-{
-    using System.Xml.Serialization;
-    using System.ServiceModel;
-    using System.ComponentModel;
-    using System.Diagnostics;
-}

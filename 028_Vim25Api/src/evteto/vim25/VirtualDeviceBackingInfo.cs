@@ -1,7 +1,0 @@
-namespace evteto.vim25 {
-using System;
-using System.Diagnostics;
-using System.Xml.Serialization;
-using System.ComponentModel;
-using System.ServiceModel;
-}
