@@ -31,7 +31,10 @@ namespace CyveTor.Administrator
       var lPermission = false;
       switch (e.Action)
       {
-        case Actions.Create:
+        case Actions.Read:
+          base.OnDBActionPermission(sender, e);
+          return;
+        case Actions.Insert:
           {
             lPermission = this.PermissionCheck(CRUD.Create);
             // A user with read rights may create the record whose ID equals the user's own
@@ -43,18 +46,12 @@ namespace CyveTor.Administrator
 
             break;
           }
-        case Actions.CreateRange:
-          {
-            // Throws instead of adding a validation item, so the caller gets an exception for
-            // range inserts.
-            throw new Exception(Messages.NoAccess.ToString(), new Exception("Address insert use Module CyveTor.Management"));
-          }
         case Actions.Update:
           {
             lPermission = this.PermissionCheck(CRUD.Update);
             // Same rule for update: write rights on the own address are enough without general
             // update rights.
-            if (this.PermissionCheck(CRUD.Write) && this.UserThisApp.AddressID == e.Item.ID)
+            if (this.PermissionCheck(CRUD.UpdateOwner) && this.UserThisApp.AddressID == e.Item.ID)
             {
               lPermission = true;
             }
@@ -99,7 +96,7 @@ namespace CyveTor.Administrator
       try
       {
         Tables lTables = (Tables)this.DB;
-        string lStatus = Statuses.Deleted.ToString();
+        string lStatus = Statuses.Delete.ToString();
         // Soft-deleted rows are hidden and only rows of the current client are returned.
         return lTables.Address.Where((p) => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
       }
@@ -115,7 +112,7 @@ namespace CyveTor.Administrator
     {
       try
       {
-        return LanguageUI.GetLanguageUIs();
+        return CyveTor.Management.LanguageUI.GetLanguageUIs();
       }
       catch (Exception ex)
       {

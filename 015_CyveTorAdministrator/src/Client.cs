@@ -24,18 +24,18 @@ namespace CyveTor.Administrator
     // --------------------------------------------Public---------------------------------------------
     public static ClientCreateSimple Create(ClientCreateSimple pClientCreate)
     {
-      // Creation always uses the DE dictionary of the undefined group, whatever the caller's
+      // Creation always uses the DE dictionary of client 0, whatever the caller's
       // language is.
-      return CyveTor.Management.Client.Create(pClientCreate, Session.GetDictionaryUI("DE", DictionaryUIGroup.Undefined) );
+      return CyveTor.Management.Client.Create(pClientCreate, CyveTor.Foundation.Session.GetDictionaryUI("DE", 0) );
     }
     public static ClientCreate Create(ClientCreate pClientCreate)
     {
-      return CyveTor.Management.Client.Create(pClientCreate, Session.GetDictionaryUI("DE", DictionaryUIGroup.Undefined) );
+      return CyveTor.Management.Client.Create(pClientCreate, CyveTor.Foundation.Session.GetDictionaryUI("DE", 0) );
     }
 
     public static List<IDataStandard> GetLanguageUIs()
     {
-      return LanguageUI.GetLanguageUIs();
+      return CyveTor.Management.LanguageUI.GetLanguageUIs();
     }
 
     internal static Guid GetGUID(int pClientID)

@@ -112,7 +112,7 @@ namespace CyveTor.Administrator
 
         if (OnGetMenuItemOfClientByGroup != null)
         {
-          EventArgData<ObraBex.Management.Models.ClientModuleConfig> lEventArg = new EventArgData<ObraBex.Management.Models.ClientModuleConfig>(ref lList, Actions.Undefined);
+          EventArgData<ObraBex.Management.Models.ClientModuleConfig> lEventArg = new EventArgData<ObraBex.Management.Models.ClientModuleConfig>(ref lList, Actions.None);
           // The sender is null since the method is static; subscribers may swap the item, so it is
           // read back from the event argument.
           OnGetMenuItemOfClientByGroup(null, lEventArg);

@@ -91,8 +91,8 @@ namespace CyveTor.Administrator
 
           // Three numeric and string columns ordered by the values 10, 20 and 30; default values
           // are filled in before translation.
-          lDataGridView.Add(new ObraBex.Management.DataGrid("ClientOption", DataGridViews.Global, "", 0, "ModelClientOption", "EditorRow", DataGridDataTypes.Numeric, "", "", true, true, false, false, 10, "EditorRow", true, 0, true, true, 0, true, true, 0, true));
-          lDataGridView.Add(new ObraBex.Management.DataGrid("ClientOption", DataGridViews.Global, "", 0, "ModelClientOption", "EditorWidth", DataGridDataTypes.Numeric, "", "", true, true, false, false, 20, "EditorWidth", true, 0, true, true, 0, true, true, 0, true));
+          lDataGridView.Add(new ObraBex.Management.DataGrid("ClientOption", DataGridViews.Global, "", 0, "ModelClientOption", "EditorRow", DataGridDataTypes.Integer, "", "", true, true, false, false, 10, "EditorRow", true, 0, true, true, 0, true, true, 0, true));
+          lDataGridView.Add(new ObraBex.Management.DataGrid("ClientOption", DataGridViews.Global, "", 0, "ModelClientOption", "EditorWidth", DataGridDataTypes.Integer, "", "", true, true, false, false, 20, "EditorWidth", true, 0, true, true, 0, true, true, 0, true));
           lDataGridView.Add(new ObraBex.Management.DataGrid("ClientOption", DataGridViews.Global, "", 0, "ModelClientOption", "ViewMandatoryFieldsBackcolor", DataGridDataTypes.String, "", "", true, true, false, false, 30, "ViewMandatoryFieldsBackcolor", true, 0, true, true, 0, true, true, 0, true));
 
           CyveTor.Management.DataGrid.UpdateDataGridViewItemWithDefaultValues(ref lDataGridView);

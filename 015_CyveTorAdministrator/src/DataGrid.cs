@@ -45,7 +45,7 @@ namespace CyveTor.Administrator
       try
       {
         Tables lTables = (Tables)this.DB;
-        string lStatus = Statuses.Deleted.ToString();
+        string lStatus = Statuses.Delete.ToString();
         return lTables.DataGrid.Where((p) => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
       }
       catch (Exception ex)

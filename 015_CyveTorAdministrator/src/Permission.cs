@@ -51,7 +51,7 @@ namespace CyveTor.Administrator
       try
       {
         Tables lTables = (Tables)this.DB;
-        string lStatus = Statuses.Deleted.ToString();
+        string lStatus = Statuses.Delete.ToString();
         return lTables.Permission.Where((p) => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
       }
       catch (Exception ex)
@@ -89,9 +89,9 @@ namespace CyveTor.Administrator
       ModelState lModelState = e.ModelState;
       switch (e.Action)
       {
-        // CreateRange and Update need both a role and a module; a single Item and a List are both
+        // Insert and Update need both a role and a module; a single Item and a List are both
         // checked when present.
-        case Actions.CreateRange:
+        case Actions.Insert:
         case Actions.Update:
           {
             if (e.Item != null)
@@ -117,7 +117,7 @@ namespace CyveTor.Administrator
       {
         // Delete is also blocked when the role is read-only, so protected permissions can't be
         // removed.
-        case Actions.CreateRange:
+        case Actions.Insert:
         case Actions.Update:
         case Actions.Delete:
           {

@@ -46,7 +46,7 @@ namespace CyveTor.Administrator
       try
       {
         Tables lTables = (Tables)this.DB;
-        string lStatus = Statuses.Deleted.ToString();
+        string lStatus = Statuses.Delete.ToString();
         return lTables.Role.Where((p) => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
       }
       catch (Exception ex)
@@ -176,9 +176,9 @@ namespace CyveTor.Administrator
     {
       switch (e.Action)
       {
-        // Only DeleteRange cleans up; permissions go first, then user role links, for both a
+        // Only Deleted cleans up; permissions go first, then user role links, for both a
         // single Item and a List.
-        case Actions.DeleteRange:
+        case Actions.Deleted:
           {
             Permission lPermission = new Permission(this.Token);
             if (e.Item != null)

@@ -45,7 +45,7 @@ namespace CyveTor.Administrator
       try
       {
         Tables lTables = (Tables)this.DB;
-        string lStatus = Statuses.Deleted.ToString();
+        string lStatus = Statuses.Delete.ToString();
         // Soft-deleted groups are left out and only the current client's groups are loaded.
         return lTables.RoleGroup.Where((p) => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
       }

@@ -56,9 +56,9 @@ namespace CyveTor.Administrator
         {
             try
             {
-                var lStatus = Statuses.List.ToString();
+                var lStatus = Statuses.Delete.ToString();
 
-                // Only rows of the current client whose StatusText differs from Statuses.List are
+                // Only rows of the current client whose StatusText differs from Statuses.Delete are
                 // returned; the query runs on the database, and ToList materialises the result.
                 return ((Tables)DB).User.Where(p => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
             }
@@ -73,13 +73,13 @@ namespace CyveTor.Administrator
         {
             switch(e.Action)
             {
-                case Actions.Create:
+                case Actions.Insert:
                     // Generic insert, update and delete always throw here, so callers must use
                     // Create, Delete or the management module instead of the base CRUD path.
                     throw new Exception(Messages.NotImplemented.ToString(), new Exception("User insert use Module CyveTor.Management"));
-                case Actions.Change:
+                case Actions.Update:
                     throw new Exception(Messages.NotImplemented.ToString(), new Exception("User update use Module CyveTor.Management"));
-                case Actions.Remove:
+                case Actions.Delete:
                     throw new Exception(Messages.NotImplemented.ToString(), new Exception("User delete use Module CyveTor.Management"));
                 // Every other action keeps the base permission handling.
                 default: base.OnDBActionPermission(sender, e);
@@ -209,7 +209,7 @@ namespace CyveTor.Administrator
         {
             try
             {
-                return new LanguageUI().GetLanguageUIs();
+                return new CyveTor.Management.Data.LanguageUI().GetLanguageUIs();
             }
             catch (Exception exc)
             {

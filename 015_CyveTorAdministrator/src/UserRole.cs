@@ -43,7 +43,7 @@ namespace CyveTor.Administrator
         {
             try
             {
-                var lStatus = Statuses.List.ToString();
+                var lStatus = Statuses.Delete.ToString();
 
                 var lUserRole = ((Tables)DB).UserRole.Where(p => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
 

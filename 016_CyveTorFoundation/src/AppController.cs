@@ -11,6 +11,8 @@ using ObraBex.Management.Interface;
 using ObraBex.Helper.Interface;
 using ObraBex.Helper;
 using System.Reflection;
+using ListViewConfig = ObraBex.Management.ListViewConfig;
+using Permission = CyveTor.Management.Permission;
 
 namespace CyveTor.Foundation
 {

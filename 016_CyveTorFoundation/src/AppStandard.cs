@@ -9,12 +9,11 @@ using System.Collections.Generic;
 using System.Linq;
 using ObraBex.Helper.Models;
 using System.IO;
-using context = CyveTor.Management.Data.Settings.Database.Setting;
+using context = CyveTor.Management.Data.Settings.Database;
 using ObraBex.Management.Interface;
 using ObraBex.Helper.Interface;
 using LANRELIX.File;
 using System.Data;
-using LANRELIX.Management;
 
 namespace CyveTor.Foundation
 {
@@ -35,7 +34,7 @@ namespace CyveTor.Foundation
         private List<PermissionSimple> _Permissions;
 
         public AppStandard(Guid pToken, bool pNameUnique = false, bool pNameUnchanged = false, string pSortFieldStandard = "Name", SortDirections pSortDirectionStandard = SortDirections.Ascending, Records pRecordStandard = Records.Unlimited, string pTableName = "") :
-            base(context.ConnectionString, Management.Session.GetUserName(pToken), pNameUnique, pNameUnchanged, pSortFieldStandard, pSortDirectionStandard, pRecordStandard)
+            base(context.Setting.ConnectionString, Management.Session.GetUserName(pToken), pNameUnique, pNameUnchanged, pSortFieldStandard, pSortDirectionStandard, pRecordStandard)
             {
                 Token = pToken;
                 _TableName = pTableName;
@@ -483,13 +482,13 @@ namespace CyveTor.Foundation
                 bool lIsValid = false;
                 switch (e.Action)
                 {
-                    case Actions.Select:
+                    case Actions.Read:
                         {
                             lIsValid = PermissionCheck(CRUD.Read);
                             // The creator-only right overrides the plain right: lists are reduced
                             // to the user's own records, and a single item passes only if the user
                             // created it.
-                            if (PermissionCheck(CRUD.ReadItemOnlyCreator))
+                            if (PermissionCheck(CRUD.ReadOwner))
                             {
                                 lIsValid = true;
                                 if (e.List != null)
@@ -512,7 +511,7 @@ namespace CyveTor.Foundation
                         {
                             lIsValid = PermissionCheck(CRUD.Update);
                             // kann nur ein ein Datensatz verändert werden
-                            if (PermissionCheck(CRUD.UpdateItemOnlyCreator))
+                            if (PermissionCheck(CRUD.UpdateOwner))
                             {
                                 lIsValid = true;
                                 if (e.List != null)
@@ -530,7 +529,7 @@ namespace CyveTor.Foundation
                         {
                             lIsValid = PermissionCheck(CRUD.Delete);
                             // kann nur ein ein Datensatz gelöscht werden
-                            if (PermissionCheck(CRUD.DeleteItemOnlyCreator))
+                            if (PermissionCheck(CRUD.DeleteOwner))
                             {
                                 lIsValid = true;
                                 if (e.List != null)

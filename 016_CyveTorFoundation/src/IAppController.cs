@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using ObraBex.Helper.Models;
 using ObraBex.Helper;
+using ObraBex;
 
 namespace CyveTor.Foundation
 {

@@ -40,9 +40,9 @@ namespace CyveTor.Management
 
                     foreach (DBData.ClientModule clientModule in pListClientModule)
                     {
-                        // Items marked New are inserted and every other action is sent to Update,
+                        // Items marked Create are inserted and every other action is sent to Update,
                         // including any delete marker.
-                        if (clientModule.ActionDB == ObraBex.Actions.New)
+                        if (clientModule.ActionDB == ObraBex.Actions.Create)
                         {
                             lClientModule.Insert(clientModule);
                         }

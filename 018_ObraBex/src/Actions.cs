@@ -6,6 +6,6 @@ namespace ObraBex
         /// <summary>
         /// Values are used as stored item state, so reordering shifts their underlying numbers.
         /// </summary>
-        None, Append, Edited, Remove, Read,Create,Insert,Added,Update,Modified,Delete,Deleted
+        None, Append, Edited, Remove, Read,Create,Insert,Added,Update,Modified,Delete,Deleted,AfterCreate
     }
 }

@@ -63,7 +63,8 @@ namespace ObraBex
         /// <summary>
         /// All covers both active and archived records; Active is the default filter for searches.
         /// </summary>
-        All, Active, Archived
+        All, Active, Archived, None,
+        Unlimited = All, Current = Active, Paginations = All
     }
 
 
@@ -72,7 +73,8 @@ namespace ObraBex
         /// <summary>
         /// Lower-case names are kept, since dynamic LINQ sort text can be built from them.
         /// </summary>
-        ascending, descending
+        ascending, descending, None,
+        Ascending = ascending, Descending = descending
     }
 
     // operator
@@ -81,7 +83,7 @@ namespace ObraBex
         /// <summary>
         /// Contains is the default search operator; Flag compares against a boolean field.
         /// </summary>
-        Equal, LessThan, LessThanOrEqual, GreaterThan, GreaterThanOrEqual, Contains, Flag
+        Equal, LessThan, LessThanOrEqual, GreaterThan, GreaterThanOrEqual, Contains, Flag, None, NotEqual
     }
 
     // status of the item

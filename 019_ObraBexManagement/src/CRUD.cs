@@ -12,6 +12,9 @@ namespace ObraBex.Management
         Delete = 4,
         ReadOwner = 5,
         UpdateOwner = 6,
-        DeleteOwner = 7
+        DeleteOwner = 7,
+        Execute = 8,
+        Share = 9,
+        Approve = 10
     }
 }

@@ -96,6 +96,19 @@ namespace ObraBex.Management
         /// <summary>
         /// uploadad image/photo
         /// </summary>
-        Image = 22
+        Image = 22,
+        TextArea = 23,
+        TextFixLength = 24,
+        TextMultiline = 25,
+        Decimal = 26,
+        SwitchBoolean = 27,
+        Percentage = 28,
+        DateMonth = 29,
+        DateWeek = 30,
+        Url = 31,
+        Phone = 32,
+        ListEnum = 33,
+        Binary = 34,
+        Barcode = 35
     }
 }

@@ -10,5 +10,10 @@ namespace ObraBex.Management
         User = 1,
         TemplateClient = 2,
         TemplateDatabase = 3,
+        Client = 4,
+        ClientDefaultChanged = 5,
+        Database = 6,
+        Global = 7,
+        Web = 8,
     }
 }

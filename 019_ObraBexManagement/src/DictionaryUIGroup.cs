@@ -22,6 +22,26 @@ namespace ObraBex.Management
         Text = 8,
         Title = 9,
         Enumeration = 10,
-        Help = 11
+        Help = 11,
+        Common = 12,
+        DataField = 13,
+        FieldHelp = 14,
+        Login = 15,
+        Mandatory = 16,
+        MessageNotification = 17,
+        Messages = 18,
+        ModelError = 19,
+        UIMessages = 20,
+        UIModule = 21,
+        Client = 22,
+        Information = 23,
+        Menu_User = 24,
+        PasswordChange = 25,
+        DataGridAnwendung = 26,
+        DataGridAnwendungName = 27,
+        Buttons = 28,
+        Foundation = 29,
+        LogInView = 30,
+        Error = 31
     }
 }

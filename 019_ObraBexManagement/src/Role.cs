@@ -42,8 +42,8 @@ namespace ObraBex.Management
                 // A missing collection gives an empty list, so callers never see null.
                 if (Permission == null) { return new List<Permission>(); }
 
-                string lStatus = Statuses.Deleted.ToString();
-                // Filters out rows whose StatusText equals the name of Statuses.Deleted, and
+                string lStatus = Statuses.Delete.ToString();
+                // Filters out rows whose StatusText equals the name of Statuses.Delete, and
                 // returns a new list each call.
                 return Permission.Where(p => p.StatusText != lStatus).ToList();
             }

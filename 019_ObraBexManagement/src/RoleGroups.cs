@@ -5,9 +5,10 @@ namespace ObraBex.Management
     /// </summary>
     public enum RoleGroups
     {
-        None = 0,
-        Reader = 1,
-        Editor = 2,
-        Administrator = 3        
+        Empty = 0,
+        ReadOnly = 1,
+        WriteOnlyOwner = 2,
+        EditAll = 3,
+        Supervisor = 4
     }
 }

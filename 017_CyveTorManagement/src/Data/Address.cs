@@ -62,7 +62,7 @@ namespace CyveTor.Management.Data
                 Tables lTables = (Tables)this.DB;
                 // The status is compared as text and put into a local first, so the query compares
                 // against a plain string rather than an enum call.
-                string lStatus = Statuses.Archived.ToString();
+                string lStatus = Statuses.Delete.ToString();
                 return lTables.Address.Where(p => p.StatusText != lStatus).ToList();
             }
             catch (Exception e)

@@ -7,7 +7,6 @@ using ObraBex;
 using ObraBex.Management;
 using ObraBex.Management.Database;
 using ObraBex.Database;
-using LANRELIX.Setting;
 using Models = ObraBex.Management.Models;
 
 namespace CyveTor.Management.Data
@@ -48,7 +47,7 @@ namespace CyveTor.Management.Data
             try
             {
                 Tables lDB = (Tables)this.DB;
-                string lStatus = Statuses.Archived.ToString();
+                string lStatus = Statuses.Delete.ToString();
 
                 // The query is deferred: Count runs one database query and ToList runs another.
                 var result = lDB.AppOption.Where(p => p.StatusText != lStatus && p.ClientID == this.ClientID);

@@ -63,7 +63,7 @@ namespace CyveTor.Management.Data
             try
             {
                 Tables lTables = (Tables)this.DB;
-                string lStatus = Statuses.Archived.ToString();
+                string lStatus = Statuses.Delete.ToString();
                 return lTables.Client.Where(p => p.StatusText != lStatus).ToList();
             }
             catch (Exception e)
@@ -265,8 +265,6 @@ namespace CyveTor.Management.Data
                     switch (lAction)
                     {
                         case Actions.Read:
-                            break;
-                        case Actions.ReadAll:
                             break;
                         case Actions.Create:
                             break;

@@ -60,7 +60,7 @@ namespace CyveTor.Management.Data
             try
             {
                 Tables lTables = (Tables)this.DB;
-                string lStatus = Statuses.Archived.ToString();
+                string lStatus = Statuses.Delete.ToString();
                 return lTables.ClientModule.Where(p => (p.StatusText != lStatus) && (p.ClientID == this.ClientID)).ToList();
             }
             catch (Exception e)

@@ -53,8 +53,8 @@ namespace CyveTor.Management.Data
             try
             {
                 var tables = (ObraBex.Management.Database.Tables)base.DB;
-                var lStatus = ObraBex.Statuses.Deleted.ToString();
-                // Only rows of this client whose status text is not the Deleted name are returned,
+                var lStatus = ObraBex.Statuses.Delete.ToString();
+                // Only rows of this client whose status text is not the Delete name are returned,
                 // so soft-deleted options never count toward the single-record rule.
                 List<ObraBex.Management.ClientOption> lList = tables.ClientOption.Where(p => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
                 return lList;

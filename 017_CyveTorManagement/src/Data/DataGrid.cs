@@ -49,7 +49,7 @@ namespace CyveTor.Management.Data
             try
             {
                 var tables = (ObraBex.Management.Database.Tables)base.DB;
-                var lStatus = ObraBex.Statuses.Deleted.ToString();
+                var lStatus = ObraBex.Statuses.Delete.ToString();
                 List<ObraBex.Management.DataGrid> lData = tables.DataGrid.Where(p => p.StatusText != lStatus).ToList();
                 return lData;
             }
@@ -163,9 +163,9 @@ namespace CyveTor.Management.Data
                 if (item.PropertyType.ToString().Contains("System.Boolean")) { lDataType = ObraBex.Management.DataGridDataTypes.Boolean; }
                 if (item.PropertyType.ToString().Contains("System.String")) { lDataType = ObraBex.Management.DataGridDataTypes.String; }
                 if (item.PropertyType.ToString().Contains("System.DateTime")) { lDataType = ObraBex.Management.DataGridDataTypes.DateTime; }
-                if (item.PropertyType.ToString().Contains("System.Int32")) { lDataType = ObraBex.Management.DataGridDataTypes.Int; }
+                if (item.PropertyType.ToString().Contains("System.Int32")) { lDataType = ObraBex.Management.DataGridDataTypes.Integer; }
                 if (item.PropertyType.ToString().Contains("System.Double")) { lDataType = ObraBex.Management.DataGridDataTypes.Double; }
-                if (item.PropertyType.ToString().Contains("System.Guid")) { lDataType = ObraBex.Management.DataGridDataTypes.Guid; }
+                if (item.PropertyType.ToString().Contains("System.Guid")) { lDataType = ObraBex.Management.DataGridDataTypes.GUID; }
                 lOrder += 5;
 
                 lDataGrid = new ObraBex.Management.DataGrid(pAppName, pView, pUserName, pClientID, pTableName, lColumnName, lDataType, lOrder);

@@ -5,11 +5,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using Res = CyveTor.Management.Data.Resource;
 
 using CyveTor.Management.Data.Settings;
 
-using LANRELIX.Protocol;
+using LANRELIX;
 using ObraBex;
 using ObraBex.Database;
 using ObraBex.Management;
@@ -26,7 +25,7 @@ namespace CyveTor.Management.Data
 	{
 		#region constructor
 		public DictionaryUI()
-			: base(Database.Setting.ConnectionString, Database.UserName, false, false){ }
+			: base(Settings.Database.Setting.ConnectionString, Settings.Database.UserName, false, false){ }
 
 		public DictionaryUI(string pConnectionString, string pUserName)
 			: base(pConnectionString, pUserName, false, false){ }
@@ -64,7 +63,7 @@ namespace CyveTor.Management.Data
 			try
 			{
                 var lTables = (Tables)this.DB;
-                string lStatus = Statuses.Archived.ToString();
+                string lStatus = Statuses.Delete.ToString();
                 // The status string is taken into a local first so the query compares against a
                 // plain value and filters in the database.
                 return lTables.DictionaryUI.Where(p => p.StatusText != lStatus).ToList();
@@ -88,7 +87,7 @@ namespace CyveTor.Management.Data
                 Dictionary<string, string> lList = new Dictionary<string, string>();
 
                 // Matching is by exact string comparison of LanguageOut, so the caller must pass
-                // the language code as stored; a null pLanguageOut throws here. Archived rows are
+                // the language code as stored; a null pLanguageOut throws here. Deleted rows are
                 // already removed by GetList.
                 List<ObraBex.Management.DictionaryUI> lAll = GetList().Where(p => p.LanguageOut.ToString() == pLanguageOut.ToString()).ToList<ObraBex.Management.DictionaryUI>();
 

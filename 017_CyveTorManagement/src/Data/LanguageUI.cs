@@ -5,14 +5,13 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Data.Entity;
 
-using LANRELIX.Protocol;
+using LANRELIX;
 using ObraBex;
 using ObraBex.Database;
 using ObraBex.Management;
 using ObraBex.Management.Database;
 
 using CyveTor.Management.Data.Settings;
-using Res = CyveTor.Management.Data.Resource;
 
 
 #endregion using
@@ -26,7 +25,7 @@ namespace CyveTor.Management.Data
 	{
         #region constructor
         public LanguageUI()
-            : base(Database.Setting.ConnectionString, Database.UserName, false, false){ }
+            : base(Settings.Database.Setting.ConnectionString, Settings.Database.UserName, false, false){ }
 		#endregion constructor
 
 		#region public functions
@@ -57,8 +56,8 @@ namespace CyveTor.Management.Data
 			try
 			{
                 var lTables = (Tables)this.DB;
-                string lStatus = Statuses.Archived.ToString();
-                // Archived rows are filtered in the database by status text before they reach
+                string lStatus = Statuses.Delete.ToString();
+                // Deleted rows are filtered in the database by status text before they reach
                 // GetAll.
                 return lTables.LanguageUI.Where(p => p.StatusText != lStatus).ToList();
             }

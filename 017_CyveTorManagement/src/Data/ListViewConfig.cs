@@ -4,11 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using Res = CyveTor.Management.Data.Resource;
 
 using CyveTor.Management.Data.Settings;
 
-using LANRELIX.Protocol;
+using LANRELIX;
 using ObraBex;
 using ObraBex.Database;
 using ObraBex.Management;
@@ -25,14 +24,14 @@ namespace CyveTor.Management.Data
     {
         #region constructor
         public ListViewConfig()
-            : base(Database.Setting.ConnectionString, Database.UserName, false, false) { }
+            : base(Settings.Database.Setting.ConnectionString, Settings.Database.UserName, false, false) { }
 
         /// <summary>
         /// The user name given here is what the connector records for changes, not a filter on
         /// which configs are read.
         /// </summary>
         public ListViewConfig(string pUserName)
-            : base(Database.Setting.ConnectionString, pUserName, false, false) { }
+            : base(Settings.Database.Setting.ConnectionString, pUserName, false, false) { }
         #endregion constructor
 
         #region public functions
@@ -63,7 +62,7 @@ namespace CyveTor.Management.Data
             try
             {
                 var lTables = (Tables)this.DB;
-                string lStatus = Statuses.Archived.ToString();
+                string lStatus = Statuses.Delete.ToString();
                 return lTables.ListViewConfig.Where(p => p.StatusText != lStatus).ToList();
             }
             catch (Exception ex)

@@ -172,6 +172,7 @@ namespace CyveTor.Management.Data
                   case RoleGroups.ReadOnly: lDataPermission.Insert(new global::ObraBex.Management.Permission(lPermissionName, pClientID, lItemRole.ID, lItemModule.ID, false, true, false, false, false, false, false, true)); break;
                   case RoleGroups.WriteOnlyOwner: lDataPermission.Insert(new global::ObraBex.Management.Permission(lPermissionName, pClientID, lItemRole.ID, lItemModule.ID, true, false, true, false, true, false, true, true)); break;
                   case RoleGroups.EditAll: lDataPermission.Insert(new global::ObraBex.Management.Permission(lPermissionName, pClientID, lItemRole.ID, lItemModule.ID, true, true, false, true, false, true, false, true)); break;
+                  case RoleGroups.Supervisor: lDataPermission.Insert(new global::ObraBex.Management.Permission(lPermissionName, pClientID, lItemRole.ID, lItemModule.ID, true, true, true, true, true, true, true, true)); break;
                   // A RoleGroups value added later without its own case ends the run here.
                   default: throw new Exception("Case " + lItemRoleGroupType + " (enumeration Roles) not defined");
                 }

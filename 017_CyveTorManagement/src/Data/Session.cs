@@ -75,7 +75,7 @@ namespace CyveTor.Management.Data
                 int lClientID = 0;
 
                 Session pSession = new Session();
-                foreach (var i in pSession.GetAll("Name", SortDirections.Descending, "Name", Operators.Equals, pToken.ToString(), Records.Current))
+                foreach (var i in pSession.GetAll("Name", SortDirections.Descending, "Name", Operators.Equal, pToken.ToString(), Records.Current))
                 {
                     i.Archive = true;
                     i.Description = i.Description + DateTime.Now.ToString() + " archived - token session" + Environment.NewLine;
@@ -89,7 +89,7 @@ namespace CyveTor.Management.Data
                 bool lLogedin = pUser.LogIn(pUserName, pPassword);
                 if(lLogedin)
                 {
-                    foreach (var i in pSession.GetAll("UserName", SortDirections.Descending, "UserName", Operators.Equals, pUserName, Records.Current))
+                    foreach (var i in pSession.GetAll("UserName", SortDirections.Descending, "UserName", Operators.Equal, pUserName, Records.Current))
                     {
                         i.Archive = true;
                         i.Description = i.Description + DateTime.Now.ToString() + " archived - user name session" + Environment.NewLine;

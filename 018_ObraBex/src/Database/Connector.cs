@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Data.Entity;
 using ObraBex.XML;
 using LANRELIX;
@@ -424,22 +424,22 @@ namespace ObraBex.Database
                                 // a value of 2020-03-05 14:30, Equal builds "Field ==
                                 // DateTime(2020, 3, 5)" and matches only values exactly at
                                 // midnight on that day.
-                                TheSearch = TheSearch.Where(pSearchField + " == DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
+                                TheSearch = TheSearch.AsQueryable().Where(pSearchField + " == DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
                                 break;
                             case Operators.NotEqual:
                                 // Not possible because of other rule -(contains || flag)
                                 break;
                             case Operators.LessThan:
-                                TheSearch = TheSearch.Where(pSearchField + " < DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
+                                TheSearch = TheSearch.AsQueryable().Where(pSearchField + " < DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
                                 break;
                             case Operators.LessThanOrEqual:
-                                TheSearch = TheSearch.Where(pSearchField + " <= DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
+                                TheSearch = TheSearch.AsQueryable().Where(pSearchField + " <= DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
                                 break;
                             case Operators.GreaterThan:
-                                TheSearch = TheSearch.Where(pSearchField + " > DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
+                                TheSearch = TheSearch.AsQueryable().Where(pSearchField + " > DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
                                 break;
                             case Operators.GreaterThanOrEqual:
-                                TheSearch = TheSearch.Where(pSearchField + " >= DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
+                                TheSearch = TheSearch.AsQueryable().Where(pSearchField + " >= DateTime(" + SearchValueDate.Year.ToString() + ", " + SearchValueDate.Month.ToString() + ", " + SearchValueDate.Day.ToString() + ")").ToList();
                                 break;
                             default:
                                 break;
@@ -468,16 +468,16 @@ namespace ObraBex.Database
                                     // text, so its ToString form must be valid expression syntax.
                                     // A decimal written with a comma under some cultures would not
                                     // parse.
-                                    TheSearch = TheSearch.Where(pSearchField + " < " + pSearchValue).ToList();
+                                    TheSearch = TheSearch.AsQueryable().Where(pSearchField + " < " + pSearchValue).ToList();
                                     break;
                                 case Operators.LessThanOrEqual:
-                                    TheSearch = TheSearch.Where(pSearchField + " <= " + pSearchValue).ToList();
+                                    TheSearch = TheSearch.AsQueryable().Where(pSearchField + " <= " + pSearchValue).ToList();
                                     break;
                                 case Operators.GreaterThan:
-                                    TheSearch = TheSearch.Where(pSearchField + " > " + pSearchValue).ToList();
+                                    TheSearch = TheSearch.AsQueryable().Where(pSearchField + " > " + pSearchValue).ToList();
                                     break;
                                 case Operators.GreaterThanOrEqual:
-                                    TheSearch = TheSearch.Where(pSearchField + " >= " + pSearchValue).ToList();
+                                    TheSearch = TheSearch.AsQueryable().Where(pSearchField + " >= " + pSearchValue).ToList();
                                     break;
                                 default:
                                     break;
@@ -490,7 +490,7 @@ namespace ObraBex.Database
                                 // Passing the value as @0 lets the dynamic expression treat it as
                                 // a parameter rather than text. The field must be a string, and a
                                 // null field value throws during evaluation.
-                                TheSearch = TheSearch.Where(pSearchField + ".Contains(@0)", pSearchValue).ToList();
+                                TheSearch = TheSearch.AsQueryable().Where(pSearchField + ".Contains(@0)", pSearchValue).ToList();
                                 break;
                             case Operators.NotEqual:
                                 // Not possible because of other rule -(contains)
@@ -499,7 +499,7 @@ namespace ObraBex.Database
                                 // For Flag, pSearchField is used as the whole dynamic predicate
                                 // and pSearchValue as its @0 argument. For example, "Archive ==
                                 // @0" with true.
-                                TheSearch = TheSearch.Where(pSearchField, pSearchValue).ToList();
+                                TheSearch = TheSearch.AsQueryable().Where(pSearchField, pSearchValue).ToList();
                                 break;
                             default:
                                 break;
@@ -739,9 +739,9 @@ namespace ObraBex.Database
                         // tracking it. Later calls with another instance of the same key can then
                         // attach without a conflict. The ID generated by the store is on Item
                         // after SaveChanges.
-                        this.DB.Entry<IDataStandard>(Item).State = System.Data.EntityState.Added;
+                        this.DB.Entry<IDataStandard>(Item).State = System.Data.Entity.EntityState.Added;
                         this.DB.SaveChanges();
-                        this.DB.Entry<IDataStandard>(Item).State = System.Data.EntityState.Detached;
+                        this.DB.Entry<IDataStandard>(Item).State = System.Data.Entity.EntityState.Detached;
 
                         break;
                     case Providers.XML:
@@ -897,9 +897,9 @@ namespace ObraBex.Database
 
                         // Marking the whole entity Modified writes every mapped column, not just
                         // changed ones, so every field on the item must hold its stored value.
-                        this.DB.Entry<IDataStandard>(Item).State = System.Data.EntityState.Modified;
+                        this.DB.Entry<IDataStandard>(Item).State = System.Data.Entity.EntityState.Modified;
                         this.DB.SaveChanges();
-                        this.DB.Entry<IDataStandard>(Item).State = System.Data.EntityState.Detached;
+                        this.DB.Entry<IDataStandard>(Item).State = System.Data.Entity.EntityState.Detached;
 
                         break;
                     case Providers.XML:
@@ -1029,9 +1029,9 @@ namespace ObraBex.Database
                         // The DB provider marks the record Modified, not Deleted. The row stays
                         // and only the delete stamps and status are saved, so it still appears in
                         // GetList. The XML provider removes it by ID instead.
-                        this.DB.Entry<IDataStandard>(Model).State = System.Data.EntityState.Modified;
+                        this.DB.Entry<IDataStandard>(Model).State = System.Data.Entity.EntityState.Modified;
                         this.DB.SaveChanges();
-                        this.DB.Entry<IDataStandard>(Model).State = System.Data.EntityState.Detached;
+                        this.DB.Entry<IDataStandard>(Model).State = System.Data.Entity.EntityState.Detached;
 
                         break;
                     case Providers.XML:

@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace ObraBex.Database
 // filter
 {
-    public class Filter
+    public static class Filter
     {
         // by creation username
-        public static List<DataClass> GetListByCreateUser<DataClass>(List<DataClass> pList, string pUserName)
+        public static List<DataClass> GetListByCreateUser<DataClass>(this List<DataClass> pList, string pUserName)
         {
             // Every element must implement IDataStandard or the cast throws; the result keeps list
             // order and an empty list gives an empty list.
