@@ -74,6 +74,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AddressLetterIsBuiltFromTheFieldsWhenAuto()
+        {
+            var address = new ObraBex.Management.Address { AddressAuto = true, Company = "ACME", Salutation = "Frau", Forename = "Eva", Surname = "Lang", Street = "Weg 1", Postcode = "12345", City = "Ort" };
+            Assert.Equal(string.Join(Environment.NewLine, "ACME", "Frau Eva Lang", "Weg 1", "12345 Ort"), address.AddressLetter);
+            address.Company = null;
+            Assert.StartsWith("Frau Eva Lang" + Environment.NewLine, address.AddressLetter);
+        }
+
+        [Fact]
         public void ModelStateIsValidUntilAnItemIsAdded()
         {
             var state = new ModelState();
