@@ -9,7 +9,6 @@ using DiscUtils.Fat;
 using DiscUtils.Streams;
 using DiscUtils.Vmdk;
 using static AppUtil.VDDKInterface;
-using Vim25Api = AppUtil.Vim25Api;
 using DiscUtils.Ntfs;
 namespace AppUtil
 {

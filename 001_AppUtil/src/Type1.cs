@@ -127,6 +127,7 @@ namespace AppUtil
         Idle,
         Starting,
         Stopping,
+        Started,
     }
 
     [Serializable]
@@ -142,6 +143,7 @@ namespace AppUtil
         Failed,
         Cancelled,
         Aborted,
+        Unfinished,
     }
 
     public enum _VSS_BACKUP_TYPE

@@ -7,8 +7,6 @@ using CommandLine;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using DiscUtils;
-using DiscUtils.Vmdk;
 using System.Collections;
 using IniParser;
 

@@ -12,7 +12,8 @@ namespace ResetJob
             EntitySetCollection setCollection = new EntitySetCollection(args[0], new BsonMapper() { EmptyStringToNull = false });
             foreach (EntitySet entitySet in setCollection.FindAll())
             {
-                entitySet.Status.CurrentExecutionStatus = JobStatus.FAILED;
+                entitySet.Status.CurrentExecutionStatus = JobStatus.Idle;
+                entitySet.LastResult = JobResult.Failed;
                 setCollection.Update(entitySet);
             }
         }
