@@ -26,15 +26,15 @@ namespace CloudBackup.Executor
 
         private const int SW_SHOW = 5;
 
-        static void Main(string[] args)
+        static int Main(string[] args)
         {
             // The count includes this process, so more than one means another copy is already
             // running.
             if (Process.GetProcessesByName(Path.GetFileNameWithoutExtension(Assembly.GetEntryAssembly().Location)).Length > 1)
-                return;
+                return 0;
 
             // Arguments that fail to parse give 1.
-            Parser.Default.ParseArguments<Options>(args)
+            return Parser.Default.ParseArguments<Options>(args)
 
             .MapResult(
                 (Options options) => RunAndReturnExitCode(options),
@@ -93,7 +93,7 @@ namespace CloudBackup.Executor
 
                                 // A finished job counts as a success only if it ended Ok or
                                 // Warning.
-                                if (CONSTANTS.EntitySets?.FindById(options.Id)?.LastResult == JobResult.Ok
+                                if (CONSTANTS.EntitySets?.FindById(options.Id)?.LastResult == JobResult.Successful
                                     || CONSTANTS.EntitySets?.FindById(options.Id)?.LastResult == JobResult.Warning)
                                     ret = 0;
                                 else

@@ -175,11 +175,11 @@ namespace CloudBackup.Service
                                     try
                                     {
                                         List<JobWorker> temp = new List<JobWorker>();
-                                        // Idle workers are copied out before RemoveAll, so each
-                                        // one is handed to cleanup once and then dropped from
-                                        // tracking.
-                                        temp.AddRange(Workers?.FindAll(x => x.Status == JobStatus.Idle));
-                                        Workers.RemoveAll(x => x.Status == JobStatus.Idle);
+                                        // Workers whose job is Idle again in the store are copied
+                                        // out before RemoveAll, so each one is handed to cleanup
+                                        // once and then dropped from tracking.
+                                        temp.AddRange(Workers?.FindAll(x => CONSTANTS.EntitySets.FindById(x.ID)?.Status?.CurrentExecutionStatus == JobStatus.Idle));
+                                        Workers.RemoveAll(x => temp.Contains(x));
                                         cleanupJobs_Async = new CleanupJobs_Async(CleanupJobs);
                                         // Cleanup runs on a pool thread through BeginInvoke, so
                                         // slow vSphere calls do not hold SpinLock1.
@@ -241,6 +241,7 @@ namespace CloudBackup.Service
                             var vmw = new EvteToConnection("CloudBackup", oBackupSet.VCServer,
                                 oBackupSet.VCUsername, oBackupSet.VCPassword,
                                 "", "https", 443, true, true, "");
+                            vmw.connect();
                             foreach (var i in CONSTANTS.CleanUps?.Find(x => x.BackupSetID == job.ID))
                             {
                                 try

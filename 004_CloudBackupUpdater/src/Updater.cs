@@ -150,11 +150,11 @@ namespace CloudBackup.Updater
                     {
                         string LatestVersion = (string)XmlUtils.DeserializeClass(Path.Combine(CONSTANTS.UpdateDirectory, "latest.xml"), typeof(string));
 
-                        Version iver;
-                        if (Version.TryParse(LatestVersion, out iver))
+                        System.Version iver;
+                        if (System.Version.TryParse(LatestVersion, out iver))
                         {
-                            Version icurver;
-                            if (Version.TryParse(version, out icurver))
+                            System.Version icurver;
+                            if (System.Version.TryParse(version, out icurver))
                             {
                                 // Check version
                                 if ( iver > icurver)
@@ -268,8 +268,8 @@ namespace CloudBackup.Updater
             foreach (EntitySet es in CONSTANTS.EntitySets?.FindAll())
             {
                 if  
-                    ( es != null && es.Status?.CurrentExecutionStatus != JobStatus.Fired 
-                      && es != null && es.Status?.CurrentExecutionStatus != JobStatus.Interrupted
+                    ( es != null && (es.Status?.CurrentExecutionStatus == JobStatus.Running || es.Status?.CurrentExecutionStatus == JobStatus.Starting
+                      || es.Status?.CurrentExecutionStatus == JobStatus.Started || es.Status?.CurrentExecutionStatus == JobStatus.Stopping)
                     )
                 {
                     // Qualcosa è in esecuzione !!!

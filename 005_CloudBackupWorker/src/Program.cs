@@ -19,9 +19,9 @@ namespace CloudBackup.Worker
         [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Auto)]
         private static extern bool SetDllDirectory(string lpPathName);
 
-        static void Main(string[] args)
+        static int Main(string[] args)
         {
-            CommandLine.Parser.Default.ParseArguments<Options>(args)
+            return CommandLine.Parser.Default.ParseArguments<Options>(args)
                 .MapResult(
                     (Options options) => RunAndReturnExitCode(options),  // Return exit code on success
                     _ => 1                                               // Return non-zero on failure
