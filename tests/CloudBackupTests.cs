@@ -49,6 +49,18 @@ namespace BackEnd.Tests
             }
         }
 
+        /// <summary>
+        /// A copy of the programs' folder, so a program's default store is the test's own one.
+        /// </summary>
+        private static string CopyPrograms()
+        {
+            string dir = Path.GetDirectoryName(NewStore());
+            foreach (string file in Directory.GetFiles(Programs))
+                File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            CONSTANTS.StoreFile = Path.Combine(dir, "Data", "CloudBackup.db");
+            return dir;
+        }
+
         [Fact]
         public void StoreReadsBackEachSetAsItsOwnType()
         {
@@ -56,6 +68,7 @@ namespace BackEnd.Tests
             var backup = new BackupSet { JobTitle = "nightly", ScheduleSettings = new Schedule(new List<DayOfWeek> { DayOfWeek.Monday }) { StartTime = new DateTime(2026, 1, 5, 2, 0, 0) } };
             backup.Targets.Add(new NetworkTarget("nas") { TargetPath = "/srv/backup", Password = "s3cret", UseDifferentCredentials = true });
             backup.Settings.AddExcludedDisk("disk-1");
+            backup.VMs.Add(new VirtualMachineInfo("vm-uuid", "web", new List<Vim25Api.VirtualDisk>()));
             CONSTANTS.EntitySets.Insert(backup);
             CONSTANTS.EntitySets.Insert(new RestoreSet { JobTitle = "restore" });
 
@@ -68,7 +81,13 @@ namespace BackEnd.Tests
             Assert.Equal(Path.Combine("/srv/backup", "nas", "1"), target.FullPath);
             Assert.True(read.Settings.IsExcludedDisks("disk-1"));
             Assert.Equal(ScheduleType.weekly, read.ScheduleSettings.Type);
+            Assert.Equal("web", Assert.Single(read.VMs).Name);
             Assert.Null(CONSTANTS.EntitySets.FindById("unknown"));
+
+            CONSTANTS.CleanUps.Insert(new CleanUp(backup.ID, new Vim25Api.ManagedObjectReference { type = "VirtualMachine", Value = "vm-12" }));
+            var cleanUp = Assert.Single(CONSTANTS.CleanUps.Find(x => x.BackupSetID == backup.ID));
+            Assert.Equal("vm-12", cleanUp.VM.Value);
+            Assert.True(CONSTANTS.CleanUps.Delete(cleanUp.Id));
         }
 
         [Fact]
@@ -104,6 +123,38 @@ namespace BackEnd.Tests
                 Assert.Equal(JobStatus.Idle, x.Status.CurrentExecutionStatus);
                 Assert.Equal(JobResult.Failed, x.LastResult);
             });
+        }
+
+        [Fact]
+        public void ExecutorRefusesAnUnknownABusyAndARestoreJob()
+        {
+            string dir = CopyPrograms();
+            string busy = Seed(new BackupSet(), JobStatus.Running).ID;
+            string restore = Seed(new RestoreSet(), JobStatus.Idle).ID;
+
+            foreach (string id in new[] { "unknown", busy, restore })
+                Assert.Equal(1, Run(Path.Combine(dir, "CloudBackup.Executor.exe"), "--id " + id));
+            Assert.Equal(JobStatus.Idle, CONSTANTS.EntitySets.FindById(restore).Status.CurrentExecutionStatus);
+        }
+
+        [Theory]
+        [InlineData(JobResult.Successful, 0)]
+        [InlineData(JobResult.Failed, 1)]
+        public void ExecutorStartsABackupAndReturnsItsResult(JobResult result, int exitCode)
+        {
+            string dir = CopyPrograms();
+            string id = Seed(new BackupSet(), JobStatus.Idle).ID;
+
+            Task<int> executor = Task.Run(() => Run(Path.Combine(dir, "CloudBackup.Executor.exe"), "--id " + id));
+            EntitySet job = null;
+            for (int i = 0; i < 100 && job?.Status.CurrentExecutionStatus != JobStatus.Starting; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                job = CONSTANTS.EntitySets.FindById(id);
+            }
+            Assert.Equal(JobStatus.Starting, job.Status.CurrentExecutionStatus);
+            job.End(result);
+            Assert.Equal(exitCode, executor.Result);
         }
 
         [Fact]
