@@ -28,6 +28,7 @@ namespace CloudBackup.Lib.Logger
     public class Logger
     {
         private readonly object SyncRoot = new object();
+        private static readonly string[] Names = { "Debug", "Info", "Warning", "Error", "Fatal", "Message" };
         public LoggerEntryType Level { get; set; } = LoggerEntryType.Info;
         public string LogFile { get; set; }
 
@@ -51,7 +52,7 @@ namespace CloudBackup.Lib.Logger
                 try
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(LogFile));
-                    File.AppendAllText(LogFile, string.Format("{0:yyyy-MM-dd HH:mm:ss} [{1}] {2}{3}", DateTime.Now, type, message, Environment.NewLine));
+                    File.AppendAllText(LogFile, string.Format("{0:yyyy-MM-dd HH:mm:ss} [{1}] {2}{3}", DateTime.Now, Names[(int)type], message, Environment.NewLine));
                 }
                 catch { }
             }
