@@ -15,7 +15,7 @@ namespace AppUtil
     /// <summary>
     /// CloudBackup HTML report generator
     /// </summary>
-    public class Report : HtmlPageBuilder<BackupReportViewModel>
+    public class Report : HtmlPageBuilder<JobStat>
     {
         /// <summary>
         /// Stores the list by reference, so changes the caller makes to ops before rendering show
@@ -24,7 +24,7 @@ namespace AppUtil
         /// </summary>
         public Report(string backupSetID, string Title, List<TaskResult> ops, DateTime Start, DateTime Stop, string TotalSize, Target target)
         {
-            Model = new BackupReportViewModel();
+            Model = new JobStat();
             Model.Title = Title;
             Model.Table = ops;
             Model.StartTime = Start;
@@ -41,7 +41,7 @@ namespace AppUtil
         /// </summary>
         public Report(string backupSetID, string Title, List<TaskResult> ops, DateTime Start, DateTime Stop, string TotalSize)
         {
-            Model = new BackupReportViewModel();
+            Model = new JobStat();
             Model.Title = Title;
             Model.Table = ops;
             Model.StartTime = Start;
