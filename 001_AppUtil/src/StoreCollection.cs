@@ -15,7 +15,6 @@ namespace AppUtil
     /// </summary>
     public class StoreCollection<T>
     {
-        private static readonly object ProcessLock = new object();
         private readonly string DbFile;
         private readonly BsonMapper Mapper;
         private readonly string Name;
@@ -79,7 +78,7 @@ namespace AppUtil
         private TResult Locked<TResult>(Func<TResult> action)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(DbFile)));
-            lock (ProcessLock)
+            lock (StoreLock.Sync)
             {
                 using (FileStream lockFile = new FileStream(DbFile + ".lock", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))
                 {
@@ -99,6 +98,15 @@ namespace AppUtil
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// One lock for all collections of this process (a file lock does not exclude the threads of
+    /// the process that holds it).
+    /// </summary>
+    internal static class StoreLock
+    {
+        internal static readonly object Sync = new object();
     }
 
     /// <summary>
