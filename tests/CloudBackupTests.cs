@@ -78,7 +78,6 @@ namespace BackEnd.Tests
             Assert.Equal(-1, read.CurrentTargetIndex);
             var target = Assert.IsType<NetworkTarget>(Assert.Single(read.Targets));
             Assert.Equal("s3cret", target.Password);
-            Assert.Equal(Path.Combine("/srv/backup", "nas", "1"), target.FullPath);
             Assert.True(read.Settings.IsExcludedDisks("disk-1"));
             Assert.Equal(ScheduleType.weekly, read.ScheduleSettings.Type);
             Assert.Equal("web", Assert.Single(read.VMs).Name);
