@@ -39,7 +39,7 @@ namespace AppUtil
 
         private static BsonMapper Mapper()
         {
-            return new BsonMapper() { EmptyStringToNull = false };
+            return new BsonMapper() { EmptyStringToNull = false, IncludeFields = true };
         }
 
         private static string Setting(string name, string defaultValue)
