@@ -122,7 +122,7 @@ namespace AppUtil
         /// </summary>
         ~EvteToToolKit()
         {
-            TRefresh.Enabled = false;
+            if (TRefresh != null) TRefresh.Enabled = false; // null when connect() threw in the constructor
             this.EvteToConnection.disConnect();
         }
 
