@@ -7,6 +7,7 @@ using CyveTor.Foundation;
 using CyveTor.Management;
 using ObraBex.Management;
 using System.Reflection;
+using ListViewConfig = ObraBex.Management.ListViewConfig;
 
 namespace LorvaNix.Helper
 {
@@ -166,9 +167,9 @@ namespace LorvaNix.Helper
             // The screen must be turned on and the claim granted; either failing leads to the
             // permission-denied path.
             if (CanIndex) {
-                // The list screen is allowed when the claim for Read or ViewList passes, as the
-                // connector decides.
-                CRUD[] claim = { CRUD.Read, CRUD.ViewList };
+                // The list screen is allowed when the claim for Read passes, as the connector
+                // decides.
+                CRUD[] claim = { CRUD.Read };
                 if (PermissionCheck(claim)) {
                     return IndexOnActionResultGet();
                 }
@@ -200,7 +201,7 @@ namespace LorvaNix.Helper
         }
         [NonAction]
         protected virtual ActionResult IndexOnActionResultPostRefresh(ListViewConfig pViewConfig) {
-            CRUD[] claim = { CRUD.Read, CRUD.ViewList };
+            CRUD[] claim = { CRUD.Read };
             if (PermissionCheck(claim)) { 
                 IndexSetViewBag();
 
@@ -213,7 +214,7 @@ namespace LorvaNix.Helper
         }
         [NonAction]
         protected virtual ActionResult IndexOnActionResultPostImport(ListViewConfig pViewConfig, string pFile) {
-            CRUD[] claim = { CRUD.Read, CRUD.ViewList };
+            CRUD[] claim = { CRUD.Read };
             if (PermissionCheck(claim)) {
                 // An empty file name leaves a "file not found" message in the session; both paths
                 // then refresh the list.
@@ -221,7 +222,7 @@ namespace LorvaNix.Helper
                     return IndexOnActionResultPostRefresh(pViewConfig);
                 }
                 else {
-                    Session.Message = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.MSG.ToString() + Messages.FileNot.ToString());
+                    Session.Message = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Message.ToString() + Messages.FileNot.ToString());
                     return IndexOnActionResultPostRefresh(pViewConfig);
                 }
             }
@@ -264,7 +265,7 @@ namespace LorvaNix.Helper
         public virtual ActionResult Details(int ID) {
 
             if (CanDetails) {
-                CRUD[] claim = { CRUD.Read, CRUD.ViewList };
+                CRUD[] claim = { CRUD.Read };
                 if (PermissionCheck(claim)) {
                     return DetailsOnActionResultGet(ID);
                 }
@@ -383,8 +384,8 @@ namespace LorvaNix.Helper
         /// <param name="id"></param>
         public virtual ActionResult Edit(int ID) {
             if (CanEdit) {
-                // Editing needs the claim for Update or Register.
-                CRUD[] claim = { CRUD.Update, CRUD.Register };
+                // Editing needs the claim for Update.
+                CRUD[] claim = { CRUD.Update };
                 if (PermissionCheck(claim)) {
                     return EditOnActionResultGet(ID);
                 }
@@ -412,7 +413,7 @@ namespace LorvaNix.Helper
         }
         [NonAction]
         protected virtual ActionResult EditOnActionResultPostSave(ref DataItemClass pItem) {
-            CRUD[] claim = { CRUD.Update, CRUD.Register };
+            CRUD[] claim = { CRUD.Update };
             if (PermissionCheck(claim)) {
                 if (ModelState.IsValid) {
                     // Both the model state and the connector check must pass before the update.
@@ -456,8 +457,8 @@ namespace LorvaNix.Helper
         /// <param name="id"></param>
         public virtual ActionResult Delete(int ID) {
             if (CanDelete) {
-                // Deleting needs the claim for Delete or Deregister.
-                CRUD[] claim = { CRUD.Delete, CRUD.Deregister };
+                // Deleting needs the claim for Delete.
+                CRUD[] claim = { CRUD.Delete };
                 if (PermissionCheck(claim)) {
                     return this.DeleteOnActionResultGet(ID);
                 }
@@ -482,7 +483,7 @@ namespace LorvaNix.Helper
         }
         [NonAction]
         protected virtual ActionResult DeleteOnActionResultPostDelete(int ID) {
-            CRUD[] claim = { CRUD.Delete, CRUD.Deregister };
+            CRUD[] claim = { CRUD.Delete };
             if (PermissionCheck(claim)) {
                 // Loads the stored item again by ID, so validation sees the database state and not
                 // the posted form.
@@ -541,7 +542,7 @@ namespace LorvaNix.Helper
             // Stores the return window and a translated "no authorization" message, then sends the
             // user to the log-in screen.
             Session.ReturnWindow = "Request.Url.PathAndQuery.ToString()";
-            Session.Message      = Dictionary.ToTranslate(DictionaryUI, ((DictionaryUIGroup.MSG).ToString()), "NoAuthorizationOrNotLoggedIn");
+            Session.Message      = Dictionary.ToTranslate(DictionaryUI, ((DictionaryUIGroup.Message).ToString()), "NoAuthorizationOrNotLoggedIn");
             return RedirectToAction("LogIn", "User");
         }
 
@@ -573,8 +574,8 @@ namespace LorvaNix.Helper
             // The title is built from the translated controller name and the translated action
             // name, with a space between them.
             if (ViewBag.Title              == null) { 
-                string controller          = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.PRG.ToString(), ControllerName.ToString());
-                string action              = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.ACT.ToString(), ActionName.ToString());
+                string controller          = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Controller.ToString(), ControllerName.ToString());
+                string action              = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Action.ToString(), ActionName.ToString());
                 ViewBag.Title             = controller + " " + action;
             }
             // A session message is added to any message already in the view bag, not put in its

@@ -171,7 +171,7 @@ namespace LorvaNix.Helper
         }
 
         /// <summary>
-        /// The copy is reset to a new unsaved record: zero ID, empty GUID, INSERT action, NEW
+        /// The copy is reset to a new unsaved record: zero ID, empty GUID, Create action, Create
         /// status, and no audit users or dates. Index -1 appends; any other index inserts at that
         /// position.
         /// </summary>
@@ -181,8 +181,8 @@ namespace LorvaNix.Helper
 
             lItem.ID = 0;
             lItem.GUID = Guid.Empty;
-            lItem.ActionDB = Actions.INSERT;
-            lItem.Status = Statuses.NEW;
+            lItem.ActionDB = Actions.Create;
+            lItem.Status = Statuses.Create;
             lItem.CreateUser = "";
             lItem.CreateDate = null;
             lItem.LastEditUser = "";

@@ -77,7 +77,7 @@ public partial class PageDataGridUI : Page
 
             if (Keyboard.IsKeyDown(Key.LeftShift) || Keyboard.IsKeyDown(Key.RightShift))
             {
-                lData.ActionDB = Actions.Undefined;
+                lData.ActionDB = Actions.None;
             }
             else
             {
@@ -93,7 +93,7 @@ public partial class PageDataGridUI : Page
 
     /// <summary>
     /// Any edited row that is not a new record is marked for update, so new records keep their
-    /// insert state.
+    /// insert state; a row without an ID (added through the grid's blank row) is marked new.
     /// </summary>
     protected virtual void DataGridMain_RowEditEnding(object sender, DataGridRowEditEndingEventArgs e)
     {
@@ -102,8 +102,8 @@ public partial class PageDataGridUI : Page
 
         if (lData != null)
         {
-            if (lData.ActionDB != Actions.New)
-                lData.ActionDB = Actions.Update;
+            if (lData.ActionDB != Actions.Create)
+                lData.ActionDB = lData.ID == 0 ? Actions.Create : Actions.Update;
 
             DataGrid lGrid = (DataGrid)sender;
 
@@ -148,7 +148,7 @@ public partial class PageDataGridUI : Page
             {
                 var lData = (IDataStandard)this.DataGridMain.SelectedItems[i];
 
-                if (lData.ActionDB == Actions.New)
+                if (lData.ActionDB == Actions.Create)
                 {
                     if (Remove != null)
                     {
@@ -167,7 +167,7 @@ public partial class PageDataGridUI : Page
 
     /// <summary>
     /// Only the single SelectedItem is checked, and only a record marked Delete is reset to
-    /// Undefined.
+    /// None.
     /// </summary>
     protected virtual void MenuContextUndelete_Click(object sender, RoutedEventArgs e)
     {
@@ -176,7 +176,7 @@ public partial class PageDataGridUI : Page
         {
             if (lData.ActionDB == Actions.Delete)
             {
-                lData.ActionDB = Actions.Undefined;
+                lData.ActionDB = Actions.None;
                 DataRefresh();
             }
         }

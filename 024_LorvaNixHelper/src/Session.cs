@@ -6,7 +6,6 @@ using System.Windows;
 using System.Xml.Serialization;
 using System.Globalization;
 using ObraBex.Management;
-using ObraBex.Management.SOWIADMIN;
 using ObraBex.Management.Models;
 using ObraBex.Helper;
 using CyveTor.Management;

@@ -10,7 +10,6 @@ using LANRELIX.File;
 using LANRELIX.Configuration;
 using LANRELIX.Setting;
 
-using LANRELIX.Helper;
 
 using ObraBex.Helper;
 

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using LorvaNix.WinHelper;
-using LorvaNix.PresentationHelper.Controllers;
 
 
 namespace LorvaNix.PresentationInterface

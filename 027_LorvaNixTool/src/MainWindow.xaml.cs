@@ -7,7 +7,6 @@ using System.Windows.Markup;
 using Microsoft.Win32;
 
 using LANRELIX.IDE;
-using LANRELIX.IDE.Classes;
 
 using ObraBex.XML;
 

@@ -6,6 +6,7 @@ using System.Windows;
 using ObraBex.Database;
 using System.Linq;
 using CyveTor.Management;
+using DictionaryUI = ObraBex.Management.DictionaryUI;
 
 namespace LorvaNix.PresentationInterface.Controllers
 {
@@ -76,7 +77,7 @@ namespace LorvaNix.PresentationInterface.Controllers
                 {
                     // The client filter is given by name and resolved to an ID once before
                     // filtering. Rows are then matched on ClientID only.
-                    int lClientID = Client.GetClientID(lClientName, ConnectionString, "");
+                    int lClientID = CyveTor.Management.Client.GetClientID(lClientName, ConnectionString, "");
                     items = items.Where(p => p.ClientID == lClientID).ToList();
                 }
                 // Sorting happens after filtering, so the grid always shows entries ordered by
