@@ -93,7 +93,7 @@ public partial class PageDataGridUI : Page
 
     /// <summary>
     /// Any edited row that is not a new record is marked for update, so new records keep their
-    /// insert state; a row without an ID (added through the grid's blank row) is marked new.
+    /// insert state.
     /// </summary>
     protected virtual void DataGridMain_RowEditEnding(object sender, DataGridRowEditEndingEventArgs e)
     {
@@ -103,7 +103,7 @@ public partial class PageDataGridUI : Page
         if (lData != null)
         {
             if (lData.ActionDB != Actions.Create)
-                lData.ActionDB = lData.ID == 0 ? Actions.Create : Actions.Update;
+                lData.ActionDB = Actions.Update;
 
             DataGrid lGrid = (DataGrid)sender;
 
