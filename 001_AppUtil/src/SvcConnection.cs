@@ -38,7 +38,9 @@ namespace AppUtil
         public ServiceContent ServiceContent { get; private set; }
         public UserSession UserSession { get; private set; }
         /// <summary>
-        /// The session cookie the server set at login (null for the stand-in).
+        /// The session cookie the server set at login. Null for the stand-in, and under Mono, whose
+        /// channel resends the cookie itself but exposes no cookie container (so Connect(url,
+        /// cookie) cannot join a session there).
         /// </summary>
         public Cookie SessionCookie { get; private set; }
 
@@ -53,7 +55,7 @@ namespace AppUtil
             UserSession = Service.Login(ServiceContent.sessionManager, username, password, null);
             if (_client != null)
             {
-                SessionCookie = CookieManager().CookieContainer.GetCookies(new Uri(url)).Cast<Cookie>().FirstOrDefault();
+                SessionCookie = CookieManager()?.CookieContainer.GetCookies(new Uri(url)).Cast<Cookie>().FirstOrDefault();
             }
         }
 
