@@ -226,11 +226,16 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void RestoreCreatesTheVMWithTheBackedUpDisks()
+        public void RestoreCreatesTheVMWithTheBackedUpDisksAndALinkedCloneReadsThem()
         {
             BackupSet set = Setup();
             Assert.Equal(0, Run("CloudBackup.Worker.exe", "--id " + set.ID));
             string backup = Path.Combine(Dir, "target", "nightly", "1", "vm1");
+            Exception error;
+            var source = new VMRestoreFileInfo { Name = "vm1", DirectoryName = backup, VMDKFiles = { Path.Combine(backup, "vm1.vmdk") } };
+            VMRestoreFileInfo clone = VMUtils.CreateLinkedClone(source, Path.Combine(Dir, "clones"), out error);
+            Assert.Equal("Successful", error.Message);
+            Assert.Equal(Content(Path.Combine(backup, "vm1.vmdk")), Content(Assert.Single(clone.VMDKFiles)));
             var spec = (Vim25Api.VirtualMachineConfigSpec)XmlUtils.DeserializeClass(Path.Combine(backup, "vm1.xml"), typeof(Vim25Api.VirtualMachineConfigSpec));
             spec.name = "vm1-restored";
             spec.uuid = null;

@@ -806,7 +806,7 @@ namespace AppUtil
             try
             {
                 var dfi = new Disk(parentvmdkfullName, FileAccess.Read);
-                dfi.CreateDifferencingDisk(childvmdkfullName);
+                dfi.CreateDifferencingDisk(childvmdkfullName).Dispose();
                 // Dispose is skipped if CreateDifferencingDisk throws, so the parent handle is
                 // then left for the finalizer.
                 dfi.Dispose();
