@@ -29,7 +29,7 @@ namespace VMInfoFace
                 string pUserName,
                 string pPassword,
                 bool pSummary,
-                System.Collections.Generic.List<Network> pNetworks = null)
+                System.Collections.Generic.List<Data.Network> pNetworks)
         {
             try
             {
