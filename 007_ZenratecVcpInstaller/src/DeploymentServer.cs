@@ -114,7 +114,7 @@ namespace Zenratec.Vcp.Installer
         /// </summary>
         public void Wait()
         {
-            // Waits for the first download only.
+            // Waits for one finished download.
             requestHandler.Wait();
         }
 

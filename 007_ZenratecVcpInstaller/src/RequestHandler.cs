@@ -16,6 +16,8 @@ namespace Zenratec.Vcp.Installer
 
         private Thread thread;
 
+        private static readonly AutoResetEvent uploaded = new AutoResetEvent(false);
+
         /// <summary>
         /// Initializes the <see cref="RequestHandler"/>.
         /// </summary>
@@ -42,8 +44,8 @@ namespace Zenratec.Vcp.Installer
                 catch (HttpListenerException e)
                 {
                     // 995 is the Win32 code for an aborted I/O operation, raised when the listener
-                    // is shut down. It means a normal exit.
-                    if (e.ErrorCode == 995)
+                    // is shut down (500 under Mono). It means a normal exit.
+                    if (e.ErrorCode == 995 || e.ErrorCode == 500)
                     {
                         break;
                     }
@@ -60,17 +62,8 @@ namespace Zenratec.Vcp.Installer
 
         public void Wait()
         {
-            // Polls once a second until an upload thread exists and is running. If an upload
-            // finishes within a single poll interval, the loop keeps waiting.
-            while (thread == null || !thread.IsAlive)
-            {
-                Thread.Sleep(1000);
-            }
-
-            if (thread.IsAlive)
-            {
-                thread.Join();
-            }
+            // Returns once an upload has finished, also one that finished before this call.
+            uploaded.WaitOne();
         }
 
         /// <summary>
@@ -108,6 +101,7 @@ namespace Zenratec.Vcp.Installer
                 }
 
                 Log.Info("The plugin is uploaded successfully.");
+                uploaded.Set();
             }
             catch (Exception e)
             {
