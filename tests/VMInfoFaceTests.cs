@@ -1,9 +1,14 @@
+using System;
 using System.IO;
+using System.Linq;
+using AppUtil;
+using VMInfoFace;
 using VMInfoFace.Network;
 using Xunit;
 
 namespace BackEnd.Tests
 {
+    [Collection("vCenter stand-in")]
     public class VMInfoFaceTests
     {
         private static string TempFile(string name, string text)
@@ -47,6 +52,46 @@ namespace BackEnd.Tests
             Assert.Single(config.Networks);
 
             Assert.Empty(new Configuration(Path.Combine(Path.GetTempPath(), "vminfoface-none.conf")).Networks);
+        }
+
+        private static void NewInventory()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "vminfoface-tests", Guid.NewGuid().ToString("N"));
+            foreach (string vm in new[] { "app01", "db01" })
+            {
+                Directory.CreateDirectory(Path.Combine(dir, vm));
+                File.WriteAllLines(Path.Combine(dir, vm, vm + ".vmx"), new[] { "displayName = \"" + vm + "\"", "guestOS = \"debian12-64\"",
+                    "ethernet0.present = \"TRUE\"", "ethernet0.networkName = \"LAN-10\"",
+                    "ethernet1.present = \"" + (vm == "db01" ? "TRUE" : "FALSE") + "\"", "ethernet1.networkName = \"DMZ\"" });
+            }
+            File.WriteAllLines(Path.Combine(dir, "inventory.cfg"), new[] { "userName = viewer", "password = pw", "datacenter = Basel" });
+            SvcConnection.StandIn = "VCenterStandIn.VCenter, VCenterStandIn";
+            SvcConnection.StandInInventory = dir;
+        }
+
+        [Fact]
+        public void GetMachinesListsMachinesWithTheirNetworksBandwidth()
+        {
+            NewInventory();
+            var machines = VCenter.GetMachines("vcenter.test", "viewer", "pw", false, NetworkFile());
+
+            Assert.Equal(new[] { "app01", "db01" }, machines.Select(m => m.Name));
+            Assert.Equal("poweredOff", machines[0].PowerState);
+            Assert.Equal(new[] { "LAN-10:10", "DMZ:-1" }, machines[1].Networks.Select(n => n.Name + ":" + n.Bandwidth));
+            Assert.Equal("Basel", VCenter.Datacenters.Single().Name);
+            Assert.Contains(VCenter.Folders, f => f.Name == "vm");
+        }
+
+        [Fact]
+        public void GetMachinesInSummaryAndAFailedSignInKeepsThePreviousLists()
+        {
+            NewInventory();
+            var machines = VCenter.GetMachines("vcenter.test", "viewer", "pw", true, new System.Collections.Generic.List<VMInfoFace.Data.Network>());
+            Assert.Null(machines[0].PowerState);
+            Assert.Equal(-1, machines[0].Networks.Single().Bandwidth);
+
+            Assert.ThrowsAny<Exception>(() => VCenter.GetMachines("vcenter.test", "viewer", "wrong", true));
+            Assert.Same(machines, VCenter.Machines);
         }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for vCenter (see VCenter.cs): the inventory it answers from, a folder on this machine.
 //   <folder>/inventory.cfg      server settings, "key = value" lines: apiType (VirtualCenter or HostAgent),
 //                               version, userName, password, datastore, host.name, host.version,
-//                               license.editionKey
+//                               license.editionKey, datacenter
 //   <folder>/<vm>/<name>.vmx    one VM per sub-folder: displayName, uuid.bios, guestOS, numvcpus, memsize,
 //                               scsiN/ideN controllers and disks (*.fileName = a .vmdk descriptor), ethernetN
 //   <vm>/<name>.vmsd            its snapshot tree, kept by the stand-in

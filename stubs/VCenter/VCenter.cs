@@ -22,6 +22,10 @@ namespace VCenterStandIn
     public class VCenter : RealProxy
     {
         private const string HostId = "host-1";
+        private const string DatacenterId = "datacenter-2";
+        // The folders of the one datacenter, as vCenter names them.
+        private static readonly Dictionary<string, string> Folders = new Dictionary<string, string>() {
+            { "group-v3", "vm" }, { "group-h4", "host" }, { "group-s5", "datastore" }, { "group-n6", "network" } };
         private readonly Inventory inventory;
         private readonly Dictionary<string, TaskInfo> tasks = new Dictionary<string, TaskInfo>();
         private readonly Dictionary<string, ManagedObjectReference[]> views = new Dictionary<string, ManagedObjectReference[]>();
@@ -136,6 +140,8 @@ namespace VCenterStandIn
             {
                 if (type == "VirtualMachine") members.AddRange(inventory.Vms.Select(v => Mo(type, v.Id)));
                 else if (type == "HostSystem") members.Add(Mo(type, HostId));
+                else if (type == "Datacenter") members.Add(Mo(type, DatacenterId));
+                else if (type == "Folder") members.AddRange(Folders.Keys.Select(f => Mo(type, f)));
                 else throw new NotSupportedException("vCenter stand-in: container view of " + type);
             }
             ManagedObjectReference view = Mo("ContainerView", string.Format("session[{0}]view-{1}", session.key, ++lastId));
@@ -195,6 +201,12 @@ namespace VCenterStandIn
                     if (obj.Value != HostId) throw NotFound(obj);
                     return new Dictionary<string, object>() { { "name", HostName },
                         { "config", new HostConfigInfo() { host = obj, product = new AboutInfo() { name = "host stand-in", apiType = "HostAgent", version = inventory.Setting("host.version", Version) } } } };
+                case "Datacenter":
+                    if (obj.Value != DatacenterId) throw NotFound(obj);
+                    return new Dictionary<string, object>() { { "name", inventory.Setting("datacenter", "Datacenter") } };
+                case "Folder":
+                    if (!Folders.ContainsKey(obj.Value)) throw NotFound(obj);
+                    return new Dictionary<string, object>() { { "name", Folders[obj.Value] } };
                 case "Task":
                     if (!tasks.ContainsKey(obj.Value)) throw NotFound(obj);
                     return new Dictionary<string, object>() { { "info", tasks[obj.Value] } };
