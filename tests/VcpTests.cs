@@ -79,17 +79,19 @@ namespace BackEnd.Tests
             string fetched = Path.Combine(dir, "extensions", "com.zenratec.vwcp.qvwcplugin.zip");
             var auth = new VcenterAuthInfo("https://vcenter.example/sdk", "admin", "secret");
             var manager = new ExtensionManager();
+            // Names the inventory again before each connect, as other test classes set their own.
+            Func<VcenterInfo> connect = () => { SvcConnection.StandInInventory = dir; return manager.Connect(auth); };
             manager.Initialize();
             try
             {
-                VcenterInfo info = manager.Connect(auth);
+                VcenterInfo info = connect();
                 Assert.Equal("6.7.0", info.VcenterVersion);
                 Assert.Equal("", info.PluginVersion);
 
                 // Returns once vCenter has fetched the package from the deployment server.
                 manager.Register();
                 Assert.Equal(fixture.Zip, Fetched(fetched));
-                Assert.Equal("1.2.0", manager.Connect(auth).PluginVersion);
+                Assert.Equal("1.2.0", connect().PluginVersion);
 
                 File.Delete(fetched);
                 manager.Update();
@@ -97,7 +99,7 @@ namespace BackEnd.Tests
                 manager.CheckSessionState();
 
                 manager.Unregister();
-                Assert.Equal("", manager.Connect(auth).PluginVersion);
+                Assert.Equal("", connect().PluginVersion);
                 // Unregistering again fails in vCenter.
                 Assert.Equal("Failed to unregister the plugin from vCenter.", Assert.ThrowsAny<Exception>(() => manager.Unregister()).Message);
                 manager.Disconnect();
