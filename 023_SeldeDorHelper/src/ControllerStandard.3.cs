@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using CyveTor.Foundation;
-using ObraBex.Data;
-using DBtoDoc;
 using ObraBex.Management;
 using ObraBex;
 

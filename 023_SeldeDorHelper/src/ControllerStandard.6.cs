@@ -70,7 +70,7 @@ namespace SeldeDor.Helper
         /// Without an AppModule every right is refused, so no claim passes by default.
         /// </summary>
         [NonAction]
-        protected bool PermissionCheck(CRUD[] pClaim)
+        protected bool PermissionCheck(params CRUD[] pClaim)
         {
             if (AppModule == null)
             {

@@ -7,7 +7,7 @@ using CyveTor.Foundation;
 
 namespace SeldeDor.Helper
 {
-    public abstract partial class ControllerStandard<DataItemClass> : Controller, IControllerStandard where DataItemClass : DataItemBase
+    public abstract partial class ControllerStandard<DataItemClass> : Controller, IControllerStandard
     {
         /// <summary>
         /// Explicit implementation so callers holding only IControllerStandard read and replace the

@@ -166,7 +166,7 @@ namespace SeldeDor.Helper
 						case ToolbarButtonsIndex.Refresh:
 							{ return this.IndexOnActionResultPostRefresh(pViewConfig); }
 						case ToolbarButtonsIndex.EditDataGrid:
-							{ return this.RedirectToAction("EditList", "DataGrid", new { parameter0 = this.ControllerName, parameter1 = "User", parameter2 = Request.Url.PathAndQuery.ToString() }); }
+							{ return this.RedirectToAction("EditList", "DataGrid", new { id = 0, AppName = this.ControllerName, ViewName = "User", ReturnUrl = Request.Url.PathAndQuery.ToString() }); }
 						case ToolbarButtonsIndex.Import:
 							{
 								if ((Request.Files.Count > 0) && (Request.Files[0] is HttpPostedFileBase thisRequestFile))

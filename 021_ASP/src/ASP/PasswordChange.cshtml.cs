@@ -12,12 +12,9 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using LANRELIX.Drawing;
-    using LANRELIX.IO;
     using ObraBex;
     using ObraBex.Helper;
     using ObraBex.Management;
@@ -37,8 +34,6 @@ using CollectionValues = System.Collections.Generic.Dictionary<string, string>;
     using System.Web.WebPages;
     using System.Web.WebPages.Html;
     using System.Web.WebPages.Scope;
-    using WebMatrix.Data;
-    using WebMatrix.WebData;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/User/PasswordChange.cshtml")]

@@ -1,7 +1,5 @@
 namespace ASP
 {
-    using CyveTor.Foundation.Buildings;
-    using CyveTor.Foundation.Standalones;
     using ObraBex;
     using ObraBex.Helper;
     using ObraBex.Management;
@@ -17,11 +15,8 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Caching;
-    using WebMatrix.Data;
-    using WebMatrix.WebData;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Client/Index.cshtml")]

@@ -45,7 +45,7 @@ namespace ASP
             WriteLiteral("                ");
             // The address editor receives the user name from the session, so only the signed-in
             // user's own address is opened.
-            Write(Html.Raw(HTML.ButtonByAction("Address", "EditUser", new { id = SeldeDor.Helper.Session.UserName }, "", dic.ToTranslate(DictionaryUIGroup.Menu_User.ToString(), "AddressEditUser"), false, "btn btn-default", "", DataPlacements.Right)));
+            Write(Html.Raw(HTML.ButtonByAction("Address", "EditUser", new { UserName = SeldeDor.Helper.Session.UserName }, "", dic.ToTranslate(DictionaryUIGroup.Menu_User.ToString(), "AddressEditUser"), false, "btn btn-default", "", DataPlacements.Right)));
             WriteLiteral("\r\n            </div>\r\n        </content>\r\n    </article>\r\n</selection>\r\n");
         }
     }

@@ -6,7 +6,6 @@ namespace ASP
     using System.Web.Mvc.Ajax;
     using System.Web.UI;
     using System.Web.WebPages;
-    using WebActivatorEx;
     using System.CodeDom.Compiler;
     using System.Web.WebPages.Html;
 

@@ -10,5 +10,17 @@ namespace SeldeDor.Administrator
 
     public class MvcApplication : System.Web.HttpApplication
     {
+        protected void Application_Start()
+        {
+            SeldeDor.Foundation.App.RouteConfig.RegisterRoutes(RouteTable.Routes);
+            RazorGeneratorMvcStart.Start();
+        }
+
+        protected void Application_Error()
+        {
+            // The exception page itself failed (e.g. no database): ASP.NET's own error page answers instead of a redirect loop.
+            if (Request.AppRelativeCurrentExecutionFilePath.StartsWith("~/Home/ExceptionMessage", System.StringComparison.OrdinalIgnoreCase)) { return; }
+            SeldeDor.Foundation.App.ExceptionHandler.Message(this);
+        }
     }
 }

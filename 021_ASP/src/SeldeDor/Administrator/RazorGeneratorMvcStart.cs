@@ -1,11 +1,9 @@
 using System.Web;
 using System.Web.Mvc;
 using System.Web.WebPages;
-using WebActivatorEx;
 using SeldeDor.Administrator;
 using RazorGenerator.Mvc;
 
-[assembly: PreApplicationStartMethod(typeof(RazorGeneratorMvcStart), "Start")]
 
 namespace SeldeDor.Administrator
 {
@@ -17,7 +15,10 @@ namespace SeldeDor.Administrator
 		{
 			// Pages on disk replace the compiled views only for requests from the local machine,
 			// and only when the file on disk is newer.
-			var engine = new PrecompiledMvcEngine(typeof(RazorGeneratorMvcStart).Assembly) {
+			// This assembly's views and SeldeDor.Foundation's (LogIn, Form, Help, Feedback).
+			foreach (var assembly in new[] { typeof(RazorGeneratorMvcStart).Assembly, typeof(SeldeDor.Foundation.App.RouteConfig).Assembly })
+			{
+			var engine = new PrecompiledMvcEngine(assembly) {
 				UsePhysicalViewsIfNewer = HttpContext.Current.Request.IsLocal,			};
 			
 			// Inserted at index 0 so the precompiled views are found before any other view engine.
@@ -25,6 +26,7 @@ namespace SeldeDor.Administrator
 
 			// StartPage lookups are done by WebPages. 
 			VirtualPathFactoryManager.RegisterVirtualPathFactory(engine);
+			}
 		}
 	}
 }

@@ -9,6 +9,7 @@ using ObraBex.Helper;
 using System.Data;
 using ObraBex;
 using System.Web.Mvc.Html;
+using DataGrid = ObraBex.Management.DataGrid;
 
 namespace SeldeDor.Administrator.Controllers
 {

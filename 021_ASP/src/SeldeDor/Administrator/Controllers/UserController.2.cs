@@ -199,7 +199,7 @@ namespace SeldeDor.Administrator.Controllers
         {
             SeldeDor.Helper.Session.ReturnUrl = Url.Action("Index", "User");
             int lAddressID = AppUser.GetAddressID(ID);
-            return RedirectToAction("Edit", "Address", new { LID = lAddressID });
+            return RedirectToAction("Edit", "Address", new { ID = lAddressID });
         }
         protected override List<ToolbarButton> DetailsGetToolbar()
         {
@@ -223,7 +223,7 @@ namespace SeldeDor.Administrator.Controllers
             if (pSubmit == "address")
             {
                 int lAddressID = AppUser.GetAddressID(ID);
-                return RedirectToAction("Details", "Address", new { LID = lAddressID });
+                return RedirectToAction("Details", "Address", new { ID = lAddressID });
             }
             return base.DetailsOnActionResultPostCase(pSubmit, ID);
         }

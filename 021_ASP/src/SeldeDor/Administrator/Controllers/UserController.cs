@@ -5,6 +5,7 @@ using ObraBex.Database;
 using ObraBex.Helper;
 using ObraBex.Management;
 using SeldeDor.Helper;
+using Convert = ObraBex.Helper.Convert;
 
 namespace SeldeDor.Administrator.Controllers
 {

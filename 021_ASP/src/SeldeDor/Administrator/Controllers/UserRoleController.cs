@@ -3,6 +3,7 @@ using ObraBex.Management;
 using ObraBex.Helper;
 using SeldeDor.Helper;
 using CyveTor.Foundation;
+using Convert = ObraBex.Helper.Convert;
 namespace SeldeDor.Administrator.Controllers
 {
     /// <summary>
@@ -33,8 +34,8 @@ namespace SeldeDor.Administrator.Controllers
         [HttpGet]
         public ActionResult IndexByUser(int id)
         {
-            // Forwards to Role/IndexByUser, with the user id passed as IDUser.
-            return RedirectToAction("IndexByUser", "Role", new { IDUser = id });
+            // Forwards to Role/IndexByUser, with the user id passed as its id.
+            return RedirectToAction("IndexByUser", "Role", new { id = id });
         }        
         #endregion Method
     }

@@ -14,7 +14,7 @@ namespace SeldeDor.Foundation.App
             routes.MapRoute(
                         "Default",                                              // Route name
                         "{controller}/{action}/{id}/{parameter}",               // URL with parameters
-                        new { controller = pController, action = pAction, id = (pID.Length > 0) ? pID : UrlParameter.Optional, parameter = (pParameter.Length > 0) ? pParameter : UrlParameter.Optional }  // Parameter defaults
+                        new { controller = pController, action = pAction, id = (pID.Length > 0) ? (object)pID : UrlParameter.Optional, parameter = (pParameter.Length > 0) ? (object)pParameter : UrlParameter.Optional }  // Parameter defaults
                     );
         }
     }

@@ -1,0 +1,1 @@
+<%@ Application Inherits="SeldeDor.Administrator.MvcApplication" Language="C#" %>
