@@ -1,3 +1,4 @@
+using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.Security;
@@ -19,7 +20,7 @@ namespace SeldeDor.Administrator
         protected void Application_Error()
         {
             // The exception page itself failed (e.g. no database): ASP.NET's own error page answers instead of a redirect loop.
-            if (Request.AppRelativeCurrentExecutionFilePath.StartsWith("~/Home/ExceptionMessage", System.StringComparison.OrdinalIgnoreCase)) { return; }
+            if (string.Equals(Request.Path, VirtualPathUtility.ToAbsolute("~/Home/ExceptionMessage"), System.StringComparison.OrdinalIgnoreCase)) { return; }
             SeldeDor.Foundation.App.ExceptionHandler.Message(this);
         }
     }
