@@ -93,7 +93,7 @@ namespace SeldeDor.Helper
         {
             if(CanDetails)
             { 
-                CRUD[] crud = { CRUD.D, CRUD.R };
+                CRUD[] crud = { CRUD.Delete, CRUD.Read };
                 // Both the class-level CanDetails flag and PermissionCheck on this array must
                 // pass. Failing either returns PermissionDenied.
                 return PermissionCheck(crud) ? DetailsOnActionResultGet(ID) : PermissionDenied();

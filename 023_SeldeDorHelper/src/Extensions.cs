@@ -111,7 +111,7 @@ namespace SeldeDor.Helper
 
             switch (pDataType)
             {
-                case DataGridDataTypes.String: // the login view's eString
+                case DataGridDataTypes.String: // the login view's user name
                 case DataGridDataTypes.Text:
                     
                     // This case calls ToString without a null check, so pData must not be null for

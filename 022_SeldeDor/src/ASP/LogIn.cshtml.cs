@@ -128,7 +128,7 @@ WriteLiteral("                    ");
 
             
             #line 41 "S:\Visual-Studio-Projects\LANRELIX2016\SeldeDor.Foundation\Views\Home\LogIn.cshtml"
-               Write(Html.Raw(HTML.FormGroupEditor("", "UserName", DictionaryUIGroup, ObraBex.Management.DataGridDataTypes.eString, DictionaryUIGroup)));
+               Write(Html.Raw(HTML.FormGroupEditor("", "UserName", DictionaryUIGroup, ObraBex.Management.DataGridDataTypes.String, DictionaryUIGroup)));
 
             
             #line default
@@ -139,7 +139,7 @@ WriteLiteral("                    ");
 
             
             #line 42 "S:\Visual-Studio-Projects\LANRELIX2016\SeldeDor.Foundation\Views\Home\LogIn.cshtml"
-               Write(Html.Raw(HTML.FormGroupEditor("", "Password", DictionaryPGroup, ObraBex.Management.DataGridDataTypes.ePassword, DictionaryPGroup)));
+               Write(Html.Raw(HTML.FormGroupEditor("", "Password", DictionaryPGroup, ObraBex.Management.DataGridDataTypes.Password, DictionaryPGroup)));
 
             
             #line default

@@ -134,7 +134,7 @@ namespace SeldeDor.Administrator.Controllers
         [HttpGet]
         public ActionResult IndexByUser(int id)
         {
-            return CanIndex && PermissionCheck(CRUD.Update, CRUD.cReate) ? RoleContent(id, false) : PermissionDenied();
+            return CanIndex && PermissionCheck(CRUD.Update, CRUD.Create) ? RoleContent(id, false) : PermissionDenied();
         }
 
         [HttpPost]
@@ -143,7 +143,7 @@ namespace SeldeDor.Administrator.Controllers
         {
             // Both the GET and POST forms require index rights plus the Update and cReate checks;
             // any submit value not listed in the switch falls through to PermissionDenied.
-            if (CanIndex && PermissionCheck(CRUD.Update, CRUD.cReate))
+            if (CanIndex && PermissionCheck(CRUD.Update, CRUD.Create))
                 switch (submit)
                 {
                     case "Home":
