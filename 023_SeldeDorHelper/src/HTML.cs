@@ -74,7 +74,7 @@ namespace SeldeDor.Helper
             {
                 case ButtonType.Action:
                 case ButtonType.Button:
-                    button = ButtonByAction(pButton.MVCController, pButton.MVCAction, null, pButton.Icon, pButton.Text, pButton.Default, css);
+                    button = ButtonByAction(pButton.MVCController, pButton.MVCAction, null, pButton.Icon, pButton.Text, false, css + (pButton.Disabled ? " disabled" : ""));
                     break;
                 case ButtonType.Toggle:
                 case ButtonType.Role:
