@@ -7,12 +7,9 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using WebMatrix.Data;
-    using WebGrease.Css.Extensions;
     
     using System;
     using System.Collections.Generic;
@@ -21,16 +18,12 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using WebMatrix.Data;
-    using WebGrease.Css.Extensions;
     using SOWData = ObraBex.Management;
     using SeldeDor.Foundation;
     using SeldeDor.Helper;
-    using SeldeDor.Settings;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Home/LogIn.cshtml")]
@@ -135,7 +128,7 @@ WriteLiteral("                    ");
 
             
             #line 41 "S:\Visual-Studio-Projects\LANRELIX2016\SeldeDor.Foundation\Views\Home\LogIn.cshtml"
-               Write(Html.Raw(HTML.FormGroupEditor("", "UserName", DictionaryUIGroup, ObraBex.Management.DataGridDataTypes.eString, DictionaryUIGroup)));
+               Write(Html.Raw(HTML.FormGroupEditor("", "UserName", DictionaryUIGroup, ObraBex.Management.DataGridDataTypes.String, DictionaryUIGroup)));
 
             
             #line default
@@ -146,7 +139,7 @@ WriteLiteral("                    ");
 
             
             #line 42 "S:\Visual-Studio-Projects\LANRELIX2016\SeldeDor.Foundation\Views\Home\LogIn.cshtml"
-               Write(Html.Raw(HTML.FormGroupEditor("", "Password", DictionaryPGroup, ObraBex.Management.DataGridDataTypes.ePassword, DictionaryPGroup)));
+               Write(Html.Raw(HTML.FormGroupEditor("", "Password", DictionaryPGroup, ObraBex.Management.DataGridDataTypes.Password, DictionaryPGroup)));
 
             
             #line default
