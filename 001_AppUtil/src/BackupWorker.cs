@@ -96,7 +96,8 @@ namespace AppUtil
                     lock (workToBeDone)
                         while (running.Count < slots && workToBeDone.Count > 0)
                             running.Add(doWork.BeginInvoke(workingBackupSet, workToBeDone.Dequeue(), null, null));
-                    WaitHandle.WaitAny(running.Select(x => x.AsyncWaitHandle).ToArray(), 10000);
+                    if (running.Count > 0)
+                        WaitHandle.WaitAny(running.Select(x => x.AsyncWaitHandle).ToArray(), 10000);
                     foreach (IAsyncResult finished in running.Where(x => x.IsCompleted).ToList())
                     {
                         running.Remove(finished);

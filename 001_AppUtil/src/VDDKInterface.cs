@@ -62,12 +62,6 @@ namespace AppUtil
             VIXDISKLIB_ADAPTER_UNKNOWN = 256,
         }
 
-        public enum VixMountAccessMode : int
-        {
-            ReadOnly = 0,
-            ReadWrite = 1,
-        }
-
         [StructLayout(LayoutKind.Sequential)]
         public struct VixDiskLibUidPasswdCreds
         {
@@ -115,15 +109,6 @@ namespace AppUtil
             public int NumLinks;
             public IntPtr ParentFileNameHint;
             public IntPtr Uuid;
-        }
-
-        [StructLayout(LayoutKind.Sequential)]
-        public struct VixVolumeInfo
-        {
-            public int Type;
-            public int IsMounted;
-            public IntPtr SymbolicLink;
-            public int NumGuestMountPoints;
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
