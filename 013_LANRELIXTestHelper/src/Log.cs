@@ -190,6 +190,7 @@ namespace LANRELIX.Test.Helper
 
             System.IO.File.Move(this.FileName, v_FileName);
             this.FileName = v_FileName;
+            Protocol = new LANRELIX.File.Textfile(v_FileName);
 
             bool v_HasFailed = this.HasFailed;
             // Reset before asserting, because Assert.Fail throws and the lines after it would not
