@@ -21,9 +21,8 @@ namespace LANRELIX.Test.Helper
             var httpRes = new HttpResponse(new StringWriter());
             var httpContext = new HttpContext(httpReq, httpRes);
             var sessionContainer = new HttpSessionStateContainer("id", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 10, true, HttpCookieMode.AutoDetect, SessionStateMode.InProc, false);
-            // HttpSessionState has no public constructor, so it is created by reflection and
-            // stored under the item key the runtime reads for the session.
-            httpContext.Items["AspSession"] = typeof(HttpSessionState).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, CallingConventions.Standard, new[] { typeof(HttpSessionStateContainer) }, null).Invoke(new object[] { sessionContainer });
+            // Attaches the session where the runtime reads it (Mono keeps it in a field, not under the item key "AspSession").
+            SessionStateUtility.AddHttpSessionStateToContext(httpContext, sessionContainer);
 
             HttpContext.Current = httpContext;
             
