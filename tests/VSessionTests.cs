@@ -11,6 +11,7 @@ namespace BackEnd.Tests
     /// 001's vim25 session (EvteToConnection, EvteToVersion, VMSnapshot) against the vCenter
     /// stand-in over an inventory of two VMs in a temp folder.
     /// </summary>
+    [Collection("vCenter stand-in")]
     public class VSessionTests
     {
         private const string DbUuid = "56 4d 3a 10 7e 21 4b 9c-8f 02 11 aa 5c 3d 90 e1";

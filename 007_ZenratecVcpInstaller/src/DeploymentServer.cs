@@ -49,11 +49,12 @@ namespace Zenratec.Vcp.Installer
                 Log.Info("Initialize the deployment server.");
 
                 // Connecting a UDP socket sends no packet. It only makes the OS pick the local
-                // interface used to route to that public address, so the IPv4 address vCenter is
+                // interface used to route to that public address (appSetting
+                // DeploymentServer.RouteAddress, else 8.8.8.8), so the IPv4 address vCenter is
                 // most likely to reach.
                 using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.IP))
                 {
-                    socket.Connect("8.8.8.8", 65530);
+                    socket.Connect(System.Configuration.ConfigurationManager.AppSettings["DeploymentServer.RouteAddress"] ?? "8.8.8.8", 65530);
                     IPEndPoint endPoint = socket.LocalEndPoint as IPEndPoint;
                     // The port is fixed. An HTTPS prefix only works if a certificate is already
                     // bound to that port on this machine.
