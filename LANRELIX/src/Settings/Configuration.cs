@@ -33,7 +33,7 @@ namespace LANRELIX.Settings
             {
                 if (_FileName == null)
                 {
-                    _FileName = ConfigurationManager.AppSettings["LANRELIX.Settings.Configuration.FileName"] ?? AppDomain.CurrentDomain.BaseDirectory + "TORVIVAN.sconfig";
+                    _FileName = ConfigurationManager.AppSettings["LANRELIX.Settings.Configuration.FileName"] ?? System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TORVIVAN.sconfig");
                 }
                 return _FileName;
             }
