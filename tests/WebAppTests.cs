@@ -115,7 +115,7 @@ namespace BackEnd.Tests
                 File.Copy(file, target);
             }
             File.Copy(typeof(WebAppHost).Assembly.Location, Path.Combine(Folder, "bin", Path.GetFileName(typeof(WebAppHost).Assembly.Location)), true);
-            Host = (WebAppHost)ApplicationHost.CreateApplicationHost(typeof(WebAppHost), "/", Folder);
+            Host = (WebAppHost)ApplicationHost.CreateApplicationHost(typeof(WebAppHost), "/", Folder + Path.DirectorySeparatorChar);
         }
 
         public void Dispose()
@@ -136,17 +136,20 @@ namespace BackEnd.Tests
         [Fact]
         public void Site_LogInIsAnsweredThroughTheErrorHandling_PlainPagesRenderInTheLayout()
         {
-            // No .sconfig file, so no database: the Home controller fails and Application_Error sends the browser to the exception page.
+            // site/TORVIVAN.sconfig names a SQL Server on 127.0.0.1 that does not run: the Home controller fails and
+            // Application_Error sends the browser to the exception page.
             string logIn = _Site.Host.Get("Home/LogIn");
             Assert.StartsWith("302 /Home/ExceptionMessage", logIn);
-            // That page needs the database as well: ASP.NET's error page names the cause, the host keeps serving.
+            // That page's controller needs the database as well: ASP.NET's error page names the cause, the host keeps serving.
             string exception = _Site.Host.Get("Home/ExceptionMessage");
             Assert.StartsWith("500", exception);
-            Assert.Contains("TORVIVAN.sconfig", exception);
+            Assert.Contains("Database not exists!", exception);
+            // The build configuration picks the .sconfig entry that the database status tries.
             string information = _Site.Host.Get("Information/Index");
             Assert.StartsWith("200", information);
             Assert.Contains("<nav class=\"navbar navbar-default\">", information);
-            Assert.Contains("TORVIVAN config file no exists", information);
+            Assert.Contains("DEBUG", information);
+            Assert.Contains("#Exception: ", information);
         }
 
         [Fact]
