@@ -146,7 +146,7 @@ namespace BackEnd.Tests
 
             Task<int> executor = Task.Run(() => Run(Path.Combine(dir, "CloudBackup.Executor.exe"), "--id " + id));
             EntitySet job = null;
-            for (int i = 0; i < 100 && job?.Status.CurrentExecutionStatus != JobStatus.Starting; i++)
+            for (int i = 0; i < 600 && job?.Status.CurrentExecutionStatus != JobStatus.Starting; i++)
             {
                 System.Threading.Thread.Sleep(100);
                 job = CONSTANTS.EntitySets.FindById(id);

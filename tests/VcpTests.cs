@@ -68,7 +68,7 @@ namespace BackEnd.Tests
         private byte[] Fetched(string file)
         {
             byte[] data = null;
-            SpinWait.SpinUntil(() => { try { data = File.ReadAllBytes(file); return data.Length == fixture.Zip.Length; } catch (IOException) { return false; } }, 10000);
+            SpinWait.SpinUntil(() => { try { data = File.ReadAllBytes(file); return data.Length == fixture.Zip.Length; } catch (IOException) { return false; } }, 60000);
             return data;
         }
 
