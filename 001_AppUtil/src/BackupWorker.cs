@@ -107,36 +107,8 @@ namespace AppUtil
                 Miscellaneous.CleanLibDir();
                 EndTime = DateTime.Now;
 
-                int fails = 0, success = 0;
-                String sub = String.Empty;
-                JobResult jobResult = JobResult.Not_Available;
-                foreach (var result in workingBackupSet.LastVMTasksResults)
-                {
-                    if (result.Result == JobResult.Successful)
-                        success++;
-                    else
-                        fails++;
-                }
-                if (fails > 0 && success > 0 && fails < success)
-                {
-                    sub = "[WARNING/SUCCESSFUL] Examplesoft Cloud Backup - " + workingBackupSet.JobTitle;
-                    jobResult = JobResult.Warning;
-                }
-                else if (fails > 0 && success > 0 && fails > success)
-                {
-                    sub = "[WARNING/FAILED] Examplesoft Cloud Backup - " + workingBackupSet.JobTitle;
-                    jobResult = JobResult.Warning;
-                }
-                else if (fails > 0)
-                {
-                    sub = "[FAILED] Examplesoft Cloud Backup - " + workingBackupSet.JobTitle;
-                    jobResult = JobResult.Failed;
-                }
-                else
-                {
-                    sub = "[SUCCESSFUL] Examplesoft Cloud Backup - " + workingBackupSet.JobTitle;
-                    jobResult = JobResult.Successful;
-                }
+                String sub;
+                JobResult jobResult = RateResults(workingBackupSet.LastVMTasksResults, workingBackupSet.JobTitle, out sub);
                 if (workingBackupSet.SMTPEnable)
                 {
                     Report report = new Report(

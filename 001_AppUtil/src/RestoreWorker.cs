@@ -246,41 +246,8 @@ namespace AppUtil
                 // Runs only after every slot has finished.
                 Miscellaneous.CleanLibDir();
                 EndTime = DateTime.Now;
-                // Only results that reached the list count. Anything other than Successful counts
-                // as a failure.
-                int fails = 0, success = 0;
-                String sub = String.Empty;
-                JobResult jobResult = JobResult.Not_Available;
-                foreach (var result in workingRestoreSet.LastVMTasksResults)
-                {
-                    if (result.Result == JobResult.Successful)
-                        success++;
-                    else
-                        fails++;
-                }
-                // 3 ok and 1 failed gives WARNING/SUCCESSFUL. 1 ok and 3 failed gives
-                // WARNING/FAILED. A tie such as 2 and 2 falls through to FAILED. An empty result
-                // list gives SUCCESSFUL.
-                if (fails > 0 && success > 0 && fails < success)
-                {
-                    sub = "[WARNING/SUCCESSFUL] Examplesoft Cloud Backup - " + workingRestoreSet.JobTitle;
-                    jobResult = JobResult.Warning;
-                }
-                else if (fails > 0 && success > 0 && fails > success)
-                {
-                    sub = "[WARNING/FAILED] Examplesoft Cloud Backup - " + workingRestoreSet.JobTitle;
-                    jobResult = JobResult.Warning;
-                }
-                else if (fails > 0)
-                {
-                    sub = "[FAILED] Examplesoft Cloud Backup - " + workingRestoreSet.JobTitle;
-                    jobResult = JobResult.Failed;
-                }
-                else
-                {
-                    sub = "[SUCCESSFUL] Examplesoft Cloud Backup - " + workingRestoreSet.JobTitle;
-                    jobResult = JobResult.Successful;
-                }
+                String sub;
+                JobResult jobResult = RateResults(workingRestoreSet.LastVMTasksResults, workingRestoreSet.JobTitle, out sub);
                 // An exception from building or sending the report reaches the outer catch and
                 // skips End and the history entry.
                 if (workingRestoreSet.SMTPEnable)
