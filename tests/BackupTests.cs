@@ -21,13 +21,6 @@ namespace BackEnd.Tests
     /// </summary>
     public class BackupTests
     {
-        private static readonly string Programs = Path.Combine(FindRoot(AppDomain.CurrentDomain.BaseDirectory), "bin", "CloudBackup");
-
-        private static string FindRoot(string dir)
-        {
-            return File.Exists(Path.Combine(dir, "BackEnd.slnx")) ? dir : FindRoot(Path.GetDirectoryName(dir.TrimEnd('/')));
-        }
-
         private string Dir, Inventory, StoreFile;
         private readonly List<string> Mails = new List<string>();
 
@@ -40,7 +33,7 @@ namespace BackEnd.Tests
             Dir = Path.Combine(Path.GetTempPath(), "cloudbackup-tests", Guid.NewGuid().ToString("N"));
             Inventory = Path.Combine(Dir, "inventory");
             Directory.CreateDirectory(Path.Combine(Dir, "VDDK55"));
-            foreach (string file in Directory.GetFiles(Programs))
+            foreach (string file in Directory.GetFiles(CloudBackupTests.Programs))
                 File.Copy(file, Path.Combine(Dir, Path.GetFileName(file)));
             Directory.CreateDirectory(Inventory);
             File.WriteAllText(Path.Combine(Inventory, "inventory.cfg"), "apiType = \"VirtualCenter\"\nversion = \"6.7.0\"\nuserName = \"admin\"\npassword = \"secret\"\ndatastore = \"datastore1\"\n");

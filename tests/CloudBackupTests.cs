@@ -17,7 +17,7 @@ namespace BackEnd.Tests
     /// </summary>
     public class CloudBackupTests
     {
-        private static readonly string Programs = Path.Combine(FindRoot(AppDomain.CurrentDomain.BaseDirectory), "bin", "CloudBackup");
+        internal static readonly string Programs = Path.Combine(FindRoot(AppDomain.CurrentDomain.BaseDirectory), "bin", "CloudBackup");
 
         private static string FindRoot(string dir)
         {
