@@ -219,6 +219,18 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void BackupWithItsOnlyTargetInUseEndsFailed()
+        {
+            BackupSet set = Setup();
+            set.Targets[0].InUse = true;
+            Sets.Update(set);
+            Assert.Equal(0, Run("CloudBackup.Worker.exe", "--id " + set.ID));
+            var done = Sets.FindById(set.ID);
+            Assert.Equal(JobStatus.Idle, done.Status.CurrentExecutionStatus);
+            Assert.Equal(JobResult.Failed, done.LastResult);
+        }
+
+        [Fact]
         public void RestoreCreatesTheVMWithTheBackedUpDisksAndALinkedCloneReadsThem()
         {
             BackupSet set = Setup();

@@ -190,6 +190,15 @@ namespace BackEnd.Tests
             Assert.Equal(minute.AddDays(2).AddHours(1), weekly.NextRunTime);
 
             Assert.Equal(DateTime.MaxValue, new Schedule { StartTime = minute.AddMinutes(-1) }.NextRunTime);
+
+            // A run in the due minute moves a daily schedule to the next day; a run at another time moves nothing.
+            var dueNow = new BackupSet { ScheduleSettings = new Schedule(true) { StartTime = minute } };
+            Assert.Equal(minute, dueNow.ScheduleSettings.NextRunTime);
+            dueNow.Run(true);
+            Assert.Equal(minute.AddDays(1), dueNow.ScheduleSettings.NextRunTime);
+            var dueLater = new BackupSet { ScheduleSettings = new Schedule(true) { StartTime = minute.AddHours(1) } };
+            dueLater.Run(true);
+            Assert.Equal(minute.AddHours(1), dueLater.ScheduleSettings.NextRunTime);
             Assert.Equal(DateTime.MinValue, new Schedule(ScheduleType.ondemand).NextRunTime);
 
             var updates = new UpdatesSettings { Schedule = new Schedule(true) { StartTime = minute.AddDays(-1) } };

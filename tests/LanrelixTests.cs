@@ -71,6 +71,22 @@ namespace BackEnd.Tests
             // The other section stays, and the copy holds the state before Delete.
             Assert.True(new LANRELIX.Configuration.Database(file).ExistOne("A"));
             Assert.True(new LANRELIX.Configuration.Email(Path.Combine(Dir, "copy.sconfig")).ExistOne("B"));
+
+            // A new item has no name until one is typed into its grid row, whose stored name "" keys the update.
+            store.Insert(new LANRELIX.Setting.EmailSimple { AddressTo = "new@x" });
+            item = store.GetByName("");
+            item.Name = "C";
+            store.Update(item, "");
+            Assert.Equal("new@x", store.GetByName("C").AddressTo);
+            // An update with "" finds the item by its own name.
+            item.AddressTo = "c@x";
+            store.Update(item, "");
+            Assert.Equal("c@x", Assert.Single(store.GetAll()).AddressTo);
+            // A rename onto another item's name is refused and leaves the file as it was.
+            store.Insert(new LANRELIX.Setting.EmailSimple { Name = "D" });
+            item.Name = "D";
+            Assert.ThrowsAny<Exception>(() => store.Update(item, "C"));
+            Assert.True(store.ExistOne("C") && store.ExistOne("D"));
         }
 
         [Fact]

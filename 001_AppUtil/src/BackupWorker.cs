@@ -79,7 +79,10 @@ namespace AppUtil
                 // The first target that no other job holds is locked for this run.
                 int targetIndex = workingBackupSet.Targets.FindIndex(x => !x.InUse);
                 if (targetIndex < 0)
+                {
+                    workingBackupSet.End(JobResult.Failed);
                     throw new InvalidOperationException("No backup target available.");
+                }
                 Target target = workingBackupSet.Targets[targetIndex];
                 target.InUse = true;
                 workingBackupSet.CurrentTargetIndex = targetIndex;
@@ -174,7 +177,9 @@ namespace AppUtil
                 TaskResult jobResult = doWork.EndInvoke(result);
                 TotalSaved += jobResult.Size;
                 workingBackupSet.LastVMTasksResults.Add(jobResult);
-                CONSTANTS.EntitySets.Update(workingBackupSet);
+                // DoWork of another VM changes Status.Threads under this lock while the set is written.
+                lock (workingBackupSet.Status.Threads)
+                    CONSTANTS.EntitySets.Update(workingBackupSet);
             }
             catch (Exception ex)
             {

@@ -32,13 +32,17 @@ namespace AppUtil
 
         /// <summary>
         /// Asks the service to start the job; the caller saves the set. With markAsRun a one-off
-        /// schedule counts as run, so it does not come due again.
+        /// schedule counts as run, so it does not come due again, and a recurring schedule due in the
+        /// current minute counts from the next day on, so its next due time is the one after.
         /// </summary>
         public void Run(bool markAsRun)
         {
             Status.CurrentExecutionStatus = JobStatus.Starting;
+            DateTime now = DateTime.Now;
             if (markAsRun && ScheduleSettings.Type == ScheduleType.once)
                 ScheduleSettings.AlreadyRun = true;
+            else if (markAsRun && ScheduleSettings.NextRunTime == new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0))
+                ScheduleSettings.StartTime = ScheduleSettings.NextRunTime.AddDays(1);
         }
 
         /// <summary>

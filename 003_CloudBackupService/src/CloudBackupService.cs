@@ -150,6 +150,19 @@ namespace CloudBackup.Service
                                     entity.LastResult = JobResult.Aborted;
                                     entity.Status.CurrentExecutionStatus = JobStatus.Idle;
                                     entity.Status.Threads.Clear();
+                                    // releases the job's target, as at startup
+                                    BackupSet stoppedSet = entity as BackupSet;
+                                    if (stoppedSet?.CurrentTargetIndex >= 0)
+                                    {
+                                        try
+                                        {
+                                            stoppedSet.Targets[stoppedSet.CurrentTargetIndex].InUse = false;
+                                            stoppedSet.CurrentTargetIndex = -1;
+                                        }
+                                        catch
+                                        {
+                                        } // it is possible that target(s) changed in the meantime.
+                                    }
                                     CONSTANTS.EntitySets.Update(entity);
                                 }
 

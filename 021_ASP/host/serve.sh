@@ -24,8 +24,13 @@ http {
         root $SITE;
         # jQuery and bootstrap 3 from Debian's libjs-jquery and libjs-bootstrap
         location /Scripts/ { alias /usr/share/javascript/; }
+        # as IIS: nothing from bin/ or App_Data/, and no settings file
+        location ~* ^/(bin|App_Data)(/|\$) { return 404; }
+        location ~* \.sconfig\$ { return 404; }
         location / {
             fastcgi_pass 127.0.0.1:$FCGI_PORT;
+            # a cold request without the database takes about a minute before the app answers itself
+            fastcgi_read_timeout 300s;
             include /etc/nginx/fastcgi_params;
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
             fastcgi_param PATH_INFO "";

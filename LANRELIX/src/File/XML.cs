@@ -56,14 +56,17 @@ namespace LANRELIX.File
         }
 
         /// <summary>
-        /// Replaces the item stored under pOldName (under the item's own name if pOldName is empty).
+        /// Replaces the item stored under pOldName (if pOldName is empty: under the item's own name, else
+        /// the item without a name). A rename onto another item's name is refused.
         /// </summary>
         public void Update(T pItem, string pOldName)
         {
             string lName = string.IsNullOrEmpty(pOldName) ? pItem.Name : pOldName;
             List<T> lItems = GetAll();
             int lIndex = lItems.FindIndex(i => i.Name == lName);
+            if (lIndex < 0 && string.IsNullOrEmpty(pOldName)) { lIndex = lItems.FindIndex(i => string.IsNullOrEmpty(i.Name)); }
             if (lIndex < 0) { throw new System.Exception(Messages.ItemNotFound.ToString() + ": " + lName); }
+            if (lItems.Where((i, n) => n != lIndex).Any(i => i.Name == pItem.Name)) { throw new System.Exception(Messages.NameIsNotUnique.ToString() + ": " + pItem.Name); }
             lItems[lIndex] = pItem;
             Save(lItems);
         }
