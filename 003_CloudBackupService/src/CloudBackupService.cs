@@ -53,21 +53,7 @@ namespace CloudBackup.Service
                     if (job.GetType() == typeof(BackupSet))
                     {
                         BackupSet backupSet = job as BackupSet;
-                        // A non-negative CurrentTargetIndex means the job held a target; clearing
-                        // InUse and setting the index to -1 releases it so later jobs can use that
-                        // target.
-                        if (backupSet?.CurrentTargetIndex >= 0)
-                        {
-                            try
-                            {
-                                // release lock
-                                backupSet.Targets[backupSet.CurrentTargetIndex].InUse = false;
-                                backupSet.CurrentTargetIndex = -1;
-                            }
-                            catch
-                            {
-                            } // it is possible that target(s) changed in the meantime.
-                        }
+                        ReleaseTarget(backupSet);
 
                         // The cast BackupSet is what gets stored so the target changes are saved
                         // with it.
@@ -88,6 +74,25 @@ namespace CloudBackup.Service
 
             // Update Service State
             setServiceState(ServiceControllerStatus.Running);
+        }
+
+        private static void ReleaseTarget(BackupSet backupSet)
+        {
+            // A non-negative CurrentTargetIndex means the job held a target; clearing
+            // InUse and setting the index to -1 releases it so later jobs can use that
+            // target.
+            if (backupSet?.CurrentTargetIndex >= 0)
+            {
+                try
+                {
+                    // release lock
+                    backupSet.Targets[backupSet.CurrentTargetIndex].InUse = false;
+                    backupSet.CurrentTargetIndex = -1;
+                }
+                catch
+                {
+                } // it is possible that target(s) changed in the meantime.
+            }
         }
 
         private void TJob_Elapsed(object sender, ElapsedEventArgs e)
@@ -150,19 +155,7 @@ namespace CloudBackup.Service
                                     entity.LastResult = JobResult.Aborted;
                                     entity.Status.CurrentExecutionStatus = JobStatus.Idle;
                                     entity.Status.Threads.Clear();
-                                    // releases the job's target, as at startup
-                                    BackupSet stoppedSet = entity as BackupSet;
-                                    if (stoppedSet?.CurrentTargetIndex >= 0)
-                                    {
-                                        try
-                                        {
-                                            stoppedSet.Targets[stoppedSet.CurrentTargetIndex].InUse = false;
-                                            stoppedSet.CurrentTargetIndex = -1;
-                                        }
-                                        catch
-                                        {
-                                        } // it is possible that target(s) changed in the meantime.
-                                    }
+                                    ReleaseTarget(entity as BackupSet);
                                     CONSTANTS.EntitySets.Update(entity);
                                 }
 
