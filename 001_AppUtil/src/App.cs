@@ -438,17 +438,16 @@ namespace AppUtil
 
         public virtual CustomSettings Clone()
         {
-            // CreateInstance on the runtime type keeps the subclass type, but the lists below are
-            // assigned by reference, so the clone and the original share them. Adding to or
-            // removing from one changes the other.
+            // CreateInstance on the runtime type keeps the subclass type, and each list below is
+            // copied, so adding to or removing from the clone does not change the original.
             CustomSettings clone = (CustomSettings)Activator.CreateInstance(this.GetType());
-            clone.ExcludedDisks = this.ExcludedDisks;
-            clone.SnapshotMem = this.SnapshotMem;
-            clone.AllowNonQuiesce = this.AllowNonQuiesce;
-            clone.NeverUpload = this.NeverUpload;
-            clone.FullConfigDownload = this.FullConfigDownload;
-            clone.ShutdownBeforeSnap = this.ShutdownBeforeSnap;
-            clone.LeaveSnapUntilNextBackup = this.LeaveSnapUntilNextBackup;
+            clone.ExcludedDisks = this.ExcludedDisks == null ? null : new System.Collections.ArrayList(this.ExcludedDisks);
+            clone.SnapshotMem = this.SnapshotMem == null ? null : new System.Collections.ArrayList(this.SnapshotMem);
+            clone.AllowNonQuiesce = this.AllowNonQuiesce == null ? null : new System.Collections.ArrayList(this.AllowNonQuiesce);
+            clone.NeverUpload = this.NeverUpload == null ? null : new System.Collections.ArrayList(this.NeverUpload);
+            clone.FullConfigDownload = this.FullConfigDownload == null ? null : new System.Collections.ArrayList(this.FullConfigDownload);
+            clone.ShutdownBeforeSnap = this.ShutdownBeforeSnap == null ? null : new System.Collections.ArrayList(this.ShutdownBeforeSnap);
+            clone.LeaveSnapUntilNextBackup = this.LeaveSnapUntilNextBackup == null ? null : new System.Collections.ArrayList(this.LeaveSnapUntilNextBackup);
             return clone;
         }
     }
