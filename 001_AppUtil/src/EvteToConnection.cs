@@ -108,6 +108,7 @@ namespace AppUtil
                 CONSTANTS.RTLog.LogLine(ex.Message, LoggerEntryType.Error);
                 CONSTANTS.RTLog.LogLine(ex.StackTrace, LoggerEntryType.Debug);
                 this.getUtil().LogException(ex);
+                throw;
             }
         }
 
