@@ -53,6 +53,21 @@ namespace AppUtil
                 
         }
         
+        /// <summary>
+        /// Builds the timer handler. It holds this object only weakly, so a running timer does not
+        /// keep it alive and the finalizer can still stop the timer and close the session.
+        /// </summary>
+        private System.Timers.ElapsedEventHandler CreateRefreshHandler()
+        {
+            var weakSelf = new WeakReference<EvteToToolKit>(this);
+            return (sender, e) =>
+            {
+                if (weakSelf.TryGetTarget(out EvteToToolKit self))
+                    self.TRefresh_Elapsed(sender, e);
+                else
+                    ((System.Timers.Timer)sender).Enabled = false;
+            };
+        }
         private bool LegacyVDDK { get; set; } = false;
         private string VddkPath { get; set; } = "";
         /// <summary>
@@ -92,7 +107,7 @@ namespace AppUtil
             TRefresh.Enabled = true;
             // 300,000 ms is 5 minutes.
             TRefresh.Interval = 300000; // 5 mins
-            TRefresh.Elapsed += TRefresh_Elapsed;
+            TRefresh.Elapsed += CreateRefreshHandler();
 
         }
         /// <summary>
@@ -113,7 +128,7 @@ namespace AppUtil
             TRefresh = new System.Timers.Timer();
             TRefresh.Enabled = true;
             TRefresh.Interval = 300000; // 5 mins
-            TRefresh.Elapsed += TRefresh_Elapsed;
+            TRefresh.Elapsed += CreateRefreshHandler();
 
         }
         /// <summary>
@@ -929,6 +944,18 @@ namespace AppUtil
 
         }
         /// <summary>
+        /// Ends the access taken by PrepareForAccess, runs Cleanup and frees the parameters.
+        /// </summary>
+        private static void ReleaseVMAccess(ref VixDiskLibConnectParams _params, string vmMoRef)
+        {
+            try { NativeMethods.VixDiskLib_EndAccess(ref _params, vmMoRef); } catch { }
+            System.Threading.Thread.Sleep(1000);
+            uint _prepared = 0;
+            uint _attempted = 0;
+            try { NativeMethods.VixDiskLib_Cleanup(ref _params, out _prepared, out _attempted); } catch { }
+            try { NativeMethods.VixDiskLib_FreeConnectParams(ref _params); } catch { }
+        }
+        /// <summary>
         /// Full copy of every sector of the source, 0 to Capacity-1, into a newly created target
         /// VMDK. Unlike the change-list overload, unallocated areas are read and written as well.
         /// </summary>
@@ -1155,6 +1182,7 @@ namespace AppUtil
 
             UInt64 saved = 0;
             JobResult result = JobResult.Not_Available;
+            bool diskFailed = false;
             string prev_snapshot_reference = string.Empty;
             try
             {
@@ -1228,6 +1256,7 @@ namespace AppUtil
                     if (disks.Count() == 0)
                     {
                         CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: no harddrives found.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                        ReleaseVMAccess(ref _params, vmmor.Value);
                         result = JobResult.Failed;
                         bytesSaved = saved;
                         return result;
@@ -1306,6 +1335,7 @@ namespace AppUtil
                                 if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, false, true))
                                 {
                                     CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                    ReleaseVMAccess(ref _params, vmmor.Value);
                                     result = JobResult.Failed;
                                     bytesSaved = saved;
                                     return result;
@@ -1314,6 +1344,7 @@ namespace AppUtil
                             else
                             {
                                 CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                ReleaseVMAccess(ref _params, vmmor.Value);
                                 result = JobResult.Failed;
                                 bytesSaved = saved;
                                 return result;
@@ -1328,6 +1359,7 @@ namespace AppUtil
                             if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, false, true))
                             {
                                 CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                ReleaseVMAccess(ref _params, vmmor.Value);
                                 result = JobResult.Failed;
                                 bytesSaved = saved;
                                 return result;
@@ -1336,16 +1368,17 @@ namespace AppUtil
                         else
                         {
                             CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                            ReleaseVMAccess(ref _params, vmmor.Value);
                             result = JobResult.Failed;
                             bytesSaved = saved;
                             return result;
                         }
                     }
                 }
-                // Checks that change tracking answers for the snapshot, using disk key 2000. If it
+                // Checks that change tracking answers for the snapshot, using the first disk's key. If it
                 // does not, all snapshots are removed, disks consolidated and the snapshot taken
                 // again, trying only the chosen type and then the non-quiesced fallback.
-                if (!TestCBT(EvteToConnection, vmmor, snapshotBAckup, 2000))
+                if (!TestCBT(EvteToConnection, vmmor, snapshotBAckup, configInfo.hardware?.device?.OfType<Vim25Api.VirtualDisk>().Select(d => d.key).DefaultIfEmpty(2000).First() ?? 2000))
                 {
                     snapshotBAckup.removeAllSnapshot(vmmor);
                     snapshotBAckup.ConsolidateDisks(vmmor);
@@ -1357,6 +1390,7 @@ namespace AppUtil
                             if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, false, true))
                             {
                                 CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                ReleaseVMAccess(ref _params, vmmor.Value);
                                 result = JobResult.Failed;
                                 bytesSaved = saved;
                                 return result;
@@ -1365,6 +1399,7 @@ namespace AppUtil
                         else
                         {
                             CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                            ReleaseVMAccess(ref _params, vmmor.Value);
                             result = JobResult.Failed;
                             bytesSaved = saved;
                             return result;
@@ -1740,9 +1775,9 @@ namespace AppUtil
                                 // copy succeeded or not.
                                 if (srcConnection != IntPtr.Zero)
                                     NativeMethods.VixDiskLib_Disconnect(srcConnection);
-                                // result is shared by all disks, so the outcome of the last disk
-                                // decides the job result and whether this disk's change list is
-                                // saved.
+                                // result is shared by all disks and decides whether this disk's
+                                // change list is saved. A failed disk still fails the job at the
+                                // end.
                                 if (result == JobResult.Successful)
                                 {
                                     
@@ -1774,12 +1809,14 @@ namespace AppUtil
                                 else
                                 {
                                     CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Export disk failed."), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                    diskFailed = true;
                                     CleanVirtualDiskFile(virtualdisk);
                                 }
                             }
                             else
                             {
                                 CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Connection failed. {0} ", Marshal.PtrToStringAnsi(NativeMethods.VixDiskLib_GetErrorText(error, IntPtr.Zero))), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                diskFailed = true;
                                 result = JobResult.Failed;
                             }
                         }
@@ -1788,6 +1825,7 @@ namespace AppUtil
                     {
                         CONSTANTS.RTLog.LogLine(this.CurrentMachineName, exc.Message, CloudBackup.Lib.Logger.LoggerEntryType.Error);
                         CONSTANTS.RTLog.LogLine(this.CurrentMachineName, exc.StackTrace, CloudBackup.Lib.Logger.LoggerEntryType.Debug);
+                        diskFailed = true;
                         try
                         {
                             // A disk that threw is removed from the change id list, so the next
@@ -1858,7 +1896,7 @@ namespace AppUtil
                     {
                         CONSTANTS.RTLog.LogLine(this.CurrentMachineName, ex.Message, CloudBackup.Lib.Logger.LoggerEntryType.Error);
                         CONSTANTS.RTLog.LogLine(this.CurrentMachineName, ex.StackTrace, CloudBackup.Lib.Logger.LoggerEntryType.Debug);
-                        System.Threading.Thread.ResetAbort();
+                        try { System.Threading.Thread.ResetAbort(); } catch { }
                     }
                     if (backupSet.Settings.IsShutdownBeforeSnap(configInfo.uuid))
                     {
@@ -1895,6 +1933,8 @@ namespace AppUtil
                 catch
                 { }
             }
+            if (diskFailed)
+                result = JobResult.Failed;
             bytesSaved = saved;
             return result;
             }
@@ -1917,6 +1957,7 @@ namespace AppUtil
             UInt64 bytesizesaved = 0;
             VixError vixError;
             JobResult result = JobResult.Failed;
+            bool diskFailed = false;
             string sslThumbprint;
             try
             {
@@ -2044,6 +2085,8 @@ namespace AppUtil
                                         }
                                     }
 
+                                    if (result == JobResult.Failed || dConnection == IntPtr.Zero || vixError != VixError.OK)
+                                        diskFailed = true;
                                     if (dConnection != IntPtr.Zero)
                                     {
                                         try { NativeMethods.VixDiskLib_Disconnect(dConnection); } catch { }
@@ -2060,10 +2103,13 @@ namespace AppUtil
                                 CONSTANTS.RTLog.LogLine(this.CurrentMachineName, ex.StackTrace, CloudBackup.Lib.Logger.LoggerEntryType.Debug);
                                 // Cancels a pending thread abort so the loop can restore the next
                                 // disk. The call throws when no abort is pending.
-                                System.Threading.Thread.ResetAbort();
+                                try { System.Threading.Thread.ResetAbort(); } catch { }
                                 result = JobResult.Failed;
+                                diskFailed = true;
                             }
                         }
+                        if (diskFailed)
+                            result = JobResult.Failed;
                         #region release virtual machine
                         try
                         {
@@ -2621,18 +2667,17 @@ namespace AppUtil
                 {
                     
                     changes = evtetoConnection.getConnection().Service.QueryChangedDiskAreas(vmMor, snapShot.getSnapshotReference(vmMor, "CloudBackup"), diskKey, (long)startAddrOffset, diskChangeID);
-                    // A null area list on the very first window means no changes at all. A null
-                    // list in a later window only means that window was empty.
-                    if (changes.changedArea == null && startAddrOffset == 0)
+                    // A null area list on a first window that covers the whole disk means no
+                    // changes at all. Otherwise a null list only means that window was empty.
+                    if (changes.changedArea == null && startAddrOffset == 0 && (UInt64)changes.startOffset + (UInt64)changes.length >= diskSizeinBytes)
                     {
                         //no disks has changed
                         diskchanges = null;
                         return true;
                     }
                     
-                    // The cast of a null length throws, and the catch then returns false. This can
-                    // happen only after the first window.
-                    changesSetCounter += (UInt64)(changes?.changedArea?.Length);
+                    // A null area list counts as an empty window.
+                    changesSetCounter += (UInt64)(changes?.changedArea?.Length ?? 0);
                     diskChangesInfo.Add(changes);
                     startAddrOffset = (UInt64)changes.startOffset + (UInt64)changes.length;
                 }
@@ -2661,8 +2706,9 @@ namespace AppUtil
                 }
                 else
                 {
+                    // Every window was empty, so nothing has changed.
                     diskchanges = null;
-                    return false;
+                    return true;
                 }
             }
             catch (Exception ex)
