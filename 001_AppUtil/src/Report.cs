@@ -268,14 +268,14 @@ namespace AppUtil
                                     th.attr(null, null, null, null, null, null, null, null, @"background-color:#d0d0d0;font-family:Segoe UI Light,Verdana;font-size:14px;font-weight: bold")["Result"],
 
                                     ForEach(Model.Table, (item, c) =>
-                                        c[If(item.Result == JobResult.Successful, c1 =>
+                                        c[If(item.Result == JobResult.Successful || item.Result == JobResult.Warning, c1 =>
                                             c1[tr.attr(null, null, @"background-color:#e0e0e0;font-family:Segoe UI Light,Verdana;font-size:14px;font-weight: normal;text-align:center")[
                                                 td.attr(null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, Align.center)[item.Name.ToString()],
                                                 td.attr(null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, Align.center)[item.Task.ToString()],
                                                 td.attr(null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, Align.center)[Miscellaneous.GetSize(item.Size)],
                                                 td.attr(null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, Align.center)[(item.SyntheticSize == 0 && item.Task == "Upload") ? "N/A" : Miscellaneous.GetSize(item.SyntheticSize)],
                                                 td.attr(null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, Align.center)[Miscellaneous.GetTimeSpanString(item.EndTime.Subtract(item.StartTime))],
-                                                td.attr(null,null,null,null,null,null,null,null,@"color:green;font-weight: bold")[item.Result.ToString()]
+                                                td.attr(null,null,null,null,null,null,null,null,item.Result == JobResult.Warning ? @"color:orange;font-weight: bold" : @"color:green;font-weight: bold")[item.Result.ToString()]
                                                 ]]),
                                         If(item.Result == JobResult.Failed, c1 =>
                                             c1[tr.attr(null, null, @"background-color:#e0e0e0;font-family:Segoe UI Light,Verdana;font-size:14px;font-weight: normal;text-align:center")[
