@@ -86,7 +86,7 @@ namespace AppUtil
             CONSTANTS.RTLog.Initialize(CloudBackup.Lib.Logger.LoggerEntryType.Debug, workingRestoreSet.ID);
         }
         /// <summary>
-        /// Blocks the caller until every item has been restored, polling every 10 seconds.
+        /// Blocks the caller until every item has been restored or the run is stopped, polling every 10 seconds.
         /// Exceptions from the main block are logged and not rethrown, so callers see the outcome
         /// only through Status and the set's result.
         /// </summary>
@@ -150,8 +150,8 @@ namespace AppUtil
                 doWork5 = new DoRestoreWorkAsync(this.DoWork);
                 #endregion
 
-                // Keeps going until the stack is empty and all five slots are idle.
-                while (((workToBeDone.Count > 0) || running1 || running2 || running3 || running4) || running5)
+                // Keeps going until the stack is empty or the run is stopped, and all five slots are idle.
+                while (((workToBeDone.Count > 0 && !hasBeenStopped) || running1 || running2 || running3 || running4) || running5)
                 {
                     // Slot 1 is not gated by MaxThreads, so one restore always runs even when
                     // MaxThreads is below 2. Stop clears Content.Items, which keeps this slot from
@@ -175,7 +175,7 @@ namespace AppUtil
                     }
                     // Slots 2 to 5 open only when MaxThreads reaches their number. MaxThreads 3
                     // uses slots 1 to 3, and any value above 5 still gives five.
-                    if (!running2 && workingRestoreSet.MaxThreads >= 2 && workToBeDone.Count > 0)
+                    if (!running2 && !hasBeenStopped && workingRestoreSet.MaxThreads >= 2 && workToBeDone.Count > 0)
                     {
                         try
                         {
@@ -191,7 +191,7 @@ namespace AppUtil
                         }
                     }
 
-                    if (!running3 && workingRestoreSet.MaxThreads >= 3 && workToBeDone.Count > 0)
+                    if (!running3 && !hasBeenStopped && workingRestoreSet.MaxThreads >= 3 && workToBeDone.Count > 0)
                     {
                         try
                         {
@@ -207,7 +207,7 @@ namespace AppUtil
                         }
                     }
 
-                    if (!running4 && workingRestoreSet.MaxThreads >= 4 && workToBeDone.Count > 0)
+                    if (!running4 && !hasBeenStopped && workingRestoreSet.MaxThreads >= 4 && workToBeDone.Count > 0)
                     {
                         try
                         {
@@ -223,7 +223,7 @@ namespace AppUtil
                         }
                     }
 
-                    if (!running5 && workingRestoreSet.MaxThreads >= 5 && workToBeDone.Count > 0)
+                    if (!running5 && !hasBeenStopped && workingRestoreSet.MaxThreads >= 5 && workToBeDone.Count > 0)
                     {
                         try
                         {
