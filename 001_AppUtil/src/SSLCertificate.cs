@@ -14,6 +14,8 @@ namespace AppUtil
             {
                 string thumbPrint = string.Empty;
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
+                // Only the TLS handshake matters; a reply with an error status still gives the certificate.
+                try { req.GetResponse().Close(); } catch (WebException ex) { ex.Response?.Close(); }
 
                 X509Certificate2 cert = new X509Certificate2(req.ServicePoint.Certificate);
 
