@@ -105,22 +105,28 @@ namespace AppUtil
                     case ScheduleType.monthly:
                         if (StartTime >= SelectedTime && CanRunToday(StartTime))
                             return StartTime;
-                        // Returns the first listed day in list order, not the earliest. Each day
-                        // must exist in the current month, or the DateTime constructor throws.
+                        // Returns the first listed day in list order, not the earliest. Days the
+                        // current month lacks are skipped.
                         foreach(int day in DaysOfMonth)
                         {
+                            if (day > DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month))
+                                continue;
                             DateTime dayofmonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, day, StartTime.Hour, StartTime.Minute, 0);
-                            if (dayofmonth > StartTime)
+                            if (dayofmonth > StartTime && dayofmonth >= SelectedTime)
                                 return dayofmonth;
                         }
                         // Falls back to the last day of the current month when LastDayOfMonth is
                         // set.
-                        if ((new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), StartTime.Hour, StartTime.Minute, StartTime.Second)) > StartTime && LastDayOfMonth == true)
+                        if ((new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), StartTime.Hour, StartTime.Minute, StartTime.Second)) > StartTime && LastDayOfMonth == true
+                            && new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), StartTime.Hour, StartTime.Minute, 0) >= SelectedTime)
                             return new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), StartTime.Hour, StartTime.Minute, 0);
                         foreach (int day in DaysOfMonth)
                         {
                             // Tries the same listed days one month ahead.
-                            DateTime dayofmonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, day, StartTime.Hour, StartTime.Minute, 0).AddMonths(1);
+                            DateTime nextmonth = DateTime.Now.AddMonths(1);
+                            if (day > DateTime.DaysInMonth(nextmonth.Year, nextmonth.Month))
+                                continue;
+                            DateTime dayofmonth = new DateTime(nextmonth.Year, nextmonth.Month, day, StartTime.Hour, StartTime.Minute, 0);
                             if (dayofmonth > StartTime)
                                 return dayofmonth;
                         }
