@@ -224,8 +224,7 @@ namespace AppUtil
 		}
 
 		/// <summary>
-		/// Returns false on any failure without logging, so callers that ignore the result lose
-		/// failed files silently.
+		/// Returns false on any failure after logging it.
 		/// </summary>
 		private static Boolean ExtractFile(string destinationPath, DiscUtils.DiscFileInfo file, ProgressCopyFunction progressCallback)
 		{
@@ -266,8 +265,9 @@ namespace AppUtil
 				}
 				_return = true;
 			}
-			catch
+			catch (Exception exc)
             {
+				CONSTANTS.RTLog.LogLine(exc.Message, LoggerEntryType.ERROR);
 			}
 			return _return;
 		}
@@ -286,12 +286,13 @@ namespace AppUtil
 					{
 						Byte[] b = new Byte[1536];
 						long tot = Length;
-						// Stops by position against Length, so a stream that ends early keeps
-						// returning zero reads and never leaves the loop.
+						// Stops by position against Length; a stream that ends early fails the
+						// copy on its first zero read.
 						while (file.Position < Length)
 						{
 							if (tot < b.Length) b = new Byte[tot];
 							int read = file.Read(b, 0, b.Length);
+							if (read <= 0) throw new EndOfStreamException();
 							tot -= read;
 							bw.Write(b, 0, read);
 						}
@@ -339,9 +340,8 @@ namespace AppUtil
 					CloudFile cloudFile = (CloudFile)sourcePath.Tag;
 					try
 					{
-						// Removing Name from FullName yields the parent folder; it also removes
-						// the same text if it appears earlier in the path.
-						Directory.CreateDirectory(GetRestorePath(destinationPath, cloudFile.FullName.Replace(cloudFile.Name, "")));
+						// Removing the last occurrence of Name from FullName yields the parent folder.
+						Directory.CreateDirectory(GetRestorePath(destinationPath, cloudFile.FullName.LastIndexOf(cloudFile.Name) >= 0 ? cloudFile.FullName.Remove(cloudFile.FullName.LastIndexOf(cloudFile.Name), cloudFile.Name.Length) : cloudFile.FullName));
 					}
 					catch
                     {
