@@ -69,14 +69,15 @@ namespace AppUtil
 		}
 
 		/// <summary>
-		/// Retries every ten seconds until power-on succeeds; only an exception ends the loop with
-		/// false.
+		/// Tries power-on up to three times, waiting ten seconds after each failed try; returns
+		/// false when every try fails or on an exception.
 		/// </summary>
 		public bool PowerOnVM(Vim25Api.ManagedObjectReference vmMor)
 		{
 			bool _success = false;
 			try
 			{
+				int attempts = 0;
 				do
 				{
 					Vim25Api.ManagedObjectReference task = _local_cb.getConnection().Service.PowerOnVM_Task(vmMor, null);
@@ -88,7 +89,8 @@ namespace AppUtil
 					{
 						System.Threading.Thread.Sleep(10000);
 					}
-				} while (!_success);
+					attempts++;
+				} while (!_success && attempts < 3);
 			
 			}
 			catch 
