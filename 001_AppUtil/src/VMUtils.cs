@@ -44,10 +44,10 @@ namespace AppUtil
                 newSpec.version = _sourceVM.version;
                 try
                 {
-                    // newSpec.bootOptions is never assigned above, so this condition is never true
-                    // with the shown code.
-                    if (newSpec?.bootOptions?.efiSecureBootEnabled == true)
+                    // Secure boot is carried over only when the source machine has it enabled.
+                    if (_sourceVM?.bootOptions?.efiSecureBootEnabled == true)
                     {
+                        newSpec.bootOptions = new VirtualMachineBootOptions();
                         newSpec.bootOptions.efiSecureBootEnabled = _sourceVM.bootOptions.efiSecureBootEnabled;
                         newSpec.bootOptions.efiSecureBootEnabledSpecified = true;
                     }
@@ -72,6 +72,7 @@ namespace AppUtil
                 List<VirtualDeviceConfigSpec> devList = new List<VirtualDeviceConfigSpec>();
 
                 int controllerKey = 0;
+                Random keyRandom = new Random();
                 //Iterate through hardware
                 foreach (VirtualDevice device in _sourceVM.hardware.device)
                 {
@@ -81,11 +82,10 @@ namespace AppUtil
                     if (device.GetType() == typeof(VirtualPS2Controller))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
                         // Keys between -10000 and -41 are temporary negative keys for devices
-                        // being added. A new Random per device may reuse the same seed when
-                        // created in quick succession, giving equal keys.
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        // being added. All keys are drawn from one generator created once per
+                        // call.
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         // The last controller seen becomes the controllerKey for every disk that
                         // follows it in the device list, so device order decides which controller
                         // a disk is attached to.
@@ -98,8 +98,7 @@ namespace AppUtil
                     else if (device.GetType() == typeof(VirtualIDEController))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         controllerKey = deviceSpec.device.key;
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
@@ -109,8 +108,7 @@ namespace AppUtil
                     else if (device.GetType() == typeof(VirtualBusLogicController))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         controllerKey = deviceSpec.device.key;
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
@@ -120,8 +118,7 @@ namespace AppUtil
                     else if (device.GetType() == typeof(VirtualLsiLogicController))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         controllerKey = deviceSpec.device.key;
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
@@ -131,8 +128,7 @@ namespace AppUtil
                     else if (device.GetType() == typeof(VirtualLsiLogicSASController))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         controllerKey = deviceSpec.device.key;
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
@@ -155,8 +151,7 @@ namespace AppUtil
                         sourceVirtualDevice.backing = backing;
 
                         deviceSpec.device = (VirtualDevice)sourceVirtualDevice;
-                        Random rndx = new Random();
-                        deviceSpec.device.key = rndx.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         deviceSpec.device.controllerKey = controllerKey;
                         deviceSpec.operation  = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
@@ -170,8 +165,7 @@ namespace AppUtil
                     else if (device.GetType() == typeof(VirtualCdrom))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
 
@@ -180,8 +174,7 @@ namespace AppUtil
                     else if (device.GetType() == typeof(VirtualPCNet32))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
 
@@ -189,32 +182,28 @@ namespace AppUtil
                     else if (device.GetType() == typeof(VirtualE1000))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
                     }
                     else if (device.GetType() == typeof(VirtualVmxnet2))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
                     }
                     else if (device.GetType() == typeof(VirtualVmxnet3))
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
                     }
                     else
                     {
                         deviceSpec.device = device;
-                        Random rnd = new Random();
-                        deviceSpec.device.key = rnd.Next(-10000, -40);
+                        deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         deviceSpec.operation = VirtualDeviceConfigSpecOperation.add;
                         deviceSpec.operationSpecified = true;
                     }
@@ -395,6 +384,8 @@ namespace AppUtil
                     {
                         CONSTANTS.RTLog.LogLine(ex.Message, LoggerEntryType.Error);
                         CONSTANTS.RTLog.LogLine(ex.StackTrace, LoggerEntryType.Message);
+                        restoreFileInfo.VMDKFiles.Add(vmdkFile);
+                        errorsfound = ex;
                     }
 
 
