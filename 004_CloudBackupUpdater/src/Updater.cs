@@ -70,6 +70,10 @@ namespace CloudBackup.Updater
 
         private void TJob_Elapsed(object sender, ElapsedEventArgs e)
         {
+            if (!Monitor.TryEnter(SpinLock))
+                return;
+            try
+            {
             if (IsSomethingRunning())
             {
                 if (!MustToBeRestarted)
@@ -118,6 +122,11 @@ namespace CloudBackup.Updater
                         }
                     }
                 }
+            }
+            }
+            finally
+            {
+                Monitor.Exit(SpinLock);
             }
         }
         #endregion
