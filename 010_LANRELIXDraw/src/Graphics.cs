@@ -69,9 +69,12 @@ namespace LANRELIX.Draw
                 using (MemoryStream MyStream = new MemoryStream())
                 {
                     MyImage.Save(MyStream, ImageFormat.Jpeg);
-                    Image MyImage1 = Image.FromStream(MyStream);
-                    byte[] Return = MyStream.ToArray();
-                    return Return;
+                    MyStream.Position = 0;
+                    using (Image MyImage1 = Image.FromStream(MyStream))
+                    {
+                        byte[] Return = MyStream.ToArray();
+                        return Return;
+                    }
                 }
             }
             catch
@@ -85,12 +88,10 @@ namespace LANRELIX.Draw
         {
             if (Bytes != null && Bytes.Length != 0)
             {
-                // The image is created from a stream that is closed straight after.
-                using (MemoryStream stream = new MemoryStream(Bytes))
-                {
-                    MyImage = Image.FromStream(stream);
-                    MyGraphics = System.Drawing.Graphics.FromImage(MyImage);
-                }
+                // The image is created from a stream that stays open for the lifetime of the image.
+                MemoryStream stream = new MemoryStream(Bytes);
+                MyImage = Image.FromStream(stream);
+                MyGraphics = System.Drawing.Graphics.FromImage(MyImage);
             }
         }
         public void Save(string pFileToSave = "")
