@@ -169,11 +169,17 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
         {
             try
             {
-                // The whole source body is cloned as one element and appended inside this body, so
-                // the result nests one body within another.
+                // Each child of the source body, except its section properties, is cloned and
+                // placed before this body's section properties, or at its end if there are none.
                 if (pDocument.MyDocument.MainDocumentPart.Document.Body.ChildElements.Count > 0)
                 {
-                    MyDocument.MainDocumentPart.Document.Body.AppendChild(pDocument.MyDocument.MainDocumentPart.Document.Body.CloneNode(true));
+                    Body lBody = MyDocument.MainDocumentPart.Document.Body;
+                    SectionProperties lSectionProperties = lBody.Elements<SectionProperties>().LastOrDefault();
+                    foreach (OpenXmlElement lChild in pDocument.MyDocument.MainDocumentPart.Document.Body.ChildElements.Where(e => !(e is SectionProperties)).ToList())
+                    {
+                        if (lSectionProperties != null) lSectionProperties.InsertBeforeSelf(lChild.CloneNode(true));
+                        else lBody.AppendChild(lChild.CloneNode(true));
+                    }
                     MyDocument.MainDocumentPart.Document.Save();
                 }
             }
@@ -403,20 +409,19 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
                 MainDocumentPart mainPart = MyDocument.MainDocumentPart;
 
                 var bookmarks = mainPart.Document.Body.Descendants<BookmarkStart>();
-                // The match is by prefix, so "Name" also finds "Name2", and the first one in
-                // document order wins. If no bookmark matches, bookmarkStart is null and the next
-                // line throws.
-                BookmarkStart bookmarkStart = bookmarks.Where(b => b.Name.ToString().StartsWith(pBookmarkName)).FirstOrDefault();
+                // The match is by exact name, and the first one in document order wins. If no
+                // bookmark matches, bookmarkStart is null and the next line throws.
+                BookmarkStart bookmarkStart = bookmarks.Where(b => b.Name.ToString() == pBookmarkName).FirstOrDefault();
                
                 string bookmarkId = bookmarkStart.Id;
                 var bookmarkEnd = mainPart.Document.Body.Descendants<BookmarkEnd>().Where(b => b.Id == bookmarkId).FirstOrDefault();
 
-                // Siblings are read from the bookmark's own paragraph up to the first bookmark end
-                // of any id. A bookmark that spans several paragraphs is therefore cut off at the
-                // end of its first paragraph.
-                foreach (OpenXmlElement oxe in bookmarkStart.Parent.ChildElements)
+                // Siblings after the bookmark start are read up to its own bookmark end. A
+                // bookmark that spans several paragraphs is therefore cut off at the end of its
+                // first paragraph.
+                foreach (OpenXmlElement oxe in bookmarkStart.ElementsAfter())
                 {
-                    if (oxe.Prefix.ToLower() == "w" && oxe.LocalName.ToLower() == "bookmarkend") break;
+                    if (oxe == bookmarkEnd) break;
                     lResult += GetText(oxe);
                  
                 }
@@ -633,7 +638,7 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
                 // Only leaf elements are replaced, so a match that Word split across several runs
                 // is not found. The old leaf is swapped for a new Text holding the replaced
                 // string, which drops any attributes the old element had.
-                foreach (OpenXmlElement lDescendant in MyDocument.MainDocumentPart.Document.Body.Descendants().Where(bm => bm.InnerText != String.Empty && bm.InnerText.Contains(pOldText) && !bm.HasChildren))
+                foreach (OpenXmlElement lDescendant in MyDocument.MainDocumentPart.Document.Body.Descendants().Where(bm => bm.InnerText != String.Empty && bm.InnerText.Contains(pOldText) && !bm.HasChildren).ToList())
                 {
                     lDescendant.InsertAfterSelf(new Text(lDescendant.InnerText.Replace(pOldText, pNewText)));
                     lDescendant.Remove();
@@ -654,7 +659,8 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
                 if (pStyle.Length > 0)
                 {
                     // Properties are put first in the paragraph, where the schema expects them. A
-                    // style id that is already present is not added again.
+                    // style id that is already present is not added again, and a different one is
+                    // replaced.
                     if (lParagraph.Elements<ParagraphProperties>().Count() == 0)
                     {
                         lParagraph.PrependChild(new ParagraphProperties());
@@ -664,6 +670,7 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
 
                     if (objParagraphProperties.Elements<ParagraphStyleId>().ToList().Where(p => p.Val == pStyle).Count() == 0)
                     {
+                        objParagraphProperties.RemoveAllChildren<ParagraphStyleId>();
                         ParagraphStyleId objParagraphStyleId = new ParagraphStyleId();
 
                         objParagraphStyleId.Val = pStyle;
@@ -731,9 +738,9 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
                     // point. A width of 9000 over 3 columns gives 3000 for each cell.
                     lCW = lPW / lTC; //column width
 
-                    // The loop stops below the upper bound, so the grid gets one column fewer than
-                    // the table has cells in a row.
-                    for (Int32 lC = 0; lC < pData.GetUpperBound(1); lC++)
+                    // The loop runs up to the upper bound, so the grid gets one column for each
+                    // cell in a row.
+                    for (Int32 lC = 0; lC <= pData.GetUpperBound(1); lC++)
                     {
                         GridColumn lGridColumn = new GridColumn() { Width = lCW.ToString() };
                         lTableGrid.Append(lGridColumn);
