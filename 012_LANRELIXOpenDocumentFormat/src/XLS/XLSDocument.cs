@@ -273,6 +273,15 @@ namespace LANRELIX.OpenDocumentFormat.XLS
             #endregion
 
             #region private methods 
+            private static int CompareColumn(string pRefA, string pRefB)
+            {
+                string lA = new string(pRefA.TakeWhile(char.IsLetter).ToArray()).ToUpperInvariant();
+                string lB = new string(pRefB.TakeWhile(char.IsLetter).ToArray()).ToUpperInvariant();
+                if (lA.Length != lB.Length)
+                    return lA.Length.CompareTo(lB.Length);
+                return string.CompareOrdinal(lA, lB);
+            }
+
             /// <summary>
             /// A missing sheet is created and the lookup repeated, so this never returns null for
             /// an unknown name.
@@ -491,8 +500,8 @@ namespace LANRELIX.OpenDocumentFormat.XLS
                     string cellReference = pAddressColumn + pAddressRow;
 
                     Row row;
-                    // Rows are appended at the end when missing, so rows are not kept in ascending
-                    // RowIndex order.
+                    // Missing rows are inserted before the first row with a higher RowIndex, so
+                    // rows stay in ascending RowIndex order.
                     if (sheetData.Elements<Row>().Where(r => r.RowIndex == pAddressRow).Count() != 0)
                     {
                         row = sheetData.Elements<Row>().Where(r => r.RowIndex == pAddressRow).First();
@@ -500,7 +509,8 @@ namespace LANRELIX.OpenDocumentFormat.XLS
                     else
                     {
                         row = new Row() { RowIndex = pAddressRow };
-                        sheetData.Append(row);
+                        Row refRow = sheetData.Elements<Row>().Where(r => r.RowIndex > pAddressRow).FirstOrDefault();
+                        sheetData.InsertBefore(row, refRow);
                     }
 
                     Cell theCell;
@@ -517,9 +527,9 @@ namespace LANRELIX.OpenDocumentFormat.XLS
                         Cell refCell = null;
                         foreach (Cell cell in row.Elements<Cell>())
                         {
-                            // The new cell goes before the first cell whose reference sorts after
-                            // it; the comparison is textual, so "AA1" sorts before "B1".
-                            if (string.Compare(cell.CellReference.Value, cellReference, true) > 0)
+                            // The new cell goes before the first cell whose column sorts after
+                            // it; columns compare by length first, so "B1" sorts before "AA1".
+                            if (CompareColumn(cell.CellReference.Value, cellReference) > 0)
                             {
                                 refCell = cell;
                                 break;
