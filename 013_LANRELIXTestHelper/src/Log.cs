@@ -23,6 +23,7 @@ namespace LANRELIX.Test.Helper
         private Stopwatch TestStopwatch;
         private bool HasFailed;
         private StringBuilder ResultMessage;
+        private static readonly HashSet<string> UsedFileNames = new HashSet<string>();
 
         // Public
         public StringBuilder Text;
@@ -35,9 +36,17 @@ namespace LANRELIX.Test.Helper
             TestDirectory = pTestDirectory;
             TestName = pTestName;
             if (pTestName.Length == 0) { TestName = "TestProtocol"; }
-            // The timestamp has one-second resolution, so two logs with the same name within a
-            // second share a file name.
-            FileName = TestDirectory.Result + TestName + "_" + GetTimeStamp + ".txt";
+            // The timestamp has one-second resolution, so a numeric suffix is added when the
+            // file name is already taken.
+            string v_BaseName = TestDirectory.Result + TestName + "_" + GetTimeStamp;
+            lock (UsedFileNames)
+            {
+                FileName = v_BaseName + ".txt";
+                for (int i = 1; !UsedFileNames.Add(FileName) || System.IO.File.Exists(FileName); i++)
+                {
+                    FileName = v_BaseName + "_" + i.ToString() + ".txt";
+                }
+            }
             Protocol = new LANRELIX.File.Textfile(FileName);
             Text = new StringBuilder();
             ResultMessage = new StringBuilder();
