@@ -37,9 +37,9 @@ namespace CyveTor.Administrator
         case Actions.Insert:
           {
             lPermission = this.PermissionCheck(CRUD.Create);
-            // A user with read rights may create the record whose ID equals the user's own
+            // A user with write rights may create the record whose ID equals the user's own
             // address, even without create rights.
-            if (this.PermissionCheck(CRUD.Read) && this.UserThisApp.AddressID == e.Item.ID)
+            if (this.PermissionCheck(CRUD.UpdateOwner) && this.UserThisApp.AddressID == e.Item.ID)
             {
               lPermission = true;
             }
