@@ -122,8 +122,12 @@ namespace CyveTor.Administrator
           foreach (var lItem in lUserRoles)
           {
             // Find returns null if a user role points to a role not in the list, such as a deleted
-            // one or one of another client; that would throw here.
-            lRoles.Find((p) => p.ID == lItem.RoleID).Checked = true;
+            // one or one of another client; such links are skipped.
+            ObraBex.Management.Role lFoundRole = lRoles.Find((p) => p.ID == lItem.RoleID);
+            if (lFoundRole != null)
+            {
+              lFoundRole.Checked = true;
+            }
           }
         }
 
