@@ -15,6 +15,7 @@ namespace CyveTor.Foundation
         /// context; it is shared across all users.
         /// </summary>
         private static Dictionary<string, Dictionary<string, string>> DictionaryUIs;
+        private static readonly object DictionaryUIsLock = new object();
 
         public static string GetClientName
         {
@@ -75,6 +76,8 @@ namespace CyveTor.Foundation
                 {
                     if (lReturn == null)
                     {
+                        lock (DictionaryUIsLock)
+                        {
                         if (DictionaryUIs == null)
                         {
                             DictionaryUIs = new Dictionary<string, Dictionary<string, string>>();
@@ -85,14 +88,15 @@ namespace CyveTor.Foundation
                         try
                         {
                             // A missing key throws KeyNotFoundException; the catch treats that as
-                            // a cache miss, loads the dictionary and adds it. The Dictionary is
-                            // not locked, so concurrent callers can race here.
+                            // a cache miss, loads the dictionary and adds it. Access to the
+                            // Dictionary is serialised by a lock.
                             lReturn = DictionaryUIs[lKey];
                         }
                         catch
                         {
                             lReturn = DictionaryUI.GetDictionaryUI(pLanguageUIName, pClientID);
                             DictionaryUIs.Add(lKey, lReturn);
+                        }
                         }
                     }
                 }
