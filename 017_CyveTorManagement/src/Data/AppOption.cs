@@ -60,7 +60,7 @@ namespace CyveTor.Management.Data
 
 
                 // If the client has no rows, the admin rows (ClientID 0) come back. SetAppOption
-                // then updates that row instead of inserting one for the client.
+                // ignores those rows and inserts one for the client.
                 return result.ToList();
             }
             catch (Exception e)
@@ -104,7 +104,7 @@ namespace CyveTor.Management.Data
         {
             try
             {
-                List<ObraBex.Management.AppOption> lLists = GetList();
+                List<ObraBex.Management.AppOption> lLists = GetList().Where(p => p.ClientID == this.ClientID).ToList();
                 ObraBex.Management.AppOption lAppOption;
                 Models.AppOption returnAppOption;
                 // Zero rows inserts a new record for ClientID, and one row is updated in place.
