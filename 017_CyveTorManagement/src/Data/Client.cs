@@ -253,7 +253,7 @@ namespace CyveTor.Management.Data
 
         /// <summary>
         /// Only Delete is checked: a client that still has users cannot be deleted. Exceptions are
-        /// caught here and written to Protocol together with the item.
+        /// caught here, written to Protocol together with the item and rethrown.
         /// </summary>
         private void OnDBActionPrepare(object sender, EventArgData<ObraBex.Management.Client> e)
         {
@@ -288,6 +288,7 @@ namespace CyveTor.Management.Data
             catch (Exception ex)
             {
                 Protocol.Write(ref ex, e.Item);
+                throw;
             }
         }
     }
