@@ -325,7 +325,7 @@ namespace CyveTor.Management.Data
                     {
                         // Values are passed in the constructor's positional order, so the argument
                         // sequence must stay aligned with its parameters.
-                        var lDataGrayItem = new ObraBex.Management.DataGrid(pAppName, ObraBex.Management.DataGridViews.ClientDefaultChanged, "", pClientID, lListItem.TableName, lListItem.DataFieldName, lListItem.DataFieldType, lListItem.EnumTypeName, lListItem.ListName, lListItem.CanVisible, lListItem.CanEdit, lListItem.Required, lListItem.InFieldList, lListItem.OrderDefault, lListItem.ColumnLabelDefault, lListItem.WinFormVisibleDefault, lListItem.WinListWidthDefault, lListItem.WinFormVisibleDefault, lListItem.WebListVisibleDefault, lListItem.WebListWidthDefault, lListItem.WebFormVisibleDefault, lListItem.MobilListVisibleDefault, lListItem.MobilListWidthDefault, lListItem.MobilFormVisibleDefault);
+                        var lDataGrayItem = new ObraBex.Management.DataGrid(pAppName, ObraBex.Management.DataGridViews.ClientDefaultChanged, "", pClientID, lListItem.TableName, lListItem.DataFieldName, lListItem.DataFieldType, lListItem.EnumTypeName, lListItem.ListName, lListItem.CanVisible, lListItem.CanEdit, lListItem.Required, lListItem.InFieldList, lListItem.OrderDefault, lListItem.ColumnLabelDefault, lListItem.WinListVisibleDefault, lListItem.WinListWidthDefault, lListItem.WinFormVisibleDefault, lListItem.WebListVisibleDefault, lListItem.WebListWidthDefault, lListItem.WebFormVisibleDefault, lListItem.MobilListVisibleDefault, lListItem.MobilListWidthDefault, lListItem.MobilFormVisibleDefault);
                         lClientList.Add(lDataGrayItem);
                     }
                     this.Insert(lClientList);
