@@ -101,9 +101,8 @@ namespace CyveTor.Management.Data
                         List<ObraBex.Management.DictionaryUI> lIdentifications = lAll.Where(p => p.Identification.ToString() == lIdentification.ToString()).ToList<ObraBex.Management.DictionaryUI>();
                         if (lIdentifications.Count > 0)
                         {
-                            // A row belonging to the tenant wins over the others; rows of other
-                            // tenants are not excluded from the fallback below, so the fallback
-                            // can take a text from any tenant, not just tenant 0.
+                            // A row belonging to the tenant wins over the others; otherwise the
+                            // fallback below takes only the default text of tenant 0.
                             List<ObraBex.Management.DictionaryUI> lIdentificationsClient = lIdentifications.Where(p => p.ClientID == pClientID).ToList<ObraBex.Management.DictionaryUI>();
 
                             if (lIdentificationsClient.Count > 0)
@@ -112,10 +111,12 @@ namespace CyveTor.Management.Data
                             }
                             else
                             {
-                                // Without a tenant row the first row in database order is taken,
+                                // Without a tenant row the first tenant-0 row in database order is taken,
                                 // e.g. rows of tenants 0 and 3 for "Save" with pClientID 5 give
-                                // whichever of them comes first.
-                                lList.Add(lIdentifications.First().Identification.ToString(), lIdentifications.First().TextOut.ToString());
+                                // the row of tenant 0.
+                                List<ObraBex.Management.DictionaryUI> lIdentificationsDefault = lIdentifications.Where(p => p.ClientID == 0).ToList<ObraBex.Management.DictionaryUI>();
+                                if (lIdentificationsDefault.Count > 0)
+                                    lList.Add(lIdentificationsDefault.First().Identification.ToString(), lIdentificationsDefault.First().TextOut.ToString());
                             }
                         }
                     }
@@ -124,11 +125,12 @@ namespace CyveTor.Management.Data
                 {
                     //  ohne Mandant die Daten aus der Datenbank übernehmen
                     lAll = lAll.Where(p => p.ClientID == 0).ToList<ObraBex.Management.DictionaryUI>();
-                    // Dictionary.Add throws on a duplicate key, so two non-archived tenant-0 rows
-                    // with the same Identification and language make the whole call fail.
+                    // When two non-archived tenant-0 rows share the same Identification and
+                    // language, the first one in database order is kept.
                     foreach (var lItem in lAll)
                     {
-                        lList.Add(lItem.Identification, lItem.TextOut);
+                        if (!lList.ContainsKey(lItem.Identification))
+                            lList.Add(lItem.Identification, lItem.TextOut);
                     }
                 }
 
