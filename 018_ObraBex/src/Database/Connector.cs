@@ -452,8 +452,8 @@ namespace ObraBex.Database
                         {
                             // Equal on non-date values compares the text forms, so 5 and "5"
                             // match, but 5.0 and "5" do not. GetProperty returns null for an empty
-                            // Nullable field, and calling ToString on that null throws.
-                            TheSearch = TheSearch.Where(p => GetProperty(p, pSearchField).ToString() == pSearchValue.ToString()).ToList();
+                            // Nullable field, and such items do not match.
+                            TheSearch = TheSearch.Where(p => GetProperty(p, pSearchField) != null && GetProperty(p, pSearchField).ToString() == pSearchValue.ToString()).ToList();
                         };
 
                         // Range operators only apply when the value is numeric; for non-numeric
@@ -1122,9 +1122,8 @@ namespace ObraBex.Database
                     EventArgData<DataItemClass> Arg = new EventArgData<DataItemClass>(ref pItem, pAction);
                     this.Validating(this, Arg);
                     pItem = Arg.Item;
-                    // The handler's ModelState replaces the one built above, so attribute errors
-                    // survive only if the handler kept or added to Arg.ModelState.
-                    ModelState = Arg.ModelState;
+                    // The handler's validation items are added to the attribute errors built above.
+                    ModelState.Add(Arg.ModelState);
                 };
 
                 IDataStandard Item = (IDataStandard)pItem;
