@@ -32,11 +32,12 @@ namespace ObraBex.Management.Models
             CreateUser = pCreateUser;
 
             SetModel();
+            this.EmailSend = pEmailSend;
         }
 
         /// <summary>
-        /// Every constructor ends here, so EmailSend is always true afterwards. This overrides the
-        /// pEmailSend argument of the full constructor.
+        /// Every constructor calls this, so EmailSend defaults to true. The full constructor then
+        /// applies its pEmailSend argument.
         /// </summary>
         private void SetModel()
         {
