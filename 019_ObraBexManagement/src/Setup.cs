@@ -44,10 +44,10 @@ namespace ObraBex.Management
                             return this.DateTimeValue;
                         case "System.Double":
                             return this.Value;
-                        // Int32 shares the double Value column, so an int stored as 5 comes back
-                        // as a boxed double 5.0, not as an int.
+                        // Int32 shares the double Value column, so the stored double is converted
+                        // back to an int.
                         case "System.Int32":
-                            return this.Value;
+                            return (Int32)this.Value;
                         case "System.String":
                             return this.Text;
                         case "System.Boolean":
