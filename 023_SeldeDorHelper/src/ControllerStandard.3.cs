@@ -123,7 +123,7 @@ namespace SeldeDor.Helper
                 if (Enum.TryParse(submit, out result))
                 {
                     // Parsed values with no case here, such as Download or Print, reach default
-                    // and throw.
+                    // and go to DetailsOnActionResultPostCase.
                     switch (result)
                     {
                         case ToolbarButtonsDetails.Home: return DetailsOnActionResultPostHome();
@@ -134,7 +134,7 @@ namespace SeldeDor.Helper
                         // the Edit or Delete action.
                         case ToolbarButtonsDetails.Edit: return RedirectToAction(ToolbarItemButtonsIndex.Edit.ToString(), ControllerName, new { ID = ID });
                         case ToolbarButtonsDetails.Delete: return RedirectToAction(ToolbarItemButtonsIndex.Delete.ToString(), ControllerName, new { ID = ID });
-                        default: throw new NotImplementedException("no standard toolbar button");
+                        default: return DetailsOnActionResultPostCase(submit, ID);
                     }
                 }
                 return DetailsOnActionResultPostCase(submit, ID);
