@@ -169,6 +169,8 @@ namespace SeldeDor.Helper
 							{ return this.RedirectToAction("EditList", "DataGrid", new { id = 0, AppName = this.ControllerName, ViewName = "User", ReturnUrl = Request.Url.PathAndQuery.ToString() }); }
 						case ToolbarButtonsIndex.Import:
 							{
+								if (!this.CanImport)
+									{ return this.PermissionDenied(); }
 								if ((Request.Files.Count > 0) && (Request.Files[0] is HttpPostedFileBase thisRequestFile))
 									{ return this.IndexOnActionResultPostImport(pViewConfig, thisRequestFile); }
 								else
