@@ -58,8 +58,8 @@ namespace SeldeDor.Helper
         {
             if (Cookie.Exists(pName))
             {
-                // Reads from the request cookie, so a value set earlier in the same request
-                // through SetValue is not seen until the next request.
+                // Reads from the request cookie, which SetValue also updates, so a value set
+                // earlier in the same request is seen.
                 return HttpContext.Current.Request.Cookies[Cookie.Name][pName].ToString();
             }
             return "";
@@ -73,14 +73,15 @@ namespace SeldeDor.Helper
             HttpCookie data = Cookie.GetCookie;
             if (Cookie.Exists(pName))
             {
-                // An existing key is written through the response cookie, a new key through the
-                // cookie returned by GetCookie.
-                HttpContext.Current.Response.Cookies[Cookie.Name][pName] = pValue;
+                // Existing and new keys are written through the cookie returned by GetCookie,
+                // which is then sent back with the response.
+                data.Values[pName] = pValue;
             }
             else
             {
                 data.Values.Add(pName, pValue);
             }
+            HttpContext.Current.Response.Cookies.Set(data);
         }
 
 
@@ -92,9 +93,9 @@ namespace SeldeDor.Helper
             HttpCookie data = Cookie.GetCookie;
             if (Cookie.Exists(pName))
             {
-                // Only removes the key from the cookie object; nothing here re-sends or expires it
-                // on the client.
+                // Removes the key from the cookie object and re-sends the cookie to the client.
                 data.Values.Remove(pName);
+                HttpContext.Current.Response.Cookies.Set(data);
             }
         }
 
