@@ -141,7 +141,7 @@ namespace SeldeDor.Helper
                     
                     // The textarea content is HTML-encoded rather than attribute-encoded, because
                     // it sits between the tags and not inside an attribute.
-                    Editor = Editor + "<textarea name =" + Quote + pName + Quote + " class=" + Quote + "form-control" + Quote + " rows =" + Quote + iHeight.ToString() + Quote + " id =" + Quote + VarId + Quote + sEventHandler + ">" + HttpUtility.HtmlEncode(tmpData) +ToolTip+"</textarea>";
+                    Editor = Editor + "<textarea name =" + Quote + pName + Quote + " class=" + Quote + "form-control" + Quote + " rows =" + Quote + iHeight.ToString() + Quote + " id =" + Quote + VarId + Quote + ToolTip + sEventHandler + ">" + HttpUtility.HtmlEncode(tmpData) + "</textarea>";
                     break;
                 case DataGridDataTypes.TextMultiline:
                     tmpData = "";
@@ -246,10 +246,14 @@ namespace SeldeDor.Helper
                     break;
                 case DataGridDataTypes.DateTime:
                     today=DateTime.Today;
-                    tmpData = today.ToString() ;
+                    tmpData = today.ToString("HH':'mm") ;
                     if(pData != null)
                     {
                         tmpData = pData.ToString();
+                        if (DateTime.TryParse(tmpData, out SetDate))
+                        {
+                            tmpData = SetDate.ToString("HH':'mm");
+                        }
                     }
                     Editor = Editor + "<input type =" + Quote + "time" + Quote + " class=" + Quote + "form-control" + Quote + " name =" + Quote + pName + Quote + " id =" + Quote + VarId + Quote + " value =" + Quote + HttpUtility.HtmlAttributeEncode(tmpData) + Quote + " placeholder = " + Quote + pPlaceholder + Quote + ToolTip + sEventHandler + " />";
                     break;
@@ -528,7 +532,7 @@ namespace SeldeDor.Helper
                     }
 
 
-                    pHref="http://"+tmpData;
+                    pHref=tmpData.Contains("://") ? tmpData : "http://"+tmpData;
 
                     Display=HttpUtility.HtmlEncode(tmpData);
 
@@ -681,10 +685,10 @@ namespace SeldeDor.Helper
 
                     case DataGridDataTypes.Barcode:
 
-                    // The whole object is serialized with BinaryFormatter, so it must be
-                    // serializable and not null. The resulting bytes are embedded as a PNG data
-                    // URL.
-                    byte[] imgBytes = pData.GetObjectToBytes();
+                    // A byte array is used as it is. Any other object is serialized with
+                    // BinaryFormatter, so it must be serializable and not null. The resulting
+                    // bytes are embedded as a PNG data URL.
+                    byte[] imgBytes = pData as byte[] ?? pData.GetObjectToBytes();
 
                     string imgDataURL = "data:image/png;base64," + Convert.ToBase64String(imgBytes, 0, imgBytes.Length);
 
@@ -742,8 +746,8 @@ namespace SeldeDor.Helper
 
          /// <summary>
          /// Writes a hidden input for a grid field. Here the id is the raw field name, not the
-         /// sanitised one. SwitchBoolean, List and ListEnum, along with any type that has no case
-         /// here, post an empty value.
+         /// sanitised one. SwitchBoolean, along with any type that has no case here, posts an
+         /// empty value.
          /// </summary>
          public static string ToHTMLHidden(this object pData, DataGrid pDataGrid)
          {
@@ -846,8 +850,10 @@ namespace SeldeDor.Helper
                 }
                 break;
             case DataGridDataTypes.List:
+                if (pData != null) tmpData = pData.ToString();
                 break;
             case DataGridDataTypes.ListEnum:
+                tmpData = (pData == null) ? "0" : pData.ToString();
                 break;
             case DataGridDataTypes.Binary: 
                     // Binary values are serialized as a whole and sent as Base64. A null value
