@@ -406,7 +406,7 @@ namespace LorvaNix.Helper
         /// <param name="submit">Component: buttons Sichern, Änderungen verwerfen, Abbrechen, Zurück.</param>
         /// <param name="pItem"></param>
         public virtual ActionResult Edit(string submit, DataItemClass pItem) {
-            if (!CanEdit){ 
+            if (CanEdit){ 
                 return EditOnActionResultPostCase(submit);
             }
             return this.PermissionDenied();
