@@ -31,7 +31,9 @@ namespace LorvaNix.Helper.Controls
                 if (EditObject.ItemsSource != null)
                 {
                     // For a dictionary the first generic argument is the key type.
-                    t = EditObject.ItemsSource.GetType().GetGenericArguments()[0].Name.ToString();
+                    Type[] args = EditObject.ItemsSource.GetType().GetGenericArguments();
+                    if (args.Length > 0)
+                        t = args[0].Name.ToString();
                 }
 
                 switch (t)
@@ -159,12 +161,11 @@ namespace LorvaNix.Helper.Controls
                     break;
 
                 case ListType.Dictionary:
-                    // Only a Dictionary<object, object> source passes this cast.
-                    foreach (KeyValuePair<object, object> pair in (Dictionary<object, object>)EditObject.ItemsSource)
+                    // Each item is a key/value pair of the source's own types.
+                    foreach (object pair in EditObject.ItemsSource)
                     {
-                        // == on object compares references, so only the same value instance
-                        // matches.
-                        if (pair.Value == pText)
+                        // Values are compared by content, not by instance.
+                        if (object.Equals(GetPairValue(pair), pText))
                         {
                             try
                             {
@@ -212,11 +213,8 @@ namespace LorvaNix.Helper.Controls
                     case ListType.List:
                         return EditObject.SelectedItem.ToString();
                     case ListType.Dictionary:
-                        // This cast expects a KeyValuePair<object, object> item, as given by a
-                        // Dictionary<object, object> source.
-                        KeyValuePair<object, object> pair = (KeyValuePair<object, object>)EditObject.SelectedItem;
-
-                        return pair.Value.ToString();
+                        // The item is a key/value pair of the source's own types.
+                        return GetPairValue(EditObject.SelectedItem).ToString();
                     default:
                         return null;
                 }
@@ -237,6 +235,11 @@ namespace LorvaNix.Helper.Controls
                 EditObject.DisplayMemberPath = "Value";
                 EditObject.SelectedValuePath = "Key";
             }
+        }
+        private static object GetPairValue(object pItem)
+        {
+            var prop = pItem.GetType().GetProperty("Value");
+            return prop == null ? null : prop.GetValue(pItem, null);
         }
         private void EditObject_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
