@@ -102,10 +102,10 @@ namespace LorvaNix.Helper.Controls
         {
             System.Windows.Controls.Image obj = (System.Windows.Controls.Image) sender;
             ImageItem ii = (ImageItem)obj.DataContext;
-            // Skips items that were already converted; an image created later for the same item
-            // then stays without a source.
+            // Items that were already converted reuse the stored picture.
             if (ii.Loaded)
             {
+                obj.Source = ii.Picture;
                 return;
             }
             BitmapImage bi = new BitmapImage();
@@ -136,6 +136,7 @@ namespace LorvaNix.Helper.Controls
                         bmp.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
                     }
                 }
+                stream.Position = 0;
                 bi.BeginInit();
                 bi.StreamSource = stream;
                 bi.EndInit();
@@ -148,6 +149,7 @@ namespace LorvaNix.Helper.Controls
                 bi.EndInit();
             }
             obj.Source = bi;
+            ii.Picture = bi;
             // Set only after the source is assigned, so an exception above leaves the item to be
             // tried again.
             ii.Loaded = true;
@@ -167,6 +169,7 @@ namespace LorvaNix.Helper.Controls
         public string ImageFileName { get; set; }
         // status property
         internal bool Loaded { get; set; }
+        internal BitmapImage Picture { get; set; }
 
         public ImageItem()
         {
