@@ -134,9 +134,13 @@ namespace LorvaNix.Helper
                     }
                 }
 
-                // Recurses into every child, also into translated controls, so nested labels are
-                // reached.
-                Translate(ref child, pDictionaryUI);
+                // Recurses into every child except translated controls, so nested labels are
+                // reached without overwriting the inner parts of a translated control.
+                if (!(s.Contains("Controls.Button") || s.Contains("Controls.Label") || s.Contains("Controls.CheckBox")
+                    || s.Contains("Controls.RadioButton") || s.Contains("Controls.EditTextBox")
+                    || s.Contains("Controls.EditCheckBox") || s.Contains("Controls.EditComboBox"))) {
+                    Translate(ref child, pDictionaryUI);
+                }
             }            
         }
 
