@@ -49,8 +49,9 @@ namespace LorvaNix.Helper
                         objBitmap.Save(strm, ImageFormat.Bmp);
                     }
                 }
+                strm.Position = 0;
                 bitmapImage.BeginInit();
-                // The stream is at its end after the save, and the decoder reads it from there.
+                // The stream is rewound after the save, so the decoder reads it from the start.
                 bitmapImage.StreamSource = strm;
                 bitmapImage.EndInit();
             } else {
