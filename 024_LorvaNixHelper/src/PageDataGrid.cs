@@ -83,9 +83,11 @@ namespace LorvaNix.Helper
                 foreach (DataGrid lDataGrid in this.DataGridView.OrderBy(p => p.Order).ToList())
                 {
                     // GetColumnIndexByName returns -1 for a rule with no matching column, and
-                    // indexing Columns with -1 throws.
-                    if (lDataGrid.CanEdit) { this.PageDataGridUI.DataGridMain.Columns[GetColumnIndexByName(lDataGrid.DataFieldName)].IsReadOnly = false; }
-                    else { this.PageDataGridUI.DataGridMain.Columns[GetColumnIndexByName(lDataGrid.DataFieldName)].IsReadOnly = true; }
+                    // such a rule is skipped.
+                    Int32 lIndex = GetColumnIndexByName(lDataGrid.DataFieldName);
+                    if (lIndex == -1) { continue; }
+                    if (lDataGrid.CanEdit) { this.PageDataGridUI.DataGridMain.Columns[lIndex].IsReadOnly = false; }
+                    else { this.PageDataGridUI.DataGridMain.Columns[lIndex].IsReadOnly = true; }
                 }
             }
         }
@@ -96,8 +98,10 @@ namespace LorvaNix.Helper
             {
                 foreach (DataGrid lDataGrid in this.DataGridView.OrderBy(p => p.Order).ToList())
                 {
-                    if (lDataGrid.WinListVisible) { this.PageDataGridUI.DataGridMain.Columns[GetColumnIndexByName(lDataGrid.DataFieldName)].Visibility=Visibility.Visible; }
-                    else { this.PageDataGridUI.DataGridMain.Columns[GetColumnIndexByName(lDataGrid.DataFieldName)].Visibility = Visibility.Hidden; }
+                    Int32 lIndex = GetColumnIndexByName(lDataGrid.DataFieldName);
+                    if (lIndex == -1) { continue; }
+                    if (lDataGrid.WinListVisible) { this.PageDataGridUI.DataGridMain.Columns[lIndex].Visibility=Visibility.Visible; }
+                    else { this.PageDataGridUI.DataGridMain.Columns[lIndex].Visibility = Visibility.Hidden; }
                 }
             }
         }
@@ -114,7 +118,9 @@ namespace LorvaNix.Helper
                 {
                     // Display indexes are given 0, 1, 2 in ascending Order. For example, rules
                     // with Order 5, 2 and 9 put their columns at positions 1, 0 and 2.
-                    this.PageDataGridUI.DataGridMain.Columns[GetColumnIndexByName(lDataGrid.DataFieldName)].DisplayIndex = lIndexColumn;
+                    Int32 lIndex = GetColumnIndexByName(lDataGrid.DataFieldName);
+                    if (lIndex == -1) { continue; }
+                    this.PageDataGridUI.DataGridMain.Columns[lIndex].DisplayIndex = lIndexColumn;
                     lIndexColumn++;
                 }
             }
@@ -269,9 +275,9 @@ namespace LorvaNix.Helper
                                 if (lPropertyInfo.Name == lProperty && lPropertyInfo.CanRead)
                                 {
                                     if (lValueLine.Length > 0) { lValueLine += ";"; }
-                                    // A null property value makes ToString throw; the cell then
-                                    // gets '#' followed by the error message in place of a value.
-                                    try { lValueLine += lPropertyInfo.GetValue(lDataItem, null).ToString(); }
+                                    // A null property value gives an empty cell; on any other error
+                                    // the cell gets '#' followed by the error message in place of a value.
+                                    try { Object lPropertyValue = lPropertyInfo.GetValue(lDataItem, null); if (lPropertyValue != null) { lValueLine += lPropertyValue.ToString(); } }
                                     catch (Exception ex) { lValueLine = lValueLine + '#' + ex.Message.ToString(); }
                                 }
                             }
