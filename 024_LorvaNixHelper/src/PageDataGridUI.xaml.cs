@@ -144,7 +144,7 @@ public partial class PageDataGridUI : Page
         var lSelectedItemes = DataGridMain.SelectedItems;
         if (lSelectedItemes != null)
         {
-            for (int i = 0; i < lSelectedItemes.Count; i++)
+            for (int i = lSelectedItemes.Count - 1; i >= 0; i--)
             {
                 var lData = (IDataStandard)this.DataGridMain.SelectedItems[i];
 
@@ -171,7 +171,7 @@ public partial class PageDataGridUI : Page
     /// </summary>
     protected virtual void MenuContextUndelete_Click(object sender, RoutedEventArgs e)
     {
-        var lData = (IDataStandard)this.DataGridMain.SelectedItem;
+        var lData = this.DataGridMain.SelectedItem as IDataStandard;
         if (lData != null)
         {
             if (lData.ActionDB == Actions.Delete)
