@@ -70,6 +70,9 @@ public partial class WindowLoggingOn : Window
             }
         }
 
+        this.UserName = this.TextBoxUserName.Text.ToString();
+        this.Password = this.TextBoxPassword.Password.ToString();
+
         // Setting DialogResult is only valid when the window was opened with ShowDialog.
         this.DialogResult = true;
         this.Close();
