@@ -63,8 +63,7 @@ namespace LorvaNix.Management
             this.FileName = pFileSconfig;
 
             InitializeComponent();
-            // SetWindow can reopen the last used file, which replaces the database passed in here
-            // and asks for a logon again.
+            // SetWindow reopens the last used file only when no database was passed in here.
             this.SetWindow();
         }
         private void SetWindow()
@@ -79,9 +78,9 @@ namespace LorvaNix.Management
 
             this.SetForm();
 
-            // A non-empty stored path is reopened at startup.
+            // A non-empty stored path is reopened at startup when no database is set yet.
             string sconfigFile = Management.Properties.Settings.Default.LastTORVIVANConfigFile;
-            if (sconfigFile.Length > 0)
+            if (Database == null && sconfigFile.Length > 0)
             {
                 this.Open(sconfigFile);
             }
@@ -327,7 +326,7 @@ namespace LorvaNix.Management
             {
 
                 LANRELIX.Protocol.Write(ref ex);
-                // Rethrown after logging, so the exception reaches the click handler uncaught.
+                // Rethrown after logging; the click handler shows it.
                 throw;
             }
 
@@ -377,12 +376,26 @@ namespace LorvaNix.Management
         }
         private void ButtonDataLoad_Click(object sender, RoutedEventArgs e)
         {
-            this.Load();
+            try
+            {
+                this.Load();
+            }
+            catch (System.Exception ex)
+            {
+                Message.Show(ref ex);
+            }
         }
 
         private void ButtonDataUpdate_Click(object sender, RoutedEventArgs e)
         {
-            this.Update();
+            try
+            {
+                this.Update();
+            }
+            catch (System.Exception ex)
+            {
+                Message.Show(ref ex);
+            }
         }
 
         private void TabMain_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
