@@ -26,7 +26,6 @@ namespace LorvaNix.Management
                 dialog.FilterIndex = 1;
                 if ((bool)dialog.ShowDialog())
                 {
-                    new WindowTextViewer();
                     // The file is read before the label and text are set, so a failed read leaves
                     // the previous file's path and text in place.
                     LANRELIX.File.Textfile file = new LANRELIX.File.Textfile(dialog.FileName);                    
