@@ -243,9 +243,9 @@ namespace LorvaNix.PresentationInterface.Controllers
                     if (p.ActionDB != ObraBex.Actions.Delete)
                     {
                         p.OrderDefault = lValue;
-                        // Rows with action None keep it, while other rows except deletions are
-                        // changed to Update.
-                        if (p.ActionDB != ObraBex.Actions.None)
+                        // Rows with action None are changed to Update, while other rows keep
+                        // their action.
+                        if (p.ActionDB == ObraBex.Actions.None)
                         {
                             p.ActionDB = ObraBex.Actions.Update;
                         }
