@@ -542,7 +542,10 @@ namespace LorvaNix.PresentationInterface
         private void RibbonButtonEditDataGridSetOrderDefaultStep5_Click(object sender, RoutedEventArgs e)
         {
             // Passes a step of 5 to the controller's default field ordering.
-            DataGridView.SetFieldOrderDefaultStep(5);
+            if (DataGridView != null)
+            {
+                DataGridView.SetFieldOrderDefaultStep(5);
+            }
         }
 
 
@@ -673,7 +676,7 @@ namespace LorvaNix.PresentationInterface
         private void RibbonButtonSQLCreateDataGridView_Click(object sender, RoutedEventArgs e)
         {
             // Generating a script replaces the whole script field, hence the confirmation.
-            if (Helper.Message.ShowYesNo("Override SQL script field. Do you want override?"))
+            if (DataGridView != null && Helper.Message.ShowYesNo("Override SQL script field. Do you want override?"))
             {
                 PageSQLScript.SQLScript.Text = DataGridView.GetSQLEXECSetDataGrid();
             }
@@ -681,7 +684,7 @@ namespace LorvaNix.PresentationInterface
 
         private void RibbonButtonSQLCreateDictionary_Click(object sender, RoutedEventArgs e)
         {
-            if (Helper.Message.ShowYesNo("Override SQL script field. Do you want override?"))
+            if (DictionaryUI != null && Helper.Message.ShowYesNo("Override SQL script field. Do you want override?"))
             {
                 PageSQLScript.SQLScript.Text = DictionaryUI.GetSQLEXECSetDictionaryUI();
             }
