@@ -205,21 +205,20 @@ namespace LorvaNix.Tool
             System.Collections.Generic.Dictionary<string, string> lMatching = new System.Collections.Generic.Dictionary<string, string>();
             foreach (object lMatchItem in this.ListMatchCSVToXMLFields.Items)
             {
-                // Each mapping entry reads "CSV column - XML field". It is split on every '-', so
-                // a column or field name that contains a hyphen moves the parts. For example
-                // "Part-No - Number" yields "Part", "No", "Number" and maps "No" to "Part".
-                string[] lMatch = ((System.Windows.Controls.ListBoxItem)lMatchItem).Content.ToString().Split('-');
+                // Each mapping entry reads "CSV column - XML field". It is split on the " - "
+                // separator, so a hyphen inside a column or field name stays part of that name.
+                string[] lMatch = ((System.Windows.Controls.ListBoxItem)lMatchItem).Content.ToString().Split(new string[] { " - " }, System.StringSplitOptions.None);
                 // The key is the XML field and the value is the CSV column. Mapping the same XML
-                // field twice makes Add throw before any output is written.
-                lMatching.Add(lMatch[1].ToString().Trim(), lMatch[0].ToString().Trim());
+                // field twice keeps the last entry.
+                lMatching[lMatch[1].ToString().Trim()] = lMatch[0].ToString().Trim();
             }
             System.Xml.XmlDocument lXmlDocumentNew = new System.Xml.XmlDocument();
             System.Xml.XmlNode lXmlSchema;
-            // A template element with no parent gets a plain "Data" wrapper as the root of the new
-            // document.
-            if (lXmlElementRecordStructure.ParentNode == null)
+            // A template element that is the root element gets a plain "Data" wrapper as the root
+            // of the new document.
+            if (lXmlElementRecordStructure.ParentNode is System.Xml.XmlDocument)
             {
-                lXmlSchema = lXmlDocumentNew.CreateElement("Data");
+                lXmlSchema = lXmlDocumentNew.AppendChild(lXmlDocumentNew.CreateElement("Data"));
             }
             else
             {
@@ -529,7 +528,7 @@ namespace LorvaNix.Tool
             {
                 // This uses the same "CSV - XML" split as SaveXMLFile. It highlights the CSV
                 // column, the XML list entry and the matching tree node.
-                string[] lConnection = (lListBox.SelectedItem as System.Windows.Controls.ListBoxItem).Content.ToString().Split('-');
+                string[] lConnection = (lListBox.SelectedItem as System.Windows.Controls.ListBoxItem).Content.ToString().Split(new string[] { " - " }, System.StringSplitOptions.None);
                 lSelectedField = lConnection[0].ToString().Trim();
                 this.SelectListBoxItem(this.ListCSVFields, lSelectedField);
                 lSelectedField = lConnection[1].ToString().Trim();
@@ -587,9 +586,9 @@ namespace LorvaNix.Tool
                     case "System.Xml.XmlText":
                         break;
                     default:
-                        // A plain string is added here, not a ListBoxItem. Later code that casts
-                        // ListXMLFields items to ListBoxItem would throw on such an entry.
-                        this.ListXMLFields.Items.Add((LANRELIX.Messages.KeyValueIsNotKnown + " (XML type: " + lType));
+                        // The note is wrapped in a ListBoxItem, like the other entries of
+                        // ListXMLFields.
+                        this.ListXMLFields.Items.Add(new System.Windows.Controls.ListBoxItem { Content = (LANRELIX.Messages.KeyValueIsNotKnown + " (XML type: " + lType) });
                         break;
                 }
             }
