@@ -83,7 +83,7 @@ namespace VMInfoFace.Network
                                     // "bandwidth-limit", so a unit suffix such as "10m" gives 10
                                     // and no scaling is applied. A token without digits throws and
                                     // is skipped.
-                                    tPolicerBandwidth = Convert.ToInt32(Regex.Match(s, @"\d+").Value);
+                                    tPolicerBandwidth = Convert.ToInt64(Regex.Match(s, @"\d+").Value);
                                     tNext = false;
                                 }
                                 if (s.Contains("bandwidth-limit"))
