@@ -219,6 +219,19 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void BackupWithAnUnreadableFirstDiskFailsThatVM()
+        {
+            BackupSet set = Setup();
+            string vm1 = Path.Combine(Inventory, "vm1"), vmx = Path.Combine(vm1, "vm1.vmx");
+            File.WriteAllText(Path.Combine(vm1, "vm1_0.vmdk"), "# Disk DescriptorFile\nversion=1\ncreateType=\"vmfs\"\nRW 8192 VMFS \"vm1_0-flat.vmdk\"\nddb.uuid = \"60 00 c2 90 00 00 00 00-00 00 00 00 00 00 00 09\"\n");
+            File.WriteAllText(vmx, File.ReadAllText(vmx).Replace("scsi0:0.fileName = \"vm1.vmdk\"", "scsi0:0.fileName = \"vm1_0.vmdk\"\nscsi0:1.fileName = \"vm1.vmdk\""));
+            Assert.Equal(0, Run("CloudBackup.Worker.exe", "--id " + set.ID));
+            var done = (BackupSet)Sets.FindById(set.ID);
+            Assert.Equal(JobResult.Failed, done.LastVMTasksResults.Single(x => x.Name == "vm1").Result);   // its second disk was saved
+            Assert.Equal(JobResult.Successful, done.LastVMTasksResults.Single(x => x.Name == "vm2").Result);
+        }
+
+        [Fact]
         public void BackupWithItsOnlyTargetInUseEndsFailed()
         {
             BackupSet set = Setup();

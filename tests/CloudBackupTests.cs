@@ -190,6 +190,8 @@ namespace BackEnd.Tests
             Assert.Equal(minute.AddDays(2).AddHours(1), weekly.NextRunTime);
 
             Assert.Equal(DateTime.MaxValue, new Schedule { StartTime = minute.AddMinutes(-1) }.NextRunTime);
+            // A monthly day that is past this month comes due next month, not in the past.
+            Assert.True(new Schedule(new List<int> { 1 }, false) { StartTime = minute.AddMonths(-1).AddMinutes(-1) }.NextRunTime >= minute);
 
             // A run in the due minute moves a daily schedule to the next day; a run at another time moves nothing.
             var dueNow = new BackupSet { ScheduleSettings = new Schedule(true) { StartTime = minute } };

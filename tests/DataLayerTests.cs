@@ -17,7 +17,7 @@ namespace BackEnd.Tests
         // A connector over an XML file, as ObraBex.Database.Connector runs with the XML provider.
         private class NoteStore : Connector<Note>
         {
-            public NoteStore(string pFile) : base(pFile, "tester") { }
+            public NoteStore(string pFile) : base(pFile, "tester") { Validating += (s, e) => { }; }   // as AppStandard attaches one
             protected override void SetDB() { XML = new Document<Note>(ConnectionString); }
             protected override List<Note> GetList() { return XML.GetList(); }
         }
@@ -141,6 +141,10 @@ namespace BackEnd.Tests
             store.Delete(2);
             Assert.Equal("alpha", Assert.Single(store.GetAll()).Name);
             Assert.Equal(3, store.Insert(new Note { Name = "gamma" }).ID);
+
+            // The attribute checks still count when a Validating handler is attached.
+            Assert.ThrowsAny<Exception>(() => store.Insert(new Note { Name = new string('x', 256) }));
+            Assert.Equal(2, store.GetAll().Count);
         }
     }
 }

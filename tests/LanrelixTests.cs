@@ -264,12 +264,17 @@ namespace BackEnd.Tests
             document.Replace("world", "Bern");
             Assert.False(document.BookmarkExist("Address"));
             Assert.Contains("L0000002", Assert.ThrowsAny<Exception>(() => document.BookmarkAddTable(new[,] { { "x" } }, "Address")).Message);
+            var other = new LANRELIX.OpenDocumentFormat.MSWord.Document(Path.Combine(Dir, "b.docx"));
+            other.AddText("Two");
+            document.AddDocument(other);                       // its paragraphs join this body, no body within a body
+            other.Close();
+            Assert.Equal("Two", document.MyDocument.MainDocumentPart.Document.Body.Elements<DocumentFormat.OpenXml.Wordprocessing.Paragraph>().Last().InnerText);
             document.Close();
 
             var read = new LANRELIX.OpenDocumentFormat.MSWord.Document(file, false, LANRELIX.OpenDocumentFormat.MSWord.Types.Document);
             string text = read.MyDocument.MainDocumentPart.Document.Body.InnerText;
             read.Close();
-            Assert.Equal("NameCityAnnBernHello Bern", text);   // AddTable puts the table at the top
+            Assert.Equal("NameCityAnnBernHello BernTwo", text);   // AddTable puts the table at the top
         }
 
         [Fact]
@@ -283,6 +288,9 @@ namespace BackEnd.Tests
             workbook.MySheet.SetCellValueString("Data", "A", 1, "Name");
             workbook.MySheet.SetCellValueString("Data", "A", 2, "Ann");
             workbook.MySheet.SetCellValueString("Data", "B", 2, "Bern");
+            workbook.MySheet.SetCellValueString("Data", "C", 4, "Eve");
+            workbook.MySheet.SetCellValueString("Data", "C", 3, "Bob");   // a lower row and a longer column still go in order
+            workbook.MySheet.SetCellValueString("Data", "AA", 2, "Note");
             workbook.Save();
             workbook.Close();
 
@@ -291,6 +299,9 @@ namespace BackEnd.Tests
             Assert.Equal("Bern", read.MySheet.GetCellValue("Data", "B2").Value);
             Assert.Equal(new[] { "Name", "Ann" }, read.MySheet.GetDataColumn("Data", "A").Select(c => c.Value));
             Assert.Null(read.MySheet.GetDataColumn("Other", "A"));
+            Assert.Equal(new[] { "Bob", "Eve" }, read.MySheet.GetDataColumn("Data", "C").Select(c => c.Value));
+            Assert.Equal(new[] { "A2", "B2", "AA2" }, read.MyDocument.WorkbookPart.WorksheetParts.SelectMany(w => w.Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Row>())
+                .Single(r => r.RowIndex.Value == 2).Elements<DocumentFormat.OpenXml.Spreadsheet.Cell>().Select(c => c.CellReference.Value));
             read.Close();
         }
     }

@@ -255,6 +255,9 @@ namespace BackEnd.Tests
             string group = HTML.FormGroupEditor("", "UserName", "User", ObraBex.Management.DataGridDataTypes.String, "name");
             Assert.StartsWith("<div class=\"form-group\"><label class=\"control-label col-sm-2\" for=\"UserName\">User</label><div class=\"col-sm-10\"><input", group);
             Assert.Contains("name =\"UserName\"", group);
+            // A time input gets hours and minutes, and a stored link keeps its own scheme.
+            Assert.Contains("value =\"13:45\"", new DateTime(2020, 1, 2, 13, 45, 0).ToHTMLEditor("At", ObraBex.Management.DataGridDataTypes.DateTime));
+            Assert.Contains("href=\"https://example.org\"", "https://example.org".ToHTMLDisplay("Home", ObraBex.Management.DataGridDataTypes.Url));
 
             var modelState = new ModelStateDictionary();
             Assert.Equal("", HTML.ValidationSummary(modelState));
