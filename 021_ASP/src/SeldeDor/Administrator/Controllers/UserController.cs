@@ -1,336 +1,315 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Web.Mvc;
-using LANRELIX;
-using ObraBex.Database;
-using ObraBex.Helper;
-using ObraBex.Management;
 using SeldeDor.Helper;
+using ObraBex.Management;
+using ObraBex.Management.Models;
+using TranslationManagement = ObraBex.Management.DictionaryUIGroup;
 using Convert = ObraBex.Helper.Convert;
-
+using SystemHelper = ObraBex.Helper;
+using ObraBex.Helper;
+using CyveTor.Foundation;
 namespace SeldeDor.Administrator.Controllers
 {
-    public class PermissionController : ControllerStandard<Permission>
+    /// <summary>
+    /// Controller for application users: creation goes through the simplified form, and editing or
+    /// viewing details is redirected to the user's address.
+    /// </summary>
+    public class UserController : ControllerStandard<ObraBex.Management.User>
     {
-        CyveTor.Administrator.Permission AppPermission
-        {
-            // A new application object is built from the session token on each access; it is null
-            // when the session is not authenticated.
-            get { return SeldeDor.Helper.Session.IsAuthenticated ? new CyveTor.Administrator.Permission(Convert.ToGUID(SeldeDor.Helper.Session.Token)) : null; }
-        }
-
-        protected override CyveTor.Foundation.IAppController<Permission> AppModule
-        {
-            get
+        #region Variable       
+        /// <summary>
+        /// Cached per controller instance so the session token is converted and the user module
+        /// built at most once per request.
+        /// </summary>
+        private CyveTor.Administrator.User _AppUser;
+        /// <summary>
+        /// Null when the session is not authenticated, so every caller must run after an
+        /// authentication or permission check.
+        /// </summary>
+        private CyveTor.Administrator.User AppUser
+        {            
+            get 
             {
-                return AppPermission;
-            }
-        }
-
-        protected override Permission GetNewDataItem
-        {
-            get
-            {
-                return new Permission();
-            }
-        }
-
-        [HttpGet]
-        public ActionResult RoleCreate(int id)
-        {
-            return CanCreate && PermissionCheck(CRUD.Create) ? RoleCreateGet(id) : PermissionDenied();
-        }
-
-        [NonAction]
-        private ActionResult RoleCreateGet(int RoleID)
-        {
-            CreateSetViewBag();
-            Permission m = GetNewDataItem;
-            // The new permission is pre-bound to the role from the route id before the create view
-            // is shown.
-            m.RoleID = RoleID;
-            ViewBag.ActionName = "Create";
-            return View("Create", m);
-        }
-
-        [NonAction]
-        protected override void SetViewBagList()
-        {
-            List<ObraBex.IDataStandard> l = AppPermission.GetModules();
-            // The module list goes to TempData for the view to read when building the module
-            // selection.
-            TempData["ModuleList"] = l;
-        }
-
-    }
-
-    public class RoleController : ControllerStandard<Role>
-    {
-        CyveTor.Administrator.Role AppRole
-        {
-            // Like the permission controller, this builds a fresh Role application object per
-            // access and yields null for an unauthenticated session.
-            get { return SeldeDor.Helper.Session.IsAuthenticated ? new CyveTor.Administrator.Role(Convert.ToGUID(SeldeDor.Helper.Session.Token)) : null; }
-        }
-
-        protected override CyveTor.Foundation.IAppController<Role> AppModule
-        {
-            get
-            {
-                return AppRole;
-            }
-        }
-
-        protected override Role GetNewDataItem
-        {
-            get
-            {
-                return new Role();
-            }
-        }
-
-        [NonAction]
-        protected override ActionResult IndexOnActionResultGet()
-        {
-            // The plain index always redirects to the per-user role view with id 0.
-            return RedirectToAction("IndexByUser", new { id = 0 });
-        }
-
-        [NonAction]
-        protected override ActionResult EditOnActionResultGet(int ID)
-        {
-            if (AppRole.GetByID(ID).IsReadOnly)
-            {
-                // The edit guard checks IsReadOnly on the stored role, so a read-only role is sent
-                // to its details page with a translated message instead of reaching the base edit
-                // flow.
-                SeldeDor.Helper.Session.Message = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Message.ToString() + Messages.CannotEditError.ToString());
-                return RedirectToAction("Details", "Role", new { id = ID });
-
-            }
-            else
-                return base.EditOnActionResultGet(ID);
-        }
-
-        [NonAction]
-        protected override ActionResult DeleteOnActionResultGet(int ID)
-        {
-            // A read-only role cannot be deleted; the user returns to the last stored ReturnUrl,
-            // falling back to Home/Index through RedirectToLocal.
-            if (AppRole.GetByID(ID).IsReadOnly)
-            {
-                SeldeDor.Helper.Session.Message = "Role is read only!";
-                return RedirectToLocal(SeldeDor.Helper.Session.ReturnUrl, "Home", "Index");
-            }
-            else
-                return base.DeleteOnActionResultGet(ID);
-        }
-
-        [NonAction]
-        protected override void SetViewBagList()
-        {
-            TempData["RoleGroupList"] = AppRole.GetRoleGroups();
-        }
-
-        [HttpGet]
-        public ActionResult IndexByUser(int id)
-        {
-            return CanIndex && PermissionCheck(CRUD.Update, CRUD.Create) ? RoleContent(id, false) : PermissionDenied();
-        }
-
-        [HttpPost]
-        [ValidateAntiForgeryToken]
-        public ActionResult IndexByUser(string submit, List<Role> Role, int UserID, string UserName)
-        {
-            // Both the GET and POST forms require index rights plus the Update and cReate checks;
-            // any submit value not listed in the switch falls through to PermissionDenied.
-            if (CanIndex && PermissionCheck(CRUD.Update, CRUD.Create))
-                switch (submit)
+                if (SeldeDor.Helper.Session.IsAuthenticated)
                 {
-                    case "Home":
-                        return RedirectToAction("Index", "Home");
-                    case "users":
-                        return RedirectToAction("Index", "User");
-                    case "edit":
-                        return RoleContent(UserID, true);
-                    case "create":
-                        return RedirectToAction("Create");
-                    case "save":
-                        return IndexByUserPostSave(Role, UserID);
-                    case "cancel":
-                        return RoleContent(UserID, false);
-                    case "standard":
-                        // Restoring the standard role set happens before the list is re-rendered,
-                        // so the redisplayed view already shows the restored roles.
-                        AppRole.SetBasicRolesPermission();
-                        return RoleContent(UserID, false);
-                    case "RoleGroup":
-                        return RedirectToAction("Index", "RoleGroup");
+                    if (_AppUser == null)
+                    {
+                        _AppUser = new CyveTor.Administrator.User(Convert.ToGUID(SeldeDor.Helper.Session.Token));
+                    }
+                    return _AppUser;
                 }
+                return null;               
+            }            
+        }
+        #endregion Variable
 
+        #region Constructor
+
+        #endregion Constructor
+        #region Property
+        /// <summary>
+        /// Hands the standard CRUD base the cached user module; it is null for anonymous sessions.
+        /// </summary>
+        protected override CyveTor.Foundation.IAppController<ObraBex.Management.User> AppModule
+        {
+            get 
+            {
+                return AppUser; 
+            }
+        }
+        protected override ObraBex.Management.User GetNewDataItem
+        {
+            get { return new ObraBex.Management.User(); }
+        } 
+        #endregion Property
+        #region method
+        /// <summary>
+        /// Adds a button that opens the UserRole IndexByUser action for the selected user, next to
+        /// the standard index buttons.
+        /// </summary>
+        protected override List<ToolbarButton> IndexGetToolbarItem()
+        {
+            var lList = base.IndexGetToolbarItem();
+            lList.Add(
+                        new ToolbarButton
+                        (
+                            ButtonType.Button, "glyphicon glyphicon-user",
+                          "", false, "", "", "",
+                           "UserRole", "IndexByUser", ""
+                        )
+             );
+            return lList;                         
+        }
+        /// <summary>
+        /// The full create form is never shown; callers are always sent to CreateSimple.
+        /// </summary>
+        public override ActionResult Create()
+        {
+            return RedirectToAction("CreateSimple", "User");
+        }
+        //
+        // GET: /User/CreateSimple
+        [HttpGet]
+        public ActionResult CreateSimple()
+        {
+            // Both the controller-level create flag and the caller's create permission must pass;
+            // otherwise permission is denied.
+            if (CanCreate)
+            {
+                if (PermissionCheck(CRUD.Create))
+                {
+                    return CreateSimpleOnActionResultGet();
+                }
+                
+            }
             return PermissionDenied();
         }
 
         [NonAction]
-        private ActionResult IndexByUserPostSave(List<Role> Role, int UserID)
+        private ActionResult CreateSimpleOnActionResultGet()
         {
-            // Only rows whose Checked flag was posted as true are kept, so the saved set is
-            // exactly the ticked role IDs; an empty selection passes an empty list.
-            List<int> r = new List<int>();
-            foreach (Role i in Role)
-                if (i.Checked)
-                    r.Add(i.ID);
-
-            // The client comes from the session, not from the form, so the posted UserID is always
-            // paired with the signed-in client.
-            AppRole.SetUserRole(SeldeDor.Helper.Session.ClientID, UserID, r);
-
-            return RoleContent(UserID, false);
+            CreateSimpleSetViewBag();
+            // The new item is seeded with the session's client, UI language and user name.
+            UserCreateSimple pItem = new UserCreateSimple(SeldeDor.Helper.Session.ClientID, SeldeDor.Helper.Session.LanguageUIID, SeldeDor.Helper.Session.UserName);
+            return View(pItem);
         }
 
-        [NonAction]
-        private ActionResult RoleContent(int pUserID, bool pUserEdit)
+        //
+        // POST: /User/CreateSimple
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public ActionResult CreateSimple(string submit, UserCreateSimple pItem)
         {
-            string CheckBoxTitle;
-            bool CheckBox;
-
-            // GetRole returns the title text and whether the checkbox column is shown through out
-            // parameters; these drive both the view bag and which toolbar buttons are enabled.
-            List<ObraBex.Management.Role> m = AppRole.GetRole(pUserID, DictionaryUI, out CheckBoxTitle, out CheckBox);
-
-            RoleContentSetViewBag(pUserID, CheckBoxTitle, CheckBox, pUserEdit);
-            // ReturnUrl is set on every render of the role list so later redirects, such as a
-            // refused delete, come back to this user's role list.
-            SeldeDor.Helper.Session.ReturnUrl = Url.Action("IndexByUser", "Role", new { id = pUserID });
-
-            return View(m);
-        }
-
-        [NonAction]
-        private void RoleContentSetViewBag(int pUserID, string pUserName, bool pUserCheckBox, bool pUserEdit)
-        {
-            ViewBag.UserID = pUserID;
-            ViewBag.UserName = pUserName;
-            ViewBag.UserCheckBox = pUserCheckBox;
-            ViewBag.UserEdit = pUserEdit;
-            // The title is only changed when a name was returned, so an empty name keeps the
-            // default title.
-            if (pUserName != "")
-                ViewBag.Title = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Help.ToString(), "RoleFor") + pUserName;
-            FormSetViewBag();
-            ViewBag.HasListHeader = false;
-            ViewBag.ContentName = "_RoleContent";
-            ViewBag.Toolbar = RoleContentGetToolbar(pUserCheckBox, pUserEdit);
-
-        }
-
-        [NonAction]
-        private List<ToolbarButton> RoleContentGetToolbar(bool pUserCheckBox, bool pUserEdit)
-        {
-            // The last flag on each form button disables it; for example save and cancel are only
-            // active while a user is shown with checkboxes and edit mode is on, and create, edit
-            // and standard are disabled during editing.
-            return new List<ToolbarButton>
+            if (CanCreate)
             {
-                new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-home", "", true, 
-                    "Home"),
-                new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-plus", "", false,
-                    "create",
-                    "", "", "", "", "", ToggleType.None, (!CanCreate | pUserEdit)),
-                new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-pencil", "", false,
-                    "edit",
-                    "", "", "", "", "", ToggleType.None, (!CanEdit | !pUserCheckBox | pUserEdit)),
-                new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-user", "", false,
-                    "users",
-                    "", "", "", "", "", ToggleType.None, (!pUserCheckBox | pUserEdit)),
-                new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-ok", "", false,
-                    "save",
-                    "", "", "", "", "", ToggleType.None, !pUserCheckBox | !pUserEdit),
-                new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-remove", "", false,
-                    "cancel", 
-                    "", "", "", "", "", ToggleType.None, !pUserCheckBox | !pUserEdit),
-                new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-repeat", "", false,
-                    "standard",
-                    "", "", "", "", "", ToggleType.None, (!CanCreate | pUserEdit)),
-                new ToolbarButton(ButtonType.Role, "glyphicon glyphicon-collapse-down", "", false,
-                    "", "", "", "", "", "PanelRoleAllShow", ToggleType.Button, false, "btn btn-default PanelRoleAllShow"),
-                new ToolbarButton(ButtonType.Role, "glyphicon glyphicon-collapse-up", "", false,
-                    "", "", "", "", "", "PanelRoleAllHide", ToggleType.Button, false, "btn btn-default PanelRoleAllHide"),
-                new ToolbarButton(ButtonType.Form, "", "Role Group", false,
-                    "RoleGroup",
-                    "", "", "", "", "", ToggleType.None, false)
-            };
-        }
-    }
-
-    public class RoleGroupController : ControllerStandard<RoleGroup>
-    {
-        private CyveTor.Administrator.RoleGroup _AppRoleGroup;
-        CyveTor.Administrator.RoleGroup AppRoleGroup
-        {
-            get
-            {
-                if (SeldeDor.Helper.Session.IsAuthenticated)
+                SeldeDor.Helper.ToolbarButtonsCreate lbutton;
+                // The submit value must parse to a ToolbarButtonsCreate name; an unparsed value or
+                // one with no case below falls through to the exception.
+                if (System.Enum.TryParse<ToolbarButtonsCreate>(submit, out lbutton))
                 {
-                    // Unlike the other controllers, the application object is cached on first
-                    // authenticated access and reused for the lifetime of this controller
-                    // instance.
-                    if (_AppRoleGroup == null)
-                        _AppRoleGroup = new CyveTor.Administrator.RoleGroup(Convert.ToGUID(SeldeDor.Helper.Session.Token));
-
-                    return _AppRoleGroup;
+                    switch (lbutton)
+                    {
+                        case ToolbarButtonsCreate.Save:
+                            return CreateSimpleOnActionResultPostSave(ref pItem);
+                        case ToolbarButtonsCreate.Back:
+                            return RedirectToLocal(SeldeDor.Helper.Session.ReturnUrl, "Home", "Index");
+                    }
                 }
-                else
-                    return null;
+                // Reached only for submit values without a handled case; the permission-denied
+                // branch is not used here.
+                throw new System.NotImplementedException("no standard toolbar button");
             }
+            return PermissionDenied();        
         }
 
-        protected override CyveTor.Foundation.IAppController<RoleGroup> AppModule
+        [NonAction]
+        private ActionResult CreateSimpleOnActionResultPostSave(ref UserCreateSimple pItem)
         {
-            get
+            // Checked again on post because the GET check does not guard a direct post.
+            if (PermissionCheck(CRUD.Create))
             {
-                return AppRoleGroup;
+                if (ModelState.IsValid)
+                {
+                    // Only the grid columns marked Required are validated here, on top of the
+                    // model binder's validation.
+                    List<ObraBex.Management.DataGrid> lListRequired = GetDataGridViewUserCreateSimple().Where(p => p.Required).ToList();
+                    ObraBex.Helper.ModelState lResult = CyveTor.Foundation.DataGrid.ValidateRequired<UserCreateSimple>(pItem, lListRequired, DictionaryUI);
+                    if (lResult.IsValid)
+                    {
+                        // The returned item replaces the posted one so that its ModelState reports
+                        // the create result.
+                        pItem = AppUser.Create(pItem);
+                        if (!pItem.ModelState.IsValid)
+                        {
+                            // On a failed create the form is shown again with the module's message
+                            // as a model-wide error.
+                            ModelState.AddModelError("", pItem.ModelState.Message.ToString());
+                            CreateSimpleSetViewBag();
+                            return View(pItem);
+                        }
+                        return RedirectToLocal(SeldeDor.Helper.Session.ReturnUrl, "Home", "Index");                        
+                    }
+                    ModelState.AddModelError("", lResult.Message.ToString());                   
+                }                
+                // Reached when model binding or required-field validation failed; the view bag
+                // must be rebuilt before the view is shown again.
+                CreateSimpleSetViewBag();
+                return View(pItem);
             }
+            return PermissionDenied();           
         }
 
-        protected override RoleGroup GetNewDataItem
+        [NonAction]
+        private void CreateSimpleSetViewBag()
         {
-            get
+            ViewBag.DataGridView = GetDataGridViewUserCreateSimple();
+            CreateSetViewBag();
+        }
+        [NonAction]
+        private List<ObraBex.Management.DataGrid> GetDataGridViewUserCreateSimple()
+        {
+            return AppUser.DataGridViewUserCreateSimple;
+        }
+        /// <summary>
+        /// A user is edited through their address: the return URL is set first so that the address
+        /// editor can come back to the user list.
+        /// </summary>
+        public override ActionResult Edit(int ID)
+        {
+            SeldeDor.Helper.Session.ReturnUrl = Url.Action("Index", "User");
+            int lAddressID = AppUser.GetAddressID(ID);
+            return RedirectToAction("Edit", "Address", new { ID = lAddressID });
+        }
+        protected override List<ToolbarButton> DetailsGetToolbar()
+        {
+            var lList = base.DetailsGetToolbar();
+            lList.Add(
+                        new ToolbarButton
+                        (
+                            ButtonType.ButtonNext, "glyphicon glyphicon-envelope",
+                          "", false, "", "", "", "",
+                           "address"
+                        )
+             );
+            return lList;
+        }
+        /// <summary>
+        /// The "address" submit from the details toolbar goes to the user's address details; any
+        /// other value is handled by the base class.
+        /// </summary>
+        protected override ActionResult DetailsOnActionResultPostCase(string pSubmit, int ID)
+        {
+            if (pSubmit == "address")
             {
-                return new RoleGroup();
+                int lAddressID = AppUser.GetAddressID(ID);
+                return RedirectToAction("Details", "Address", new { ID = lAddressID });
             }
+            return base.DetailsOnActionResultPostCase(pSubmit, ID);
         }
-
-        protected override ActionResult IndexOnActionResultPostCase(string pSubmit)
+        protected override void SetViewBagList()
         {
-            // The extra Back submit returns to the role index, which itself redirects to
-            // IndexByUser; other submits go to the base handling.
-            if (pSubmit == "Back")
-                return RedirectToAction("Index", "Role");
-            else
-                return base.IndexOnActionResultPostCase(pSubmit);
+            // Kept in TempData, so the lists survive one redirect to the view that reads them.
+            TempData["LanguageUIList"] = AppUser.GetLanguageUIs();
+            TempData["RoleGroupList"] = AppUser.GetRoleGroups();
         }
-
-        protected override List<ToolbarButton> IndexGetToolbar()
+        //
+        // GET: /User/Manage
+        [HttpGet]
+        public ActionResult Manage()
         {
-            List<ToolbarButton> t = base.IndexGetToolbar();
-            // The Back button is appended after the base toolbar, so it always appears last.
-            t.Add(new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-menu-left", "", false, "Back"));
-            return t;
-        }
-
-        protected override ActionResult EditOnActionResultGet(int ID)
-        {
-            RoleGroup d = AppModule.GetByID(ID);
-            // Read-only role groups are redirected to their details page instead of being edited.
-            if (d.IsReadOnly)
+            // Only an authenticated session is required, with no CRUD permission check, because
+            // users manage their own account.
+            if (SeldeDor.Helper.Session.IsAuthenticated)
             {
-                SeldeDor.Helper.Session.Message = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Message.ToString(), Messages.CannotEditError.ToString());
-                return RedirectToAction("Details", "RoleGroup", new { id = d.ID });
-
+                ManageSetViewBag();
+                return View();
             }
-            else
-                return base.EditOnActionResultGet(ID);
+            return PermissionDenied();        
+        }
+        [NonAction]
+        private void ManageSetViewBag()
+        {
+            ViewBag.Title = DictionaryUI.ToTranslate(TranslationManagement.Button.ToString(), "UserManage") + " - " + SeldeDor.Helper.Session.UserName;
+            ViewBag.Message = SeldeDor.Helper.Session.Message;
+            ViewBag.DictionaryUI = DictionaryUI;
         }
 
+        //
+        // GET: /User/PasswordChange
+        [HttpGet]
+        public ActionResult PasswordChange()
+        {
+            if (SeldeDor.Helper.Session.IsAuthenticated)
+            {
+                PasswordChangeSetViewBag();
+                return View();
+            }
+            return PermissionDenied();
+        }
+
+        //
+        // POST: /User/PasswordChange
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public ActionResult PasswordChange(PasswordChange pPasswordChange)
+        {
+            if (SeldeDor.Helper.Session.IsAuthenticated)
+            {
+                if (ModelState.IsValid)
+                {
+                    // The user name always comes from the session, so a posted name can never
+                    // change another user's password.
+                    pPasswordChange.UserName = SeldeDor.Helper.Session.UserName;
+                    PasswordChange lPasswordChange = new PasswordChange(pPasswordChange.UserName, pPasswordChange.OldPassword, pPasswordChange.NewPassword);
+                    ObraBex.Helper.ModelState lResult = AppUser.PasswordChange(lPasswordChange);
+                    if (lResult.IsValid)
+                    {
+                        // On success the message goes in the session and is shown by Home/Message
+                        // after the redirect.
+                        SeldeDor.Helper.Session.Message = DictionaryUI.ToTranslate(TranslationManagement.Error.ToString(), "PasswordSuccessfullyChanged");
+                        return RedirectToAction("Message", "Home");                        
+                    }    
+                    // Copies the module's validation errors into MVC's model state so the view can
+                    // show them.
+                    ModelState.AddModelState(lResult);
+                }
+                PasswordChangeSetViewBag();
+                return View(pPasswordChange);
+            }
+            return PermissionDenied();        
+        }
+
+        [NonAction]
+        private void PasswordChangeSetViewBag()
+        {
+            ViewBag.Title = DictionaryUI.ToTranslate(TranslationManagement.Button.ToString(), "PasswordChange") + " - " + SeldeDor.Helper.Session.UserName;
+            ViewBag.Message = SeldeDor.Helper.Session.Message;
+            ViewBag.DictionaryUI = DictionaryUI;
+        }
+
+        
+
+        #endregion method              
     }
 }
