@@ -33,7 +33,7 @@ namespace AppUtil
             this.config = config;
             this.protocol = protocol;
             this.server = server;
-            this.portnumber = (ushort)portnumber;
+            this.portnumber = portnumber;
             this.servicepath = servicepath;
             this.sessionfile = sessionfile;
             this.help = help;

@@ -586,19 +586,19 @@ namespace AppUtil
                                     // 51,200,000 sectors is 5,000 chunks, giving unit 50 with 1
                                     // percent per step. 512,000 sectors is 50 chunks, giving unit
                                     // 5 with 10 percent per step.
-                                    if ((UInt64)(numSectors / ChunkSize) >= 100)
+                                    if (numSectors / ChunkSize >= 100)
                                     {
-                                        unit = (UInt64)(numSectors / ChunkSize) / 100;
+                                        unit = numSectors / ChunkSize / 100;
                                         percent = 1;
                                     }
-                                    else if ((UInt64)(numSectors / ChunkSize) >= 10)
+                                    else if (numSectors / ChunkSize >= 10)
                                     {
-                                        unit = (UInt64)(numSectors / ChunkSize) / 10;
+                                        unit = numSectors / ChunkSize / 10;
                                         percent = 10;
                                     }
-                                    else if ((UInt64)(numSectors / ChunkSize) >= 2)
+                                    else if (numSectors / ChunkSize >= 2)
                                     {
-                                        unit = (UInt64)(numSectors / ChunkSize) / 2;
+                                        unit = numSectors / ChunkSize / 2;
                                         percent = 50;
                                     }
                                     else
@@ -606,7 +606,7 @@ namespace AppUtil
                                         // With fewer than 2 chunks, unit is 0 or 1. Since block
                                         // starts at 1 and then only grows, a unit of 0 or 1 is
                                         // never matched and no step is reported.
-                                        unit = (UInt64)(numSectors / ChunkSize);
+                                        unit = numSectors / ChunkSize;
                                         percent = 100;
                                     }
                                     // block counts chunks since the last progress step and carries
@@ -859,8 +859,7 @@ namespace AppUtil
                         dp.Capacity = (long)_sourceinfo.Capacity * BytesPerSector;
                         // The disk is created and closed at once. Data is written later through
                         // VDDK, which needs the file closed by DiscUtils.
-                        var d_ = Disk.Initialize(vmdkfullName, dp);
-                        d_.Dispose();
+                        Disk.Initialize(vmdkfullName, dp).Dispose();
                         result = true;
                         break;
 
@@ -870,8 +869,7 @@ namespace AppUtil
                         dp2.CreateType = diskType;
                         dp2.AdapterType = _sourceinfo.AdapterType == VixDiskLibAdapterType.VIXDISKLIB_ADAPTER_IDE_MASTER ? DiskAdapterType.LsiLogicScsi : (DiskAdapterType)_sourceinfo.AdapterType; ;
                         dp2.Capacity = (long)_sourceinfo.Capacity * BytesPerSector;
-                        var d2_ = Disk.Initialize(vmdkfullName, dp2);
-                        d2_.Dispose();
+                        Disk.Initialize(vmdkfullName, dp2).Dispose();
                         result = true;
                         break;
 
@@ -880,8 +878,7 @@ namespace AppUtil
                         dp3.CreateType = diskType;
                         dp3.AdapterType = _sourceinfo.AdapterType == VixDiskLibAdapterType.VIXDISKLIB_ADAPTER_IDE_MASTER ? DiskAdapterType.LsiLogicScsi : (DiskAdapterType)_sourceinfo.AdapterType; ;
                         dp3.Capacity = (long)_sourceinfo.Capacity * BytesPerSector;
-                        var d3_ = Disk.Initialize(vmdkfullName, dp3);
-                        d3_.Dispose();
+                        Disk.Initialize(vmdkfullName, dp3).Dispose();
                         result = true;
                         break;
 
@@ -920,8 +917,7 @@ namespace AppUtil
                     dp.CreateType = DiskCreateType.TwoGbMaxExtentSparse;
                     dp.AdapterType = _sourceinfo.AdapterType == VixDiskLibAdapterType.VIXDISKLIB_ADAPTER_IDE_MASTER ? DiskAdapterType.LsiLogicScsi : (DiskAdapterType)_sourceinfo.AdapterType; ;
                     dp.Capacity = (long)_sourceinfo.Capacity * BytesPerSector;
-                    var d_ = Disk.Initialize(vmdkfullName, dp);
-                    d_.Dispose();
+                    Disk.Initialize(vmdkfullName, dp).Dispose();
                     result = true;
                 }
                 catch(Exception e2)
@@ -1183,7 +1179,7 @@ namespace AppUtil
             UInt64 saved = 0;
             JobResult result = JobResult.Not_Available;
             bool diskFailed = false;
-            string prev_snapshot_reference = string.Empty;
+            string snapshot_reference = string.Empty;
             try
             {
 
@@ -1222,7 +1218,7 @@ namespace AppUtil
                 // runs.
                 try { NativeMethods.VixDiskLib_PrepareForAccess(ref _params, "CloudBackup"); } catch { }
 
-                VMSnapshot snapshotBAckup = new VMSnapshot(EvteToConnection);
+                VMSnapshot vmSnapshot = new VMSnapshot(EvteToConnection);
 
 
 
@@ -1231,13 +1227,13 @@ namespace AppUtil
                     {
                         // Optional cold backup: the guest is shut down before the snapshot and
                         // powered on again once the snapshot is taken.
-                        snapshotBAckup.ShutdownGuest(vmmor);
+                        vmSnapshot.ShutdownGuest(vmmor);
                     }
                     // Removes a snapshot left by an earlier run with the same name and
                     // consolidates, so the new snapshot is the only "CloudBackup" one.
                     // getSnapshotReference looks it up by that name.
-                    snapshotBAckup.removeSnapshot(vmmor, "CloudBackup", true, true);
-                    snapshotBAckup.ConsolidateDisks(vmmor);
+                    vmSnapshot.removeSnapshot(vmmor, "CloudBackup", true, true);
+                    vmSnapshot.ConsolidateDisks(vmmor);
                     CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Reconfiguring VM {0} for backup", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Info);
                     try { workingBackupSet.Status.Threads.Find(x => x.ThreadID == threadID).ActionDescription = string.Format("Reconfiguring VM {0} for backup", configInfo.name); } catch { }
                     try { CONSTANTS.EntitySets.Update(workingBackupSet); } catch { }
@@ -1291,12 +1287,12 @@ namespace AppUtil
                         }
 
                     }
-                Vim25Api.VirtualMachineGuestQuiesceSpec guestQiuesce = null;
+                Vim25Api.VirtualMachineGuestQuiesceSpec guestQuiesce = null;
                     // Any guest id containing "win" gets a Windows VSS spec; every other guest id
                     // gets the generic spec. Both use a timeout of 10.
                     if (configInfo.guestId.ToLowerInvariant().IndexOf("win") >= 0)
                     {
-                        guestQiuesce = new Vim25Api.VirtualMachineWindowsQuiesceSpec()
+                        guestQuiesce = new Vim25Api.VirtualMachineWindowsQuiesceSpec()
                         {
                             vssBackupType = 1,
                             vssBackupTypeSpecified = true,
@@ -1310,7 +1306,7 @@ namespace AppUtil
                     }
                     else//linux QuiesceSpec
                     {
-                        guestQiuesce = new Vim25Api.VirtualMachineGuestQuiesceSpec()
+                        guestQuiesce = new Vim25Api.VirtualMachineGuestQuiesceSpec()
                         {
                             timeout = 10,
                             timeoutSpecified = true
@@ -1321,18 +1317,18 @@ namespace AppUtil
                 // application-aware path, a quiesced legacy snapshot is tried. Last comes a
                 // non-quiesced legacy snapshot, only if the settings allow it. Any path that
                 // exhausts its options fails the whole VM.
-                if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, true, _useLegacySnapshot))
+                if (!vmSnapshot.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQuiesce, true, _useLegacySnapshot))
                 {
                     if (!_useLegacySnapshot)
                     {
-                        if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, true, true))
+                        if (!vmSnapshot.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQuiesce, true, true))
                         {
                             if (backupSet.Settings.IsAllowNonQuiesce(configInfo.uuid))
                             {
                                 // Set before the attempt, so it is true whenever a non-quiesced
                                 // snapshot was tried. It forces Full mode for every disk below.
                                 non_quiesce_snapshot = true;
-                                if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, false, true))
+                                if (!vmSnapshot.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQuiesce, false, true))
                                 {
                                     CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
                                     ReleaseVMAccess(ref _params, vmmor.Value);
@@ -1356,7 +1352,7 @@ namespace AppUtil
                         if (backupSet.Settings.IsAllowNonQuiesce(configInfo.uuid))
                         {
                             non_quiesce_snapshot = true;
-                            if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, false, true))
+                            if (!vmSnapshot.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQuiesce, false, true))
                             {
                                 CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
                                 ReleaseVMAccess(ref _params, vmmor.Value);
@@ -1378,16 +1374,16 @@ namespace AppUtil
                 // Checks that change tracking answers for the snapshot, using the first disk's key. If it
                 // does not, all snapshots are removed, disks consolidated and the snapshot taken
                 // again, trying only the chosen type and then the non-quiesced fallback.
-                if (!TestCBT(EvteToConnection, vmmor, snapshotBAckup, configInfo.hardware?.device?.OfType<Vim25Api.VirtualDisk>().Select(d => d.key).DefaultIfEmpty(2000).First() ?? 2000))
+                if (!TestCBT(EvteToConnection, vmmor, vmSnapshot, configInfo.hardware?.device?.OfType<Vim25Api.VirtualDisk>().Select(d => d.key).DefaultIfEmpty(2000).First() ?? 2000))
                 {
-                    snapshotBAckup.removeAllSnapshot(vmmor);
-                    snapshotBAckup.ConsolidateDisks(vmmor);
-                    if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, true, _useLegacySnapshot))
+                    vmSnapshot.removeAllSnapshot(vmmor);
+                    vmSnapshot.ConsolidateDisks(vmmor);
+                    if (!vmSnapshot.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQuiesce, true, _useLegacySnapshot))
                     {
                         if (backupSet.Settings.IsAllowNonQuiesce(configInfo.uuid))
                         {
                             non_quiesce_snapshot = true;
-                            if (!snapshotBAckup.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQiuesce, false, true))
+                            if (!vmSnapshot.createSnapshot(vmmor, "CloudBackup", CONSTANTS.SnapShotDescription, backupSet.Settings.IsSnapshotMemory(configInfo.uuid), guestQuiesce, false, true))
                             {
                                 CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: Failed to take snapshot.", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Error);
                                 ReleaseVMAccess(ref _params, vmmor.Value);
@@ -1407,14 +1403,14 @@ namespace AppUtil
                     }
                 }
                 // disksinfo holds the change ids saved by the last backup and is the base for
-                // Synthetic deltas. currentiskinfo holds the change ids of the new snapshot and is
+                // Synthetic deltas. currentDisksInfo holds the change ids of the new snapshot and is
                 // written to changeids.xml at the end.
                 List<DiskChangeID> disksinfo = vmFiles.GetSavedVMDisksInfo(configInfo.name);
-                List<DiskChangeID> currentiskinfo = vmFiles.GetVMDisksInfo(snapshotBAckup.getSnapshotReference(vmmor, "CloudBackup"));
+                List<DiskChangeID> currentDisksInfo = vmFiles.GetVMDisksInfo(vmSnapshot.getSnapshotReference(vmmor, "CloudBackup"));
 
-                // Despite the name, this is the new snapshot's moref. ConnectEx opens disks
-                // through it so data is read from the frozen snapshot state.
-                try { prev_snapshot_reference = snapshotBAckup.getSnapshotReference(vmmor, "CloudBackup").Value;
+                // The new snapshot's moref. ConnectEx opens disks through it so data is read
+                // from the frozen snapshot state.
+                try { snapshot_reference = vmSnapshot.getSnapshotReference(vmmor, "CloudBackup").Value;
                 } catch { }
 
 
@@ -1422,7 +1418,7 @@ namespace AppUtil
                 // snapshot while it runs.
                 if (backupSet.Settings.IsShutdownBeforeSnap(configInfo.uuid))
                 {
-                    snapshotBAckup.PowerOnVM(vmmor);
+                    vmSnapshot.PowerOnVM(vmmor);
                 }
                 foreach (AppUtil.HardDrive virtualdisk in disks)
                 {
@@ -1435,7 +1431,7 @@ namespace AppUtil
                             IntPtr srcConnection = IntPtr.Zero;
                             // Without a snapshot moref the connection reads the VM's current disks
                             // instead.
-                            if (string.IsNullOrEmpty(prev_snapshot_reference))
+                            if (string.IsNullOrEmpty(snapshot_reference))
                             {
                                 // The true argument opens the connection read-only. The two nulls
                                 // let VDDK pick the transport modes.
@@ -1443,7 +1439,7 @@ namespace AppUtil
                             }
                             else
                             {
-                                error = NativeMethods.VixDiskLib_ConnectEx(ref _params, true, prev_snapshot_reference, null, out srcConnection);
+                                error = NativeMethods.VixDiskLib_ConnectEx(ref _params, true, snapshot_reference, null, out srcConnection);
                             }
                             if (srcConnection != IntPtr.Zero && error == VixError.OK)
                             {
@@ -1476,7 +1472,7 @@ namespace AppUtil
                                                     // Areas changed since the saved change id. The
                                                     // result can be true with null changes, meaning
                                                     // nothing changed, and the next branch handles that.
-                                                    if (GetDiskChanges(this.EvteToConnection, vmmor, snapshotBAckup, disk_changeid.key, virtualdisk.capacity, out changesectors, disk_changeid.changeid) && changesectors != null)
+                                                    if (GetDiskChanges(this.EvteToConnection, vmmor, vmSnapshot, disk_changeid.key, virtualdisk.capacity, out changesectors, disk_changeid.changeid) && changesectors != null)
                                                     {
                                                             try
                                                             {
@@ -1488,7 +1484,7 @@ namespace AppUtil
                                                             {
                                                                 saved = 0;
                                                             }
-                                                            if (SyntheticFull(srcConnection, changesectors, virtualdisk.sourcepath, virtualdisk.targetpath, vmmor.Value, prev_snapshot_reference))
+                                                            if (SyntheticFull(srcConnection, changesectors, virtualdisk.sourcepath, virtualdisk.targetpath, vmmor.Value, snapshot_reference))
                                                             {
                                                                 _syntheticfailed = false;
                                                                 CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} export (Synthetic) successfull", virtualdisk.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Info);
@@ -1500,7 +1496,7 @@ namespace AppUtil
                                                             }
 
                                                     }
-                                                        else if (GetDiskChanges(this.EvteToConnection, vmmor, snapshotBAckup, disk_changeid.key, virtualdisk.capacity, out changesectors, disk_changeid.changeid) && changesectors == null)
+                                                        else if (GetDiskChanges(this.EvteToConnection, vmmor, vmSnapshot, disk_changeid.key, virtualdisk.capacity, out changesectors, disk_changeid.changeid) && changesectors == null)
                                                         {
                                                             CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("{0}: No disk's changes detected.", virtualdisk.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Warning);
                                                             _syntheticfailed = false;
@@ -1578,7 +1574,7 @@ namespace AppUtil
                                                         {
                                                             // This target counts the full capacity, since the
                                                             // disk is written as monolithic flat.
-                                                            try { saved += (UInt64)virtualdisk.capacity; } catch { saved = 0; }
+                                                            try { saved += virtualdisk.capacity; } catch { saved = 0; }
                                                             result = JobResult.Successful;
                                                         }
                                                         else
@@ -1649,7 +1645,7 @@ namespace AppUtil
                                                 {
                                                     if (ExportVMDK(srcConnection, virtualdisk.sourcepath, SelectedTarget, virtualdisk.targetpath, DiskCreateType.MonolithicFlat, SelectedTarget.Type))
                                                     {
-                                                        try { saved += (UInt64)virtualdisk.capacity; } catch { saved = 0; }
+                                                        try { saved += virtualdisk.capacity; } catch { saved = 0; }
                                                         result = JobResult.Successful;
                                                     }
                                                     else
@@ -1689,11 +1685,11 @@ namespace AppUtil
                                                         ulong[,] changesectors_ = null;
                                                         // Lists every allocated area ("*") so only used
                                                         // space is copied into the sparse file. Key 0 is
-                                                        // used when the disk is missing from currentiskinfo,
+                                                        // used when the disk is missing from currentDisksInfo,
                                                         // and a failed query falls back to a whole-disk copy
                                                         // below.
-                                                        bool ck = GetDiskChanges(this.EvteToConnection, vmmor, snapshotBAckup, currentiskinfo.Find(x => x.uuid == virtualdisk.uuid)?.key ?? 0, virtualdisk.capacity, out changesectors_, "*");
-                                                        if (ck && changesectors_ != null)
+                                                        bool gotChanges = GetDiskChanges(this.EvteToConnection, vmmor, vmSnapshot, currentDisksInfo.Find(x => x.uuid == virtualdisk.uuid)?.key ?? 0, virtualdisk.capacity, out changesectors_, "*");
+                                                        if (gotChanges && changesectors_ != null)
                                                         {
                                                             if (ExportVMDK(changesectors_, srcConnection, virtualdisk.sourcepath, SelectedTarget, virtualdisk.targetpath, DiskCreateType.MonolithicSparse, SelectedTarget.Type))
                                                             {
@@ -1736,7 +1732,7 @@ namespace AppUtil
                                             {
                                                 if (ExportVMDK(srcConnection, virtualdisk.sourcepath, SelectedTarget, virtualdisk.targetpath, DiskCreateType.MonolithicFlat, SelectedTarget.Type))
                                                 {
-                                                    try { saved += (UInt64)virtualdisk.capacity; } catch { saved = 0; }
+                                                    try { saved += virtualdisk.capacity; } catch { saved = 0; }
                                                     result = JobResult.Successful;
                                                 }
                                                 else
@@ -1785,7 +1781,7 @@ namespace AppUtil
                                     ulong[,] changesectors = null;
                                     // The .chg file stores all allocated areas of the new
                                     // snapshot. A restore uses it to write only those areas back.
-                                    if (GetDiskChanges(this.EvteToConnection, vmmor, snapshotBAckup, currentiskinfo.Find(x => x.uuid == virtualdisk.uuid)?.key ?? 0, virtualdisk.capacity, out changesectors, "*") && changesectors != null)
+                                    if (GetDiskChanges(this.EvteToConnection, vmmor, vmSnapshot, currentDisksInfo.Find(x => x.uuid == virtualdisk.uuid)?.key ?? 0, virtualdisk.capacity, out changesectors, "*") && changesectors != null)
                                     {
                                         try
                                         {
@@ -1830,11 +1826,11 @@ namespace AppUtil
                         {
                             // A disk that threw is removed from the change id list, so the next
                             // Synthetic run has no base for it and makes a full copy.
-                            foreach (DiskChangeID changeid in currentiskinfo)
+                            foreach (DiskChangeID changeid in currentDisksInfo)
                             {
                                 if (changeid.uuid == virtualdisk.uuid)
                                 {
-                                    currentiskinfo.Remove(changeid);
+                                    currentDisksInfo.Remove(changeid);
                                 }
                             }
                             // Cancels a pending thread abort so the loop can go on with the next
@@ -1854,7 +1850,7 @@ namespace AppUtil
 
                     // Written after all disks. The next backup reads it through
                     // GetSavedVMDisksInfo as the base for Synthetic deltas.
-                    XmlUtils.SerializeClass(System.IO.Path.Combine(SelectedTarget.FullPath, configInfo.name, "changeids.xml"), currentiskinfo, currentiskinfo.GetType());
+                    XmlUtils.SerializeClass(System.IO.Path.Combine(SelectedTarget.FullPath, configInfo.name, "changeids.xml"), currentDisksInfo, currentDisksInfo.GetType());
                 }
                 catch (Exception exc)
                 {
@@ -1869,17 +1865,17 @@ namespace AppUtil
                 {
                     if (backupSet.Settings.IsShutdownBeforeSnap(configInfo.uuid))
                     {
-                        snapshotBAckup.ShutdownGuest(vmmor);
+                        vmSnapshot.ShutdownGuest(vmmor);
                     }
                     try
                     {
-                        snapshotBAckup = new VMSnapshot(EvteToConnection);
-                        snapshotBAckup.removeSnapshot(vmmor, "CloudBackup", true, true);
+                        vmSnapshot = new VMSnapshot(EvteToConnection);
+                        vmSnapshot.removeSnapshot(vmmor, "CloudBackup", true, true);
 
                         CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Removing Snapshot for VM {0}", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Info);
                         try { workingBackupSet.Status.Threads.Find(x => x.ThreadID == threadID).ActionDescription = string.Format("Removing Snapshot for VM {0}", configInfo.name); } catch { }
                         try { CONSTANTS.EntitySets.Update(workingBackupSet); } catch { }
-                        if (snapshotBAckup.ConsolidateDisks(vmmor))
+                        if (vmSnapshot.ConsolidateDisks(vmmor))
                         {
                             CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Consolidating virtual disks for VM {0}", configInfo.name), CloudBackup.Lib.Logger.LoggerEntryType.Info);
                             try { workingBackupSet.Status.Threads.Find(x => x.ThreadID == threadID).ActionDescription = string.Format("Consolidating virtual disks VM {0}", configInfo.name); } catch { }
@@ -1900,7 +1896,7 @@ namespace AppUtil
                     }
                     if (backupSet.Settings.IsShutdownBeforeSnap(configInfo.uuid))
                     {
-                        snapshotBAckup.PowerOnVM(vmmor);
+                        vmSnapshot.PowerOnVM(vmmor);
                     }
 
                     
@@ -2000,11 +1996,11 @@ namespace AppUtil
                         // The pause gives PrepareForAccess time to take effect before the first
                         // disk connection.
                         System.Threading.Thread.Sleep(1000);
-                        foreach (AppUtil.HardDrive cachedVM in vm.DisksMapping)
+                        foreach (AppUtil.HardDrive mappedDisk in vm.DisksMapping)
                         {
                             try
                             {
-                                if (!restoreSet.Settings.IsExcludedDisks(cachedVM.uuid))
+                                if (!restoreSet.Settings.IsExcludedDisks(mappedDisk.uuid))
                                 {
                                     IntPtr dConnection = IntPtr.Zero;
 
@@ -2015,61 +2011,61 @@ namespace AppUtil
                                     {
                                         try
                                         {
-                                            if (System.IO.File.Exists(cachedVM.sourcepath))
+                                            if (System.IO.File.Exists(mappedDisk.sourcepath))
                                             {
                                                 // The backup file is mounted first so that a damaged
                                                 // file fails this disk before any data is written.
-                                                if (IsVMDKValid(cachedVM.sourcepath))
+                                                if (IsVMDKValid(mappedDisk.sourcepath))
                                                 {
                                                     ulong[,] changes = null;
                                                     // A missing or unreadable .chg file leaves changes
                                                     // null and leads to a full copy. bytesizesaved then
                                                     // gets 0 for this disk, because the sum of a null
                                                     // list is 0.
-                                                    try { changes = MultidimArray.flatToMulti((ulong[][])XmlUtils.DeserializeClass(string.Concat(cachedVM.sourcepath, ".chg"), typeof(ulong[][]))); } catch { }
+                                                    try { changes = MultidimArray.flatToMulti((ulong[][])XmlUtils.DeserializeClass(string.Concat(mappedDisk.sourcepath, ".chg"), typeof(ulong[][]))); } catch { }
                                                     try { bytesizesaved += GetTotalSectorFromChangesSectors(changes) * VDDKInterface.VIXDISKLIB_SECTOR_SIZE; } catch { bytesizesaved = 0; }
                                                     if (changes != null)
                                                     {
-                                                        if (ImportVMDK(changes, dConnection, cachedVM))
+                                                        if (ImportVMDK(changes, dConnection, mappedDisk))
                                                         {
 
 
-                                                            CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} import successfull", cachedVM.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Info);
+                                                            CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} import successfull", mappedDisk.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Info);
                                                             result = JobResult.Successful;
 
                                                         }
                                                         else
                                                         {
-                                                            CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} import failed", cachedVM.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Warning);
+                                                            CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} import failed", mappedDisk.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Warning);
                                                             result = JobResult.Failed;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        if (ImportVMDK(dConnection, cachedVM))
+                                                        if (ImportVMDK(dConnection, mappedDisk))
                                                         {
 
 
-                                                            CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} import successfull", cachedVM.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Info);
+                                                            CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} import successfull", mappedDisk.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Info);
                                                             result = JobResult.Successful;
 
                                                         }
                                                         else
                                                         {
-                                                            CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} import failed", cachedVM.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                                            CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("VMDK {0} import failed", mappedDisk.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Error);
                                                             result = JobResult.Failed;
                                                         }
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Invalid source disk {0}.", cachedVM.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                                    CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Invalid source disk {0}.", mappedDisk.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Error);
                                                     result = JobResult.Failed;
                                                 }
                                             }
                                             else
                                             {
-                                                CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Source disk {0} not found.", cachedVM.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Error);
+                                                CONSTANTS.RTLog.LogLine(this.CurrentMachineName, string.Format("Source disk {0} not found.", mappedDisk.sourcepath), CloudBackup.Lib.Logger.LoggerEntryType.Error);
                                                 result = JobResult.Failed;
                                             }
                                         }
@@ -2396,24 +2392,24 @@ namespace AppUtil
                                 UInt64 unit = 0;
                                 // Same step sizing as the change-list export. For example, 512,000
                                 // sectors is 50 chunks, giving unit 5 with 10 percent per step.
-                                if ((UInt64)(numSectors / ChunkSize) >= 100)
+                                if (numSectors / ChunkSize >= 100)
                                 {
-                                    unit = (UInt64)(numSectors / ChunkSize) / 100;
+                                    unit = numSectors / ChunkSize / 100;
                                     percent = 1;
                                 }
-                                else if ((UInt64)(numSectors / ChunkSize) >= 10)
+                                else if (numSectors / ChunkSize >= 10)
                                 {
-                                    unit = (UInt64)(numSectors / ChunkSize) / 10;
+                                    unit = numSectors / ChunkSize / 10;
                                     percent = 10;
                                 }
-                                else if ((UInt64)(numSectors / ChunkSize) >= 2)
+                                else if (numSectors / ChunkSize >= 2)
                                 {
-                                    unit = (UInt64)(numSectors / ChunkSize) / 2;
+                                    unit = numSectors / ChunkSize / 2;
                                     percent = 50;
                                 }
                                 else
                                 {
-                                    unit = (UInt64)(numSectors / ChunkSize);
+                                    unit = numSectors / ChunkSize;
                                     percent = 100;
                                 }
                                 UInt64 block = 1;
@@ -2694,10 +2690,10 @@ namespace AppUtil
                     {
                         if (diskChangeInfo.changedArea != null)
                         {
-                            foreach (Vim25Api.DiskChangeExtent __areas in diskChangeInfo.changedArea)
+                            foreach (Vim25Api.DiskChangeExtent area in diskChangeInfo.changedArea)
                             {
-                                changedsection[ii, 0] = (UInt64)__areas.start / (UInt64)VDDKInterface.VIXDISKLIB_SECTOR_SIZE;
-                                changedsection[ii, 1] = (UInt64)__areas.length / (UInt64)VDDKInterface.VIXDISKLIB_SECTOR_SIZE;
+                                changedsection[ii, 0] = (UInt64)area.start / (UInt64)VDDKInterface.VIXDISKLIB_SECTOR_SIZE;
+                                changedsection[ii, 1] = (UInt64)area.length / (UInt64)VDDKInterface.VIXDISKLIB_SECTOR_SIZE;
                                 ii++;
                             }
                         }
@@ -2733,22 +2729,22 @@ namespace AppUtil
         /// </summary>
         private UInt64 GetTotalSectorFromChangesSectors(UInt64[,] changes)
         {
-            UInt64 _changeds = 0;
+            UInt64 totalSectors = 0;
             try
             {
                 var len = (UInt64)changes.GetLongLength(0);
 
                 for (UInt64 i = 0; i < len; i++)
                 {
-                    _changeds += changes[i, 1];
+                    totalSectors += changes[i, 1];
                 }
             }
             catch (Exception ex)
             {
                 CONSTANTS.RTLog.LogLine(ex.Message, CloudBackup.Lib.Logger.LoggerEntryType.Debug);
-                _changeds = 0;
+                totalSectors = 0;
             }
-            return _changeds;
+            return totalSectors;
         }
         /// <summary>
         /// Deletes the main target file and its split extents, named &lt;name&gt;-s*.vmdk and

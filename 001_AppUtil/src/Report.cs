@@ -104,9 +104,9 @@ namespace AppUtil
 
                     // The lowercased address is used both as the recipient and in the success log
                     // line. MailMessage accepts a comma-separated list in this string.
-                    string toString = To.ToString().ToLower();
+                    string recipients = To.ToLower();
 
-                    MailMessage message = new MailMessage(From, toString);
+                    MailMessage message = new MailMessage(From, recipients);
 
                     message.IsBodyHtml = IsHtml;
                     message.Priority = MailPriority.High;
@@ -135,7 +135,7 @@ namespace AppUtil
                     
 
                     // Reached only when Send returned without throwing.
-                    CONSTANTS.RTLog.LogLine("Sent email to: " + toString, LoggerEntryType.Information);
+                    CONSTANTS.RTLog.LogLine("Sent email to: " + recipients, LoggerEntryType.Information);
                 }
                 catch (Exception ex) { CONSTANTS.RTLog.LogLine(ex.Message + Environment.NewLine + ex.InnerException, LoggerEntryType.Error); }
             }
@@ -157,9 +157,7 @@ namespace AppUtil
                 byte[] imageBytes = ms.ToArray();
 
                 // Convert byte[] to Base64 String
-                string base64String = Convert.ToBase64String(imageBytes);
-
-                return base64String;
+                return Convert.ToBase64String(imageBytes);
             }
         }
 

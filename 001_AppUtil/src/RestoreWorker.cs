@@ -141,7 +141,7 @@ namespace AppUtil
 
                 StartTime = DateTime.Now;
 
-                #region MyRegion
+                #region Slot delegates
                 // All five delegates run DoWork; only the slot they belong to differs.
                 doWork1 = new DoRestoreWorkAsync(this.DoWork);
                 doWork2 = new DoRestoreWorkAsync(this.DoWork);

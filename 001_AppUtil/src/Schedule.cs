@@ -158,14 +158,14 @@ namespace AppUtil
         {
             this.Type = ScheduleType.daily; this.DaysOfMonth = null; this.DaysOfWeek = null; this.AbortNow = false; this.RunNow = false; this.StopNow = false;
         }
-        public Schedule(List<DayOfWeek> _DaysOfWeek)
+        public Schedule(List<DayOfWeek> daysOfWeek)
         {
             // The caller's list is stored as is, so later changes to it show here.
-            this.Type = ScheduleType.weekly; this.DaysOfMonth = null; this.DaysOfWeek = _DaysOfWeek; this.AbortNow = false; this.RunNow = false; this.StopNow = false;
+            this.Type = ScheduleType.weekly; this.DaysOfMonth = null; this.DaysOfWeek = daysOfWeek; this.AbortNow = false; this.RunNow = false; this.StopNow = false;
         }
-        public Schedule(List<int> _DaysOfMonth, bool _LastDayOFMonth)
+        public Schedule(List<int> daysOfMonth, bool lastDayOfMonth)
         {
-            this.Type = ScheduleType.monthly; this.DaysOfMonth = _DaysOfMonth; this.LastDayOfMonth = _LastDayOFMonth; this.DaysOfWeek = null; this.AbortNow = false; this.RunNow = false; this.StopNow = false;
+            this.Type = ScheduleType.monthly; this.DaysOfMonth = daysOfMonth; this.LastDayOfMonth = lastDayOfMonth; this.DaysOfWeek = null; this.AbortNow = false; this.RunNow = false; this.StopNow = false;
         }
         public bool CanRunToday(DateTime Today)
         {

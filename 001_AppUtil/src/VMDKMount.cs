@@ -91,9 +91,9 @@ namespace AppUtil
                         int knownValidVolumes = 16;
                         IntPtr[] volumeHandles = new IntPtr[knownValidVolumes];
 
-                        int volumeHandlesLengt = volumeHandles.Length;//16
+                        int volumeHandlesLength = volumeHandles.Length;//16
                         IntPtr volumeHandlesPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(1024);
-                        System.Runtime.InteropServices.Marshal.Copy(volumeHandles, 0, volumeHandlesPtr, volumeHandlesLengt);
+                        System.Runtime.InteropServices.Marshal.Copy(volumeHandles, 0, volumeHandlesPtr, volumeHandlesLength);
 
                         long NumberOfVolumes = 0;
                         retries = 0;

@@ -15,9 +15,9 @@ namespace AppUtil
 		/// <summary>
 		/// Keeps the owning VMDKFile so disposing the partition can release the image.
 		/// </summary>
-		public VMDKPartition(VMDKFile vmdkFileName, DiscDirectoryInfo vmdkPartition)
+		public VMDKPartition(VMDKFile vmdkFile, DiscDirectoryInfo vmdkPartition)
 		{
-			_VMDKFile = vmdkFileName;
+			_VMDKFile = vmdkFile;
 			_Partition = vmdkPartition;
 		}
 

@@ -8,11 +8,11 @@ namespace AppUtil
 	/// </summary>
 	public class VMSnapshot
 	{
-		private EvteToConnection _local_cb;
+		private EvteToConnection _connection;
 
 		public VMSnapshot(EvteToConnection cb)
 		{
-			_local_cb = cb;
+			_connection = cb;
 		}
 
 		/// <summary>
@@ -27,8 +27,8 @@ namespace AppUtil
 				int attempts = 0;
 				do
 				{
-					Vim25Api.ManagedObjectReference taskMor = _local_cb.getConnection().Service.ConsolidateVMDisks_Task(vmMor);
-                    if (_local_cb.getServiceUtil().WaitForTask(taskMor) == Vim25Api.TaskInfoState.success)
+					Vim25Api.ManagedObjectReference taskMor = _connection.getConnection().Service.ConsolidateVMDisks_Task(vmMor);
+                    if (_connection.getServiceUtil().WaitForTask(taskMor) == Vim25Api.TaskInfoState.success)
                     {
                         _success = true;
                     }
@@ -53,12 +53,12 @@ namespace AppUtil
 		public void ShutdownGuest(Vim25Api.ManagedObjectReference vmMor)
 		{
 			bool _success = false;
-			_local_cb.getConnection().Service.ShutdownGuest(vmMor);
+			_connection.getConnection().Service.ShutdownGuest(vmMor);
 			do
 			{
 				try
 				{
-					Vim25Api.VirtualMachineRuntimeInfo vmRuntimeInfo = (Vim25Api.VirtualMachineRuntimeInfo)_local_cb.getServiceUtil().GetDynamicProperty(vmMor, "runtime");
+					Vim25Api.VirtualMachineRuntimeInfo vmRuntimeInfo = (Vim25Api.VirtualMachineRuntimeInfo)_connection.getServiceUtil().GetDynamicProperty(vmMor, "runtime");
 					if (vmRuntimeInfo.powerState == Vim25Api.VirtualMachinePowerState.poweredOff) _success = true;
 				}
 				catch
@@ -80,8 +80,8 @@ namespace AppUtil
 				int attempts = 0;
 				do
 				{
-					Vim25Api.ManagedObjectReference task = _local_cb.getConnection().Service.PowerOnVM_Task(vmMor, null);
-                    if (_local_cb.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
+					Vim25Api.ManagedObjectReference task = _connection.getConnection().Service.PowerOnVM_Task(vmMor, null);
+                    if (_connection.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
 					{
 						_success = true;
 					}
@@ -115,8 +115,8 @@ namespace AppUtil
 					{ 
 						// The legacy call ignores quiesce and uses only the doQuiesceSnapshot
 						// flag.
-						task = _local_cb.getConnection().Service.CreateSnapshot_Task(vmMor, snapshotname, description, memory, doQuiesceSnapshot);
-						if (_local_cb.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
+						task = _connection.getConnection().Service.CreateSnapshot_Task(vmMor, snapshotname, description, memory, doQuiesceSnapshot);
+						if (_connection.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
 						{
 							_success = true;
 						}
@@ -126,8 +126,8 @@ namespace AppUtil
 						}
 					}
 					else { 
-						task = _local_cb.getConnection().Service.CreateSnapshotEx_Task(vmMor, snapshotname, description, memory, (Vim25Api.VirtualMachineGuestQuiesceSpec)quiesce);
-						if (_local_cb.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
+						task = _connection.getConnection().Service.CreateSnapshotEx_Task(vmMor, snapshotname, description, memory, (Vim25Api.VirtualMachineGuestQuiesceSpec)quiesce);
+						if (_connection.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
 						{
 							_success = true;
 						}
@@ -141,8 +141,8 @@ namespace AppUtil
 				{
 					if(legacy)
 					{ 
-						task = _local_cb.getConnection().Service.CreateSnapshot_Task(vmMor, snapshotname, description, memory, doQuiesceSnapshot);
-						if (_local_cb.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
+						task = _connection.getConnection().Service.CreateSnapshot_Task(vmMor, snapshotname, description, memory, doQuiesceSnapshot);
+						if (_connection.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
 						{
 							_success = true;
 						}
@@ -152,8 +152,8 @@ namespace AppUtil
 						}
 					}
 					else { 
-						task = _local_cb.getConnection().Service.CreateSnapshotEx_Task(vmMor, snapshotname, description, memory, (Vim25Api.VirtualMachineWindowsQuiesceSpec)quiesce);
-						if (_local_cb.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
+						task = _connection.getConnection().Service.CreateSnapshotEx_Task(vmMor, snapshotname, description, memory, (Vim25Api.VirtualMachineWindowsQuiesceSpec)quiesce);
+						if (_connection.getServiceUtil().WaitForTask(task) == Vim25Api.TaskInfoState.success)
 						{
 							_success = true;
 						}
@@ -176,7 +176,7 @@ namespace AppUtil
 		/// </summary>
 		public Vim25Api.ObjectContent[] listSnapshot(Vim25Api.ManagedObjectReference vmMor)
 		{
-			Vim25Api.ObjectContent[] objContent = _local_cb.getServiceUtil().GetObjectProperties(null, vmMor, new String[]{"snapshot"});
+			Vim25Api.ObjectContent[] objContent = _connection.getServiceUtil().GetObjectProperties(null, vmMor, new String[]{"snapshot"});
 			Vim25Api.VirtualMachineSnapshotInfo snapInfo = null;
 			if (objContent != null && objContent.Length != 0)
 			{
@@ -201,8 +201,8 @@ namespace AppUtil
 			Vim25Api.ManagedObjectReference snapmor = getSnapshotReference(vmMor, snapshotname);
 			if (snapmor != null)
 			{	
-				Vim25Api.ManagedObjectReference taskMor = _local_cb.getConnection().Service.RevertToSnapshot_Task(snapmor, null, suppressPowerOn);
-				if (_local_cb.getServiceUtil().WaitForTask(taskMor) == Vim25Api.TaskInfoState.success)
+				Vim25Api.ManagedObjectReference taskMor = _connection.getConnection().Service.RevertToSnapshot_Task(snapmor, null, suppressPowerOn);
+				if (_connection.getServiceUtil().WaitForTask(taskMor) == Vim25Api.TaskInfoState.success)
 				{
 					return true;
 				}
@@ -221,8 +221,8 @@ namespace AppUtil
 			if (listSnapshot(vmMor).Length != 0)
 			{
 				// Consolidation is always requested so removed snapshot disks are merged back.
-				Vim25Api.ManagedObjectReference taskMor = _local_cb.getConnection().Service.RemoveAllSnapshots_Task(vmMor, consolidate);
-				if (_local_cb.getServiceUtil().WaitForTask(taskMor) == Vim25Api.TaskInfoState.success)
+				Vim25Api.ManagedObjectReference taskMor = _connection.getConnection().Service.RemoveAllSnapshots_Task(vmMor, consolidate);
+				if (_connection.getServiceUtil().WaitForTask(taskMor) == Vim25Api.TaskInfoState.success)
 				{
 					return true;
 				}
@@ -237,15 +237,13 @@ namespace AppUtil
 			try
 			{
 				String name = snapshotname;
-				bool chld = removechild;
-				bool consl = consolidate;
 
 				Vim25Api.ManagedObjectReference snapmor = getSnapshotReference(vmMor, snapshotname);
 
 				if (snapmor != null)
 				{
-					Vim25Api.ManagedObjectReference taskMor = _local_cb.getConnection().Service.RemoveSnapshot_Task(snapmor, chld, consl);
-                    if (_local_cb.getServiceUtil().WaitForTask(taskMor) == Vim25Api.TaskInfoState.success)
+					Vim25Api.ManagedObjectReference taskMor = _connection.getConnection().Service.RemoveSnapshot_Task(snapmor, removechild, consolidate);
+                    if (_connection.getServiceUtil().WaitForTask(taskMor) == Vim25Api.TaskInfoState.success)
                     {
                         _success = true;
                     }
@@ -311,7 +309,7 @@ namespace AppUtil
 		/// </summary>
 		public Vim25Api.VirtualMachineSnapshotInfo getSnapshotInfo(Vim25Api.ManagedObjectReference vmmor)
 		{
-			Vim25Api.ObjectContent[] objContent = _local_cb.getServiceUtil().GetObjectProperties(null, vmmor, new String[]{"snapshot"});
+			Vim25Api.ObjectContent[] objContent = _connection.getServiceUtil().GetObjectProperties(null, vmmor, new String[]{"snapshot"});
 			Vim25Api.VirtualMachineSnapshotInfo snapInfo = null;
 			if (objContent != null && objContent.Length != 0)
 			{

@@ -136,7 +136,7 @@ namespace AppUtil
                     }
                     else if (device.GetType() == typeof(VirtualDisk))
                     {
-                        VirtualDevice sourceVirtualDevice = (VirtualDevice)device;
+                        VirtualDevice sourceVirtualDevice = device;
 
 
                         VirtualDiskFlatVer2BackingInfo backing = new VirtualDiskFlatVer2BackingInfo();
@@ -150,7 +150,7 @@ namespace AppUtil
                         backing.fileName = ((VirtualDiskFlatVer2BackingInfo)sourceVirtualDevice.backing).fileName;
                         sourceVirtualDevice.backing = backing;
 
-                        deviceSpec.device = (VirtualDevice)sourceVirtualDevice;
+                        deviceSpec.device = sourceVirtualDevice;
                         deviceSpec.device.key = keyRandom.Next(-10000, -40);
                         deviceSpec.device.controllerKey = controllerKey;
                         deviceSpec.operation  = VirtualDeviceConfigSpecOperation.add;
@@ -238,7 +238,7 @@ namespace AppUtil
                     for (int x = 1; x <= _target.MaxRetension; x++)
                     {
 
-                        string _FullPath = Path.Combine(Path.Combine(_target.TargetPath, _target.Name).ToString(), x.ToString());
+                        string _FullPath = Path.Combine(Path.Combine(_target.TargetPath, _target.Name), x.ToString());
                         DateTime _BackupDate = System.DateTime.Now;
 
                         if (Directory.Exists(_FullPath))

@@ -19,7 +19,7 @@ namespace CloudBackup.Service
         /// Serialises timer ticks, since System.Timers.Timer raises Elapsed on pool threads and a
         /// slow tick could overlap the next one.
         /// </summary>
-        private static readonly object SpinLock1 = new object();
+        private static readonly object TickLock = new object();
         private static readonly object SpinLock2 = new object();
         private List<JobWorker> Workers = new List<JobWorker>();
         public Timer TJob = new Timer();
@@ -98,7 +98,7 @@ namespace CloudBackup.Service
         private void TJob_Elapsed(object sender, ElapsedEventArgs e)
         {
             // determine to free to use new thread
-            lock (SpinLock1)
+            lock (TickLock)
             {
                 try
                 {
@@ -188,7 +188,7 @@ namespace CloudBackup.Service
                                         Workers.RemoveAll(x => temp.Contains(x));
                                         cleanupJobs_Async = new CleanupJobs_Async(CleanupJobs);
                                         // Cleanup runs on a pool thread through BeginInvoke, so
-                                        // slow vSphere calls do not hold SpinLock1.
+                                        // slow vSphere calls do not hold TickLock.
                                         cleanupJobs_Async.BeginInvoke(temp, CleanupJobs_AsyncCompleted, null);
                                     }
                                     catch
@@ -252,8 +252,8 @@ namespace CloudBackup.Service
                             {
                                 try
                                 {
-                                    var VMSnapshot = new VMSnapshot(vmw);
-                                    if (VMSnapshot.ConsolidateDisks(i.VM))
+                                    var snapshot = new VMSnapshot(vmw);
+                                    if (snapshot.ConsolidateDisks(i.VM))
                                     {
                                         try
                                         {

@@ -20,7 +20,7 @@ namespace CloudBackup.Updater
         UpdatesSettings Settings = new UpdatesSettings();
         public System.Timers.Timer TJob = new System.Timers.Timer();
         public System.Timers.Timer ServiceWatcher = new System.Timers.Timer();
-        private object SpinLock = new object();
+        private object TickLock = new object();
         private System.ComponentModel.IContainer components = null;
         #endregion
 
@@ -70,7 +70,7 @@ namespace CloudBackup.Updater
 
         private void TJob_Elapsed(object sender, ElapsedEventArgs e)
         {
-            if (!Monitor.TryEnter(SpinLock))
+            if (!Monitor.TryEnter(TickLock))
                 return;
             try
             {
@@ -126,7 +126,7 @@ namespace CloudBackup.Updater
             }
             finally
             {
-                Monitor.Exit(SpinLock);
+                Monitor.Exit(TickLock);
             }
         }
         #endregion
@@ -159,14 +159,14 @@ namespace CloudBackup.Updater
                     {
                         string LatestVersion = (string)XmlUtils.DeserializeClass(Path.Combine(CONSTANTS.UpdateDirectory, "latest.xml"), typeof(string));
 
-                        System.Version iver;
-                        if (System.Version.TryParse(LatestVersion, out iver))
+                        System.Version parsedLatest;
+                        if (System.Version.TryParse(LatestVersion, out parsedLatest))
                         {
-                            System.Version icurver;
-                            if (System.Version.TryParse(version, out icurver))
+                            System.Version parsedCurrent;
+                            if (System.Version.TryParse(version, out parsedCurrent))
                             {
                                 // Check version
-                                if ( iver > icurver)
+                                if ( parsedLatest > parsedCurrent)
                                 {
                                     version = LatestVersion;
 
@@ -453,9 +453,9 @@ namespace CloudBackup.Updater
                 {
                     string returnLink = match.Value;
                     int trimInt = returnLink.IndexOf("\"") + 1;
-                    int lenghtInt = returnLink.LastIndexOf("\"") - trimInt;
+                    int lengthInt = returnLink.LastIndexOf("\"") - trimInt;
 
-                    returnLink = returnLink.Substring(trimInt, lenghtInt);
+                    returnLink = returnLink.Substring(trimInt, lengthInt);
                     linkArray.Add(returnLink);
                 }
             }
