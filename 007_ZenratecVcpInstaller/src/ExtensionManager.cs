@@ -27,7 +27,7 @@ namespace Zenratec.Vcp.Installer
         /// <summary>
         /// The vSphere client.
         /// </summary>
-        private AppUtil vshpereClient;
+        private AppUtil vsphereClient;
 
         /// <summary>
         /// The connection to vCenter server.
@@ -69,13 +69,13 @@ namespace Zenratec.Vcp.Installer
         {
             // Each call replaces the previous client without disconnecting it. Call Disconnect
             // first to reuse an instance.
-            vshpereClient = InitVsphereClient(auth);
+            vsphereClient = InitVsphereClient(auth);
 
             Log.Info("Try to connect to the vCenter.");
 
             try
             {
-                vshpereClient.connect();
+                vsphereClient.connect();
             }
             catch (Exception e)
             {
@@ -83,7 +83,7 @@ namespace Zenratec.Vcp.Installer
                 throw new ExtensionManagerException("Failed to connect to vCenter.", e);
             }
 
-            var connection = vshpereClient.getConnection();
+            var connection = vsphereClient.getConnection();
             var info = connection.ServiceContent.about;
             var version = info.version;
 
@@ -138,7 +138,7 @@ namespace Zenratec.Vcp.Installer
             {
                 // Errors are logged and swallowed so teardown continues even if the session is
                 // already gone.
-                vshpereClient.disConnect();
+                vsphereClient.disConnect();
             }
             catch (Exception e)
             {

@@ -72,8 +72,7 @@ namespace LANRELIX.Draw
                     MyStream.Position = 0;
                     using (Image MyImage1 = Image.FromStream(MyStream))
                     {
-                        byte[] Return = MyStream.ToArray();
-                        return Return;
+                        return MyStream.ToArray();
                     }
                 }
             }

@@ -235,12 +235,12 @@ namespace LANRELIX.Draw
         {
             if (XLabel.Length > 0)
             {
-                DrawString(XLabel.ToString(), ChartWidth / 2, ChartHeight + YLabelSpacing + BorderSpacing, false);
+                DrawString(XLabel, ChartWidth / 2, ChartHeight + YLabelSpacing + BorderSpacing, false);
             }
             if (YLabel.Length > 0)
             {
                 // The Y axis title is written vertically, 12 pixels from the left edge.
-                DrawString(YLabel.ToString(), (double)12, ChartHeight / 2, true);
+                DrawString(YLabel, (double)12, ChartHeight / 2, true);
             }
         }
         private void DrawString(string pText, double pX, double pY, bool pVertical = false)

@@ -91,8 +91,8 @@ namespace LANRELIX.IDE
 
                 #region Folders
 
-                String wPath    = pFolder.ToString();
-                String wSolutionName = pSolutionName.ToString();
+                String wPath    = pFolder;
+                String wSolutionName = pSolutionName;
                 // Every path below is built from this root, e.g. folder "C:\Work" and name "Demo"
                 // give "C:\Work\Demo\Source\Demo.sln".
                 String wSolutionPath = wPath + "\\" + wSolutionName;
@@ -235,7 +235,7 @@ namespace LANRELIX.IDE
             }
             catch (Exception pException)
             {
-                wProtocol.AppendLine("#Exception: " + pException.Message.ToString());
+                wProtocol.AppendLine("#Exception: " + pException.Message);
                 return new Protocol
                 {
                     Successful = false,
@@ -263,7 +263,7 @@ namespace LANRELIX.IDE
 
                 wResult = Directory.CreateDirectory(pFolder);
 
-                pText.AppendLine("Folder status: " + wResult.Exists.ToString() + "\t\tFolder: \t" + wResult.FullName.ToString());
+                pText.AppendLine("Folder status: " + wResult.Exists.ToString() + "\t\tFolder: \t" + wResult.FullName);
             }
             catch
             {
@@ -320,7 +320,7 @@ namespace LANRELIX.IDE
 
                 pText.AppendLine("Write file from template. \t\tFile:\t" + pFile);
 
-                File.WriteAllText(pFile, wContent.ToString(), Encoding.Default);
+                File.WriteAllText(pFile, wContent, Encoding.Default);
             }
             catch
             {

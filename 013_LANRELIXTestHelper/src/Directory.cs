@@ -74,7 +74,7 @@ namespace LANRELIX.Test.Helper
                 {
                     // Without redirection results go to the MSTest run folder; that folder is
                     // never created here.
-                    v_RedirectingDirectory = TestContext.TestDir.ToString();
+                    v_RedirectingDirectory = TestContext.TestDir;
                     v_RedirectingDirectory = GetPath(v_RedirectingDirectory);
                 }
 

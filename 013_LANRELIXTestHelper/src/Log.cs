@@ -59,11 +59,11 @@ namespace LANRELIX.Test.Helper
                 // Avoids "Test: Test..." when the test name already begins with "Test".
                 if (TestName.ToUpper().StartsWith("TEST"))
                 {
-                    return TestName.ToString() + " on " + GetTimeStamp.ToString();
+                    return TestName + " on " + GetTimeStamp;
                 }
                 else
                 {
-                    return "Test: " + TestName.ToString() + " on " + GetTimeStamp.ToString();
+                    return "Test: " + TestName + " on " + GetTimeStamp;
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace LANRELIX.Test.Helper
         public void IsTrue(ref Exception pException, object pItem = null, string pDescription = "", string pUserName = "")
         {
             // Only the exception's description is recorded; the other parameters are ignored.
-            IsTrue(false, "Exception: " + new Result(ref pException, null, "", "").Description.ToString());
+            IsTrue(false, "Exception: " + new Result(ref pException, null, "", "").Description);
         }
         #endregion
 

@@ -26,7 +26,7 @@ namespace LANRELIX.Test.Helper
         [TestInitialize]
         public virtual void TestInitialize()
         {
-            Print.WriteSection(System.Reflection.MethodBase.GetCurrentMethod().Name.ToString());
+            Print.WriteSection(System.Reflection.MethodBase.GetCurrentMethod().Name);
 
             Print.Write("Event OnDirectorySetting...");
             // Directory must be set before the Log is created, because the Log places its file in
@@ -114,7 +114,7 @@ namespace LANRELIX.Test.Helper
             // The string "null" is a sentinel for a setting that was not found, so a real value of
             // "null" is treated as missing.
             string vProjectUserName = "null";
-            string vProjectUserPasswordobj = "null";
+            string vProjectUserPassword = "null";
 
             // Every Settings class is scanned, and a later match overwrites an earlier one.
             foreach (Type vType in Assembly.Load(vEntryAssembly.FullName).GetTypes())
@@ -131,16 +131,16 @@ namespace LANRELIX.Test.Helper
                         }
                         if (p.Name == "UserPassword")
                         {
-                            vProjectUserPasswordobj = settings[p.Name].ToString();
+                            vProjectUserPassword = settings[p.Name].ToString();
                         }
                     }
                 }
             }
 
             if (vProjectUserName == "null") { throw new Exception(Messages.AppProjectExceptionMessage.ToString(), new Exception("Project property UserName not exist")); }
-            if (vProjectUserPasswordobj == "null") { throw new Exception(Messages.AppProjectExceptionMessage.ToString(), new Exception("Project property UserPassword not exist")); }
+            if (vProjectUserPassword == "null") { throw new Exception(Messages.AppProjectExceptionMessage.ToString(), new Exception("Project property UserPassword not exist")); }
 
-            SessionSetting(vProjectUserName, vProjectUserPasswordobj);
+            SessionSetting(vProjectUserName, vProjectUserPassword);
         }
     
         protected void SessionSetting(string pUserName, string pPassword)
@@ -155,7 +155,7 @@ namespace LANRELIX.Test.Helper
         [TestCleanup]
         public void TestCleanup()
         {
-            Print.WriteSection(System.Reflection.MethodBase.GetCurrentMethod().Name.ToString());
+            Print.WriteSection(System.Reflection.MethodBase.GetCurrentMethod().Name);
             OnTestCleanup();
         }
         protected virtual void OnTestCleanup() { Print.Write("None"); }

@@ -8,12 +8,12 @@ namespace LANRELIX.Versioning
         static void Main(string[] args)
         {
             // Prints the title of this tool before anything else is done.
-            Console.WriteLine(AssemblyInfo.Title(Assembly.GetExecutingAssembly()).ToString());
+            Console.WriteLine(AssemblyInfo.Title(Assembly.GetExecutingAssembly()));
 
             string vPath = "";
             foreach (string p in args)
             {
-                Console.WriteLine("Parameter: " + p.ToString());
+                Console.WriteLine("Parameter: " + p);
                 // The "path:" prefix is matched in any letter case; the last argument that has it
                 // wins.
                 if (p.ToUpper().StartsWith("PATH:"))

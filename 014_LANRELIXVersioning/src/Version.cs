@@ -137,9 +137,9 @@ namespace LANRELIX.Versioning
 
                 // The text is turned into bytes with the system code page and read back as UTF-8;
                 // characters outside ASCII may change on the way.
-                byte[] vEncoding = Encoding.Default.GetBytes(vText.ToString());
+                byte[] vBytes = Encoding.Default.GetBytes(vText.ToString());
 				
-				String vString = Encoding.UTF8.GetString(vEncoding);
+				String vString = Encoding.UTF8.GetString(vBytes);
                                     
                 vFile.Write(vString);
             }
@@ -147,7 +147,7 @@ namespace LANRELIX.Versioning
             {
                 // Failures are only printed, and ReadKey then waits for a key, so a build that
                 // runs this step stops until someone presses one.
-                Console.WriteLine("Exception: " + exception.Message.ToString());
+                Console.WriteLine("Exception: " + exception.Message);
                 Console.ReadKey();
             }
         }
@@ -164,8 +164,8 @@ namespace LANRELIX.Versioning
                 // Every date part is read from UTC, so near midnight the year, month and day can
                 // differ from local time.
                 DateTime vDate = DateTime.UtcNow;
-                int vYear = (Int32)vDate.Year;
-                int vMonth = (Int32)DateTime.UtcNow.Month;
+                int vYear = vDate.Year;
+                int vMonth = DateTime.UtcNow.Month;
                 vDate = DateTime.UtcNow;
                 vDate = new DateTime(vYear, vMonth, vDate.Day);
                 // "yy" keeps the last two digits of the year, so 2017 gives 17 and 2005 gives 5
@@ -183,7 +183,7 @@ namespace LANRELIX.Versioning
         { 
             get 
             {
-                return (Int32)DateTime.UtcNow.Month;
+                return DateTime.UtcNow.Month;
             }
         }
         #endregion
@@ -196,7 +196,7 @@ namespace LANRELIX.Versioning
         { 
             get 
             {
-                return (Int32)DateTime.UtcNow.Day;
+                return DateTime.UtcNow.Day;
             }
         }
         #endregion
@@ -246,7 +246,7 @@ namespace LANRELIX.Versioning
                 {
                     int vFileBuild = Convert.ToInt32(vMatches[0].Groups["build"].Value);
                     int vFileRevision = Convert.ToInt32(vMatches[0].Groups["revision"].Value);
-                    int vBuild = (Int32)DateTime.UtcNow.Day;
+                    int vBuild = DateTime.UtcNow.Day;
                     // Only the day of month is compared, so a file left from the same day in
                     // another month still continues the count.
                     if (vFileBuild == vBuild)

@@ -35,7 +35,7 @@ namespace LANRELIX.Draw.Helper
                     {
                         // Keys missing from the caller's dictionary are skipped, so their default
                         // text stays in place; extra keys are ignored.
-                        try { DictionaryUI[p.ToString()] = pDictionaryUI[p.ToString()]; } catch { }
+                        try { DictionaryUI[p] = pDictionaryUI[p]; } catch { }
                     }
                 }
                 catch (System.Exception e)
@@ -54,7 +54,6 @@ namespace LANRELIX.Draw.Helper
             {
                 foreach (string p in Enum.GetNames(typeof(Messages)))
                 {
-                    string MyWert = p.ToString();
                     string MyMessage = DictionaryUI[p]; //Prüft ob Meldung in Liste vorhanden ist. Wenn nicht wird eine exception geworfen
                 }
             }

@@ -539,7 +539,7 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
                             lText += pTable.Rows[lR][lC].ToString();
                         }
 
-                        BookmarkAddText(pTable.Columns[lC].ColumnName.ToString(), lText);
+                        BookmarkAddText(pTable.Columns[lC].ColumnName, lText);
 
                     }
                 }
@@ -882,7 +882,7 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
                 if (pOpenXmlElement.Prefix.ToLower() == "w" && pOpenXmlElement.LocalName.ToLower() == "t")
                 {
                     if (lInnerText.Length > 0) lInnerText += " ";
-                    lInnerText += pOpenXmlElement.InnerText.ToString();
+                    lInnerText += pOpenXmlElement.InnerText;
                 }
 
                 return lInnerText;

@@ -439,7 +439,7 @@ namespace LANRELIX.OpenDocumentFormat.XLS
                         // returned, overriding the lookups above.
                         if (pCell.CellFormula != null)
                         {
-                            value = pCell.CellValue.InnerText.ToString();
+                            value = pCell.CellValue.InnerText;
                         }
 
                     }
