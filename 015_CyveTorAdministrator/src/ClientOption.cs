@@ -40,7 +40,7 @@ namespace CyveTor.Administrator
       }
     }
 
-    // ------------------------------------------“berschreibungen-------------------------------------
+    // ------------------------------------------Überschreibungen-------------------------------------
     public override ObraBex.Management.Models.ClientOption GetByID(int pID)
     {
       return this.GetClientOption(pID);

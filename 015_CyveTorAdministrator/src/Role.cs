@@ -75,22 +75,22 @@ namespace CyveTor.Administrator
     /// With pUserID above 0, the roles assigned to that user are marked and the user's name and
     /// checkbox flag are returned; otherwise all roles come back unchecked.
     /// </summary>
-    public List<ObraBex.Management.Role> GetRole(int pUserID, Dictionary<string, string> pDictionaryUI, out string lUserName, out bool lUserCheckBox)
+    public List<ObraBex.Management.Role> GetRole(int pUserID, Dictionary<string, string> pDictionaryUI, out string pUserName, out bool pUserCheckBox)
     {
       try
       {
-        lUserName = "";
-        lUserCheckBox = false;
+        pUserName = "";
+        pUserCheckBox = false;
         // load checked items
         List<ObraBex.Management.UserRole> lUserRoles = new List<ObraBex.Management.UserRole>();
 
         if (pUserID > 0)
         {
-          lUserCheckBox = true;
+          pUserCheckBox = true;
           UserRole lUserRole = new UserRole(this.Token, pUserID);
           lUserRoles = lUserRole.GetAll();
           ObraBex.Management.User lUser = new User(this.Token).GetByID(pUserID);
-          lUserName = lUser.Name;
+          pUserName = lUser.Name;
         }
 
         List<ObraBex.Management.Role> lRoles = base.GetAll();

@@ -32,7 +32,7 @@ namespace CyveTor.Administrator
     /// </summary>
     public class User : AppStandard<ObraBex.Management.User>
     {
-        public User(Guid pToken) : base(pToken, true, false, "Name", (SortDirections)0, (Records)0, "") { }
+        public User(Guid pToken) : base(pToken, true, false, "Name", SortDirections.Ascending, Records.Unlimited, "") { }
 
         protected override void SetDB()
         {

@@ -14,7 +14,7 @@ namespace CyveTor.Administrator
         /// <summary>
         /// The base receives false as its second argument where User passes true.
         /// </summary>
-        public UserRole(Guid pToken, int pUserID = 0) : base(pToken, false, false, "Name", (SortDirections)0, (Records)0, "") 
+        public UserRole(Guid pToken, int pUserID = 0) : base(pToken, false, false, "Name", SortDirections.Ascending, Records.Unlimited, "") 
         { 
             // A UserID of 0 leaves the list unfiltered by user, so it covers all user roles of the
             // client.

@@ -74,7 +74,7 @@ namespace CyveTor.Foundation
             throw new NotSupportedException();
         }
         public Dictionary<string, string> DictionaryUI { get; private set; }
-        public string AppName { get { return this.GetType().Name.ToString(); } }
+        public string AppName { get { return this.GetType().Name; } }
         public string TableName 
         { 
             get 

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ObraBex.Helper.Models;
 using System.IO;
-using context = CyveTor.Management.Data.Settings.Database;
+using DatabaseSettings = CyveTor.Management.Data.Settings.Database;
 using ObraBex.Management.Interface;
 using ObraBex.Helper.Interface;
 using LANRELIX.File;
@@ -34,7 +34,7 @@ namespace CyveTor.Foundation
         private List<PermissionSimple> _Permissions;
 
         public AppStandard(Guid pToken, bool pNameUnique = false, bool pNameUnchanged = false, string pSortFieldStandard = "Name", SortDirections pSortDirectionStandard = SortDirections.Ascending, Records pRecordStandard = Records.Unlimited, string pTableName = "") :
-            base(context.Setting.ConnectionString, Management.Session.GetUserName(pToken), pNameUnique, pNameUnchanged, pSortFieldStandard, pSortDirectionStandard, pRecordStandard)
+            base(DatabaseSettings.Setting.ConnectionString, Management.Session.GetUserName(pToken), pNameUnique, pNameUnchanged, pSortFieldStandard, pSortDirectionStandard, pRecordStandard)
             {
                 Token = pToken;
                 _TableName = pTableName;
@@ -53,7 +53,7 @@ namespace CyveTor.Foundation
                 this.DBActionDone += new EventHandler<EventArgData<DataItemClass>>(OnDBActionDone);
         }
 
-        public string AppName { get { return this.GetType().Name.ToString(); } }
+        public string AppName { get { return this.GetType().Name; } }
         public string TableName { get { if (_TableName == "") { return AppName; }else { return _TableName; } } }
         public Guid Token { get; private set; }
         public string LanguageOut 
@@ -243,7 +243,7 @@ namespace CyveTor.Foundation
                 string lSearchField = pViewConfig.SearchField;
                 if (lSearchField != "")
                 {
-                    var lValues = this.GetList().GroupBy(SearchValues => GetProperty(SearchValues, lSearchField)).OrderBy(A => A.Key).Select(C => C.Key).ToList();
+                    var lValues = this.GetList().GroupBy(p => GetProperty(p, lSearchField)).OrderBy(p => p.Key).Select(p => p.Key).ToList();
                     if (lValues.Count > 0)
                     {
                         foreach (var lSearchValue in lValues)
@@ -308,7 +308,7 @@ namespace CyveTor.Foundation
                         }
                         else
                         {
-                            lValue = pViewConfig.SearchValue2; ;
+                            lValue = pViewConfig.SearchValue2;
                         }
 
                     }
@@ -319,7 +319,7 @@ namespace CyveTor.Foundation
                 }
 
 
-                var lReturn = GetAll(pViewConfig.SortField.ToString(), pViewConfig.SortDirection, pViewConfig.SearchField.ToString(), pViewConfig.SearchOperator, lValue, pViewConfig.Record);
+                var lReturn = GetAll(pViewConfig.SortField.ToString(), pViewConfig.SortDirection, pViewConfig.SearchField, pViewConfig.SearchOperator, lValue, pViewConfig.Record);
 
                 pViewConfig.RecordCount = lReturn.Count();
                 // The page count is rounded up. For example, 25 records at page size 10 give 25/10

@@ -13,7 +13,7 @@ namespace CyveTor.Foundation
     /// </summary>
     public interface IAppController<DataItemClass> 
     {
-        #region Appilation
+        #region Application
         List<ObraBex.Management.DataGrid> DataGridView { get; }
         /// <summary>
         /// Lädt mit D0 Daten für das angegebene View

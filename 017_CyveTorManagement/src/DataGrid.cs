@@ -134,11 +134,11 @@ namespace CyveTor.Management
                     // this client, then the shared Database rows with client 0, and finally a
                     // layout generated from the properties. Each stage uses only rows with an
                     // empty user name and orders them by OrderDefault.
-                    lDataGridView = DataGridViewTemplates.Where(p => p.AppName.ToString() == pAppName.ToString() && p.ViewName.ToString() == lViewTemplateClient.ToString() && p.UserName.ToString() == "" && p.ClientID == pClientID).OrderBy(p => p.OrderDefault).ToList();
+                    lDataGridView = DataGridViewTemplates.Where(p => p.AppName.ToString() == pAppName.ToString() && p.ViewName.ToString() == lViewTemplateClient && p.UserName.ToString() == "" && p.ClientID == pClientID).OrderBy(p => p.OrderDefault).ToList();
                     if (lDataGridView.Count == 0)
                     {
                         string lViewTemplateDatabase = DBData.DataGridViews.Database.ToString();
-                        lDataGridView = DataGridViewTemplates.Where(p => p.AppName.ToString() == pAppName.ToString() && p.ViewName.ToString() == lViewTemplateDatabase.ToString() && p.UserName.ToString() == "" && p.ClientID == 0).OrderBy(p => p.OrderDefault).ToList();
+                        lDataGridView = DataGridViewTemplates.Where(p => p.AppName.ToString() == pAppName.ToString() && p.ViewName.ToString() == lViewTemplateDatabase && p.UserName.ToString() == "" && p.ClientID == 0).OrderBy(p => p.OrderDefault).ToList();
                         if (lDataGridView.Count == 0)
                         {
                             // The columns are derived from the supplied properties, stored as the
@@ -217,7 +217,7 @@ namespace CyveTor.Management
 
                     var lDataGridViewItems = from DataGridView in pListUse
                                              where DataGridView.AppName.ToString() == lAppName.ToString()
-                                                 && DataGridView.ViewName.ToString() == lViewName.ToString()
+                                                 && DataGridView.ViewName.ToString() == lViewName
                                                  && DataGridView.UserName.ToString() == lUserName.ToString()
                                                  && DataGridView.TableName.ToString() == lTableName.ToString()
                                                  && DataGridView.DataFieldName.ToString() == lDataFieldName.ToString()
@@ -258,8 +258,7 @@ namespace CyveTor.Management
                 }
                 // The order is taken from the per-client Order, not from OrderDefault. New rows
                 // carry OrderDefault through the defaults step.
-                var lList = pListUse.OrderBy(p => p.Order);
-                pListUse = lList.ToList();
+                pListUse = pListUse.OrderBy(p => p.Order).ToList();
 
                 return pListUse;
             }
@@ -352,9 +351,9 @@ namespace CyveTor.Management
             {
                 for (int i = 0; i < pList.Count; i++)
                 {
-                    DBData.DataGrid Item = pList[i];
-                    UpdateDataGridViewItemWithDefaultValues(ref Item);
-                    pList[i] = Item;
+                    DBData.DataGrid lItem = pList[i];
+                    UpdateDataGridViewItemWithDefaultValues(ref lItem);
+                    pList[i] = lItem;
                 }
             }
             catch (Exception ex)
@@ -435,20 +434,20 @@ namespace CyveTor.Management
         {
             try
             {
-                string lTableName = "";
+                string lTableFieldKey = "";
                 string lDataFieldName = "";
                 string lColumnLabel = "";
                 string lColumnHelp = "";
                 for (int i = 0; i < pDataGridView.Count; i++)
                 {
-                    // This is the combined lookup key, despite the variable name. For example,
-                    // table "Order" with field "Date" gives the key "OrderDate".
-                    lTableName = pDataGridView[i].TableName + pDataGridView[i].DataFieldName;
+                    // The combined lookup key. For example, table "Order" with field "Date" gives
+                    // the key "OrderDate".
+                    lTableFieldKey = pDataGridView[i].TableName + pDataGridView[i].DataFieldName;
                     lDataFieldName = pDataGridView[i].DataFieldName;
-                    lColumnLabel = pDictionaryUI.ToTranslate(DBData.DictionaryUIGroup.DataField.ToString(), lTableName);
+                    lColumnLabel = pDictionaryUI.ToTranslate(DBData.DictionaryUIGroup.DataField.ToString(), lTableFieldKey);
                     // ToTranslate appears to return the key itself when there is no entry, so
                     // equality with the key signals a miss.
-                    if (lColumnLabel == lTableName)
+                    if (lColumnLabel == lTableFieldKey)
                     {
                         lColumnLabel = pDictionaryUI.ToTranslate(DBData.DictionaryUIGroup.DataField.ToString(), lDataFieldName);
                         if (lColumnLabel == lDataFieldName)
@@ -457,15 +456,15 @@ namespace CyveTor.Management
                         }
                     }
                     pDataGridView[i].ColumnLabel = lColumnLabel;
-                    lColumnHelp = pDictionaryUI.ToTranslate(DBData.DictionaryUIGroup.FieldHelp.ToString(), lTableName);
-                    if (lColumnHelp == lTableName)
+                    lColumnHelp = pDictionaryUI.ToTranslate(DBData.DictionaryUIGroup.FieldHelp.ToString(), lTableFieldKey);
+                    if (lColumnHelp == lTableFieldKey)
                     {
                         lColumnHelp = pDictionaryUI.ToTranslate(DBData.DictionaryUIGroup.FieldHelp.ToString(), lDataFieldName);
                         if (lColumnHelp == lDataFieldName)
                         {
-                            // Help.ToString() throws when Help is null and no dictionary entry
-                            // matched.
-                            lColumnHelp = pDataGridView[i].Help.ToString();
+                            // With no dictionary entry for either key, the column keeps its
+                            // stored Help text.
+                            lColumnHelp = pDataGridView[i].Help;
                         }
                     }
                     pDataGridView[i].Help = lColumnHelp;

@@ -25,14 +25,13 @@ namespace CyveTor.Management
             try
             {
                 MData.LanguageUI dataLanguageUI = new MData.LanguageUI();
-                // The variable carries a parameter-style prefix but is a local. 0 is the result
-                // when no language has this name.
-                Int32 pLanguageUIID = 0;
+                // 0 is the result when no language has this name.
+                Int32 lLanguageUIID = 0;
                 if (dataLanguageUI.ExistOne(pLanguageUIName))
                 {
-                    pLanguageUIID = dataLanguageUI.GetByName(pLanguageUIName).ID;
+                    lLanguageUIID = dataLanguageUI.GetByName(pLanguageUIName).ID;
                 }
-                return pLanguageUIID;
+                return lLanguageUIID;
             }
             catch (Exception ex)
             {

@@ -29,7 +29,7 @@ namespace CyveTor.Management
                 {
                     Data.Session lSession = new Data.Session();
                     // Sessions are found by Name equal to the token string.
-                    List<ObraBex.Management.Session> lItems = lSession.GetAll("Name", SortDirections.Ascending, "Name", Operators.Equal, pToken.ToString(), Records.Paginations);
+                    List<ObraBex.Management.Session> lItems = lSession.GetAll("Name", SortDirections.Ascending, "Name", Operators.Equal, pToken, Records.Paginations);
                     foreach (ObraBex.Management.Session bItem in lItems)
                     {
                         bItem.Archive = true;
@@ -117,21 +117,21 @@ namespace CyveTor.Management
         }
 
         /// <summary>
-        /// A session counts only if it exists and is not archived. lUserName is "" whenever false
+        /// A session counts only if it exists and is not archived. pUserName is "" whenever false
         /// is returned.
         /// </summary>
-        public static bool SessionCheck(string pToken, out string lUserName)
+        public static bool SessionCheck(string pToken, out string pUserName)
         {
             try
             {
-                lUserName = "";
+                pUserName = "";
                 Data.Session lSession = new Data.Session();
                 if (lSession.ExistOne(pToken))
                 {
                     ObraBex.Management.Session lSessionTable = lSession.GetByName(pToken);
                     if (!lSessionTable.Archive)
                     {
-                        lUserName = lSessionTable.UserName;
+                        pUserName = lSessionTable.UserName;
                         return true;
                     }
                 }

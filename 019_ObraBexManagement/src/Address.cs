@@ -129,7 +129,7 @@ namespace ObraBex.Management
         /// used, and null gives an empty string.
         /// </summary>
         [NotMapped]
-        public string AddressLetter { get { if (AddressAuto) { return Format.Address(this.Company, this.Salutation, this.Forename, this.Surname, this.Street, this.Postcode, this.City); } else if (AddressManual != null) { return AddressManual.ToString(); } else { return ""; } } }
+        public string AddressLetter { get { if (AddressAuto) { return Format.Address(this.Company, this.Salutation, this.Forename, this.Surname, this.Street, this.Postcode, this.City); } else if (AddressManual != null) { return AddressManual; } else { return ""; } } }
         [DefaultValue("")]
         public string AddressManual { get; set; }
         [DefaultValue(true)]

@@ -28,7 +28,7 @@ namespace ObraBex.Management
         public int AddressID { get; set; }
         public virtual Address Address { get; set; }
         [NotMapped]
-        public string AddressName { get { if (Address == null) { return ""; } string vForename = Address.Forename == null ? "" : Address.Forename.ToString(); string vSurname = Address.Surname == null ? "" : Address.Surname.ToString(); if (Address != null) { return vForename + " " + vSurname; } else { return ""; } } }
+        public string AddressName { get { if (Address == null) { return ""; } string vForename = Address.Forename == null ? "" : Address.Forename; string vSurname = Address.Surname == null ? "" : Address.Surname; if (Address != null) { return vForename + " " + vSurname; } else { return ""; } } }
 
         public bool CanClientCreate { get; set; }
     }

@@ -25,7 +25,7 @@ namespace ObraBex.Management
         /// Full column definition: the labels, visibility and widths given as defaults also become
         /// the current values through SetValuesGrid.
         /// </summary>
-        public DataGrid(string pAppName, DataGridViews pView, string pUserName, int pClientID, string pTableName, string pDataFieldName, DataGridDataTypes pDataGridDataType, string pEnumTypeName = "", string pListName = "", bool pCanVisible = true, bool pCanEdit = true, bool pRequired = false, bool pInFieldList = false, int pOrderDefault = 0, string pColumnLabelDefault = "", bool pWinListVisibleDefault = true, int pWinListWidthDefault = 0, bool pWinFormVisibleDefault = true, bool pWebListVisibleDefault = true, int pWebListWidthDefault = 0, bool pWebFormVisibleDefautl = true, bool pMobilListVisibleDefault = true, int pMobilListWidthDefault = 0, bool pMobilFormVisibleDefault = true)
+        public DataGrid(string pAppName, DataGridViews pView, string pUserName, int pClientID, string pTableName, string pDataFieldName, DataGridDataTypes pDataGridDataType, string pEnumTypeName = "", string pListName = "", bool pCanVisible = true, bool pCanEdit = true, bool pRequired = false, bool pInFieldList = false, int pOrderDefault = 0, string pColumnLabelDefault = "", bool pWinListVisibleDefault = true, int pWinListWidthDefault = 0, bool pWinFormVisibleDefault = true, bool pWebListVisibleDefault = true, int pWebListWidthDefault = 0, bool pWebFormVisibleDefault = true, bool pMobilListVisibleDefault = true, int pMobilListWidthDefault = 0, bool pMobilFormVisibleDefault = true)
         {
             this.AppName = pAppName;
             this.View = pView;
@@ -47,7 +47,7 @@ namespace ObraBex.Management
             this.InFieldList = pInFieldList;
             this.OrderDefault = pOrderDefault;
 
-            SetValuesGrid(pDataFieldName, pColumnLabelDefault, pWinListVisibleDefault, pWinListWidthDefault, pWinFormVisibleDefault, pWebListVisibleDefault, pWebListWidthDefault, pWebFormVisibleDefautl, pMobilListVisibleDefault, pMobilListWidthDefault, pMobilFormVisibleDefault);
+            SetValuesGrid(pDataFieldName, pColumnLabelDefault, pWinListVisibleDefault, pWinListWidthDefault, pWinFormVisibleDefault, pWebListVisibleDefault, pWebListWidthDefault, pWebFormVisibleDefault, pMobilListVisibleDefault, pMobilListWidthDefault, pMobilFormVisibleDefault);
         }
         /// <summary>
         /// Short form: the field name serves as the label and everything else takes the standard
@@ -86,7 +86,7 @@ namespace ObraBex.Management
         /// Each platform's default value is written twice, once as the default and once as the
         /// current setting, so a new row starts with current equal to default.
         /// </summary>
-        private void SetValuesGrid(string pDataFieldName, string pColumnLabelDefault = "", bool pWinListVisibleDefault = true, int pWinListWidthDefault = 0, bool pWinFormVisibleDefault = true, bool pWebListVisibleDefault = true, int pWebListWidthDefault = 0, bool pWebFormVisibleDefautl = true, bool pMobilListVisibleDefault = true, int pMobilListWidthDefault = 0, bool pMobilFormVisibleDefault = true)
+        private void SetValuesGrid(string pDataFieldName, string pColumnLabelDefault = "", bool pWinListVisibleDefault = true, int pWinListWidthDefault = 0, bool pWinFormVisibleDefault = true, bool pWebListVisibleDefault = true, int pWebListWidthDefault = 0, bool pWebFormVisibleDefault = true, bool pMobilListVisibleDefault = true, int pMobilListWidthDefault = 0, bool pMobilFormVisibleDefault = true)
         {
             // An empty label falls back to the data field name, for example "City" becomes the
             // label for a City column with no label given.
@@ -109,8 +109,8 @@ namespace ObraBex.Management
             this.WebListVisible = pWebListVisibleDefault;
             this.WebListWidthDefault = pWebListWidthDefault;
             this.WebListWidth = pWebListWidthDefault;
-            this.WebFormVisibleDefault = pWebFormVisibleDefautl;
-            this.WebFormVisible = pWebFormVisibleDefautl;
+            this.WebFormVisibleDefault = pWebFormVisibleDefault;
+            this.WebFormVisible = pWebFormVisibleDefault;
 
             this.MobilListVisibleDefault = pMobilListVisibleDefault;
             this.MobilListVisible = pMobilListVisibleDefault;

@@ -32,7 +32,7 @@ namespace ObraBex.Management
         public string GroupName { get { return Group.ToString(); } set { if (value == "") { Group = DictionaryUIGroup.None; return; } Group = Enumeration.Parse<DictionaryUIGroup>(value); } }
 
         [NotMapped]
-        public string Identification { get { return (this.GroupName == null ? "" : this.GroupName.ToString()) + (this.Name == null ? "" : this.Name.ToString()); } }
+        public string Identification { get { return (this.GroupName == null ? "" : this.GroupName) + (this.Name == null ? "" : this.Name); } }
 
         [Required(ErrorMessage = "Language in required!")]
         public string LanguageIn { get; set; }

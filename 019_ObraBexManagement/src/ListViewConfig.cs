@@ -14,7 +14,7 @@ namespace ObraBex.Management
         /// Every constructor calls SetDefault, which sets PageSize to 20, so this 100 is replaced
         /// before any caller can read it.
         /// </summary>
-        private int lPageSize = 100;
+        private int _PageSize = 100;
 
         public ListViewConfig()
         {
@@ -104,15 +104,15 @@ namespace ObraBex.Management
             {
                 // A page size of zero, whether loaded or assigned, reads back as 10. The corrected
                 // value is kept without a change notice.
-                if (this.lPageSize == 0)
+                if (this._PageSize == 0)
                 {
-                    this.lPageSize = 10;
+                    this._PageSize = 10;
                 }
-                return this.lPageSize;
+                return this._PageSize;
             }
             set
             {
-                this.lPageSize = value;
+                this._PageSize = value;
                 this.NotifyPropertyChanged("PageSize");
             }
         }

@@ -55,7 +55,7 @@ namespace ObraBex.Management
                         default:
                             // Any type besides DateTime, Double, Int32, String and Boolean throws
                             // "NotSupported" with the type name in the inner exception.
-                            throw new Exception("NotSupported", new Exception("switch case: " + vDataType.ToString()));
+                            throw new Exception("NotSupported", new Exception("switch case: " + vDataType));
                     }
                 }
                 catch (Exception ex)
@@ -92,7 +92,7 @@ namespace ObraBex.Management
                             this.Flag = (Boolean)value;
                             break;
                         default:
-                            throw new Exception("NotSupported", new Exception("switch case: " + vDataType.ToString()));
+                            throw new Exception("NotSupported", new Exception("switch case: " + vDataType));
                     }
                 }
                 catch (Exception ex)

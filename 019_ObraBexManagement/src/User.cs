@@ -56,7 +56,7 @@ namespace ObraBex.Management
             {
                 // Forename gets a trailing space only when it is present; a null Surname adds
                 // nothing. Example: "Ann" and null give "Ann ".
-                if (Address != null) { return (Address.Forename == null ? "" : Address.Forename.ToString() + " ") + (Address.Surname == null ? "" : Address.Surname.ToString()); }                
+                if (Address != null) { return (Address.Forename == null ? "" : Address.Forename + " ") + (Address.Surname == null ? "" : Address.Surname); }                
                 return ""; 
             }
         }

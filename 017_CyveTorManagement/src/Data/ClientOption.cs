@@ -56,8 +56,7 @@ namespace CyveTor.Management.Data
                 var lStatus = ObraBex.Statuses.Delete.ToString();
                 // Only rows of this client whose status text is not the Delete name are returned,
                 // so soft-deleted options never count toward the single-record rule.
-                List<ObraBex.Management.ClientOption> lList = tables.ClientOption.Where(p => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
-                return lList;
+                return tables.ClientOption.Where(p => p.StatusText != lStatus && p.ClientID == this.ClientID).ToList();
             }
             catch (Exception ex)
             {

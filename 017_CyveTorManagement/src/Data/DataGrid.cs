@@ -50,8 +50,7 @@ namespace CyveTor.Management.Data
             {
                 var tables = (ObraBex.Management.Database.Tables)base.DB;
                 var lStatus = ObraBex.Statuses.Delete.ToString();
-                List<ObraBex.Management.DataGrid> lData = tables.DataGrid.Where(p => p.StatusText != lStatus).ToList();
-                return lData;
+                return tables.DataGrid.Where(p => p.StatusText != lStatus).ToList();
             }
             catch (Exception ex)
             {
@@ -103,8 +102,7 @@ namespace CyveTor.Management.Data
                 string lViewTemplateDatabase = ObraBex.Management.DataGridViews.Database.ToString();
                 string lViewTemplateClient = ObraBex.Management.DataGridViews.ClientDefaultChanged.ToString();
                 // Templates are the shared database rows plus every client's changed rows.
-                List<ObraBex.Management.DataGrid> lTemplateList = GetList().Where(p => p.ViewName.ToString() == lViewTemplateDatabase.ToString() || p.ViewName.ToString() == lViewTemplateClient.ToString()).ToList();
-                return lTemplateList;
+                return GetList().Where(p => p.ViewName.ToString() == lViewTemplateDatabase || p.ViewName.ToString() == lViewTemplateClient).ToList();
             }
             catch (Exception ex)
             {
@@ -219,9 +217,9 @@ namespace CyveTor.Management.Data
             {
                 // Ids are collected first so the deletes do not run while the list is being read.
                 List<int> lIdList = GetList().Where(p => p.UserName == pUserName).Select(p => p.ID).ToList();
-                foreach (int iD in lIdList)
+                foreach (int lID in lIdList)
                 {
-                    base.Delete(iD);
+                    base.Delete(lID);
                 }
             }
             catch (Exception ex)
@@ -325,8 +323,8 @@ namespace CyveTor.Management.Data
                     {
                         // Values are passed in the constructor's positional order, so the argument
                         // sequence must stay aligned with its parameters.
-                        var lDataGrayItem = new ObraBex.Management.DataGrid(pAppName, ObraBex.Management.DataGridViews.ClientDefaultChanged, "", pClientID, lListItem.TableName, lListItem.DataFieldName, lListItem.DataFieldType, lListItem.EnumTypeName, lListItem.ListName, lListItem.CanVisible, lListItem.CanEdit, lListItem.Required, lListItem.InFieldList, lListItem.OrderDefault, lListItem.ColumnLabelDefault, lListItem.WinListVisibleDefault, lListItem.WinListWidthDefault, lListItem.WinFormVisibleDefault, lListItem.WebListVisibleDefault, lListItem.WebListWidthDefault, lListItem.WebFormVisibleDefault, lListItem.MobilListVisibleDefault, lListItem.MobilListWidthDefault, lListItem.MobilFormVisibleDefault);
-                        lClientList.Add(lDataGrayItem);
+                        var lDataGridItem = new ObraBex.Management.DataGrid(pAppName, ObraBex.Management.DataGridViews.ClientDefaultChanged, "", pClientID, lListItem.TableName, lListItem.DataFieldName, lListItem.DataFieldType, lListItem.EnumTypeName, lListItem.ListName, lListItem.CanVisible, lListItem.CanEdit, lListItem.Required, lListItem.InFieldList, lListItem.OrderDefault, lListItem.ColumnLabelDefault, lListItem.WinListVisibleDefault, lListItem.WinListWidthDefault, lListItem.WinFormVisibleDefault, lListItem.WebListVisibleDefault, lListItem.WebListWidthDefault, lListItem.WebFormVisibleDefault, lListItem.MobilListVisibleDefault, lListItem.MobilListWidthDefault, lListItem.MobilFormVisibleDefault);
+                        lClientList.Add(lDataGridItem);
                     }
                     this.Insert(lClientList);
                 }

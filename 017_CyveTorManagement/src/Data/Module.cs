@@ -136,7 +136,7 @@ namespace CyveTor.Management.Data
         // ordering come from the base class.
         List<global::ObraBex.Management.Module> lModules = new Module().GetAll();
         ModuleStatistic lItemModuleStatistic;
-        global::ObraBex.Management.ClientModule lItemClientModul;
+        global::ObraBex.Management.ClientModule lItemClientModule;
         List<global::ObraBex.Management.ClientModule> lClientModules = new ClientModule(pClientID).GetAll();
 
         // Values
@@ -144,14 +144,14 @@ namespace CyveTor.Management.Data
         {
           // A module the client has not booked gives null here; ModuleStatistic receives that
           // null.
-          lItemClientModul = lClientModules.Where(p => p.ModuleID == lItemModule.ID).FirstOrDefault();
+          lItemClientModule = lClientModules.Where(p => p.ModuleID == lItemModule.ID).FirstOrDefault();
 
-          lItemModuleStatistic = new ModuleStatistic(lItemModule, lItemClientModul);
+          lItemModuleStatistic = new ModuleStatistic(lItemModule, lItemClientModule);
           // User and item counts both come from counting rows of the module's table, so they use
           // the same query.
           if (lItemModule.IsUser) lItemModuleStatistic.User = GetDataItemCount(lItemModule.TableName, lItemModule.FieldName, pClientID);
           if (lItemModule.IsDataItem) lItemModuleStatistic.DataItem = GetDataItemCount(lItemModule.TableName, lItemModule.FieldName, pClientID);
-          if (lItemModule.IsDataContent) lItemModuleStatistic.DataContent = lItemModuleStatistic.DataContent = GetDataContentSize(lItemModule.TableName, lItemModule.FieldName, pClientID);
+          if (lItemModule.IsDataContent) lItemModuleStatistic.DataContent = GetDataContentSize(lItemModule.TableName, lItemModule.FieldName, pClientID);
 
           // Modules with no collected values are dropped, so the result can be shorter than the
           // module list and is empty for a client without data.
@@ -183,7 +183,7 @@ namespace CyveTor.Management.Data
     private Int32 GetDataContentSize(String pTableName, String pFieldName, Int32 pClientID)
     {
       String lSQL = "SELECT DATALENGTH([Content]) AS Size FROM [FileContent] ";
-      lSQL += "WHERE ([StatusText] <> N'Delete') AND ([ClientID] = " + pClientID + ")"; ;
+      lSQL += "WHERE ([StatusText] <> N'Delete') AND ([ClientID] = " + pClientID + ")";
 
       List<Int64> lSize = this.DB.Database.SqlQuery<Int64>(lSQL).ToList();
       Int64 lTotal = 0;

@@ -132,7 +132,7 @@ namespace CyveTor.Management.Data
               #region Write Role-Object
 
               // Write role
-              lRoleName = lItemRoleGroupType.ToString() + lGroup.Key.ToString();
+              lRoleName = lItemRoleGroupType.ToString() + lGroup.Key;
               lRoleCount = lDataRole.Count(lRoleName);
               // More than one role with the same name for this client is treated as inconsistent
               // data and stops the whole run.
@@ -147,7 +147,7 @@ namespace CyveTor.Management.Data
 
               #region Set Permission for all Modules in Group
 
-              String lGroupName = lGroup.Key.ToString();
+              String lGroupName = lGroup.Key;
               String lPermissionName;
               foreach (global::ObraBex.Management.Module lItemModule in lModules.Where(p => p.GroupName == lGroupName).ToList())
               {

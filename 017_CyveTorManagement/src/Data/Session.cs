@@ -74,46 +74,46 @@ namespace CyveTor.Management.Data
             {
                 int lClientID = 0;
 
-                Session pSession = new Session();
-                foreach (var i in pSession.GetAll("Name", SortDirections.Descending, "Name", Operators.Equal, pToken.ToString(), Records.Current))
+                Session lSession = new Session();
+                foreach (var i in lSession.GetAll("Name", SortDirections.Descending, "Name", Operators.Equal, pToken.ToString(), Records.Current))
                 {
                     i.Archive = true;
                     i.Description = i.Description + DateTime.Now.ToString() + " archived - token session" + Environment.NewLine;
-                    pSession.Update(i);
+                    lSession.Update(i);
                 }
 
                 pClientName = "";
 
-                User pUser = new User();
+                User lDataUser = new User();
 
-                bool lLogedin = pUser.LogIn(pUserName, pPassword);
-                if(lLogedin)
+                bool lLoggedIn = lDataUser.LogIn(pUserName, pPassword);
+                if(lLoggedIn)
                 {
-                    foreach (var i in pSession.GetAll("UserName", SortDirections.Descending, "UserName", Operators.Equal, pUserName, Records.Current))
+                    foreach (var i in lSession.GetAll("UserName", SortDirections.Descending, "UserName", Operators.Equal, pUserName, Records.Current))
                     {
                         i.Archive = true;
                         i.Description = i.Description + DateTime.Now.ToString() + " archived - user name session" + Environment.NewLine;
-                        pSession.Update(i);
+                        lSession.Update(i);
                     }
 
-                    var lUser = pUser.GetByName(pUserName);
+                    var lUser = lDataUser.GetByName(pUserName);
                     lClientID = lUser.ClientID;
-                    pSession.Insert(new ObraBex.Management.Session(lClientID, pToken, pUserName));
+                    lSession.Insert(new ObraBex.Management.Session(lClientID, pToken, pUserName));
 
-                    Client pClient = new Client();
-                    pClientName = pClient.GetByID(lClientID).Name;
+                    Client lClient = new Client();
+                    pClientName = lClient.GetByID(lClientID).Name;
 
-                    Address pAddress = new Address();
-                    pUILanguageName = pAddress.GetByID(lUser.AddressID).LanguageUIName;
+                    Address lAddress = new Address();
+                    pUILanguageName = lAddress.GetByID(lUser.AddressID).LanguageUIName;
                 }
 
-                if(lLogedin)
+                if(lLoggedIn)
                 {
-                    Permission pPermission = new Permission();
-                    pPermission.SetBasicRolesPermissions(lClientID);
+                    Permission lPermission = new Permission();
+                    lPermission.SetBasicRolesPermissions(lClientID);
                 }
 
-                return lLogedin;
+                return lLoggedIn;
             }
             catch (Exception e)
             {

@@ -100,16 +100,16 @@ namespace CyveTor.Management.Data
         /// <param name="pSettingValue">Setting value.</param>
         public void SetSetting(string pSettingName, object pSettingValue)
         {
-            ObraBex.Management.Setup pSetup = null;
+            ObraBex.Management.Setup lSetup = null;
             try
             {
                 if (this.Exist(pSettingName))
                 {
                     if (this.ExistOne(pSettingName))
                     {
-                        pSetup = this.GetByName(pSettingName);
-                        pSetup.SettingValue = pSettingValue;
-                        Update(pSetup);
+                        lSetup = this.GetByName(pSettingName);
+                        lSetup.SettingValue = pSettingValue;
+                        Update(lSetup);
                     }
                     else
                     {
@@ -118,8 +118,8 @@ namespace CyveTor.Management.Data
                 }
                 else
                 {
-                    pSetup = new ObraBex.Management.Setup(pSettingName, pSettingValue);
-                    Insert(pSetup);
+                    lSetup = new ObraBex.Management.Setup(pSettingName, pSettingValue);
+                    Insert(lSetup);
                 }
             }
             catch (Exception e)

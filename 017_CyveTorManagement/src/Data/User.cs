@@ -138,47 +138,47 @@ namespace CyveTor.Management.Data
 
                 if (pUserCreateSimple.ModelState.IsValid)
                 {
-                    Address pDataAddress;
+                    Address lDataAddress;
                     if (pUserCreateSimple.CreateUser.Length > 0)
                     {
-                        pDataAddress = new Address(pUserCreateSimple.CreateUser);
+                        lDataAddress = new Address(pUserCreateSimple.CreateUser);
                     }
                     else
                     {
-                        pDataAddress = new Address();
+                        lDataAddress = new Address();
                     }
 
 
-                    ObraBex.Management.Address mDatAddress;
+                    ObraBex.Management.Address lAddress;
                     if (pAddress == null)
                     {
-                        mDatAddress = new ObraBex.Management.Address(pUserCreateSimple.ClientID, pUserCreateSimple.Email, pUserCreateSimple.LanguageUIID);
+                        lAddress = new ObraBex.Management.Address(pUserCreateSimple.ClientID, pUserCreateSimple.Email, pUserCreateSimple.LanguageUIID);
                     }
                     else
                     {
-                        mDatAddress = new ObraBex.Management.Address(pUserCreateSimple.ClientID, pUserCreateSimple.Email, pUserCreateSimple.LanguageUIID,
+                        lAddress = new ObraBex.Management.Address(pUserCreateSimple.ClientID, pUserCreateSimple.Email, pUserCreateSimple.LanguageUIID,
                             pAddress.Company, pAddress.Forename, pAddress.Surname, pAddress.Street, pAddress.Postcode, pAddress.City, pAddress.Country);
                     }
 
-                    pDataAddress.Insert(mDatAddress);
+                    lDataAddress.Insert(lAddress);
 
                     //Password generate
                     string lPassword = Password.GeneratePassword(8);
-                    ObraBex.Management.User mDatUser = this.Insert(new ObraBex.Management.User(
-                        pUserCreateSimple.UserName, pUserCreateSimple.ClientID, mDatAddress.ID, lPassword));
+                    ObraBex.Management.User lUser = this.Insert(new ObraBex.Management.User(
+                        pUserCreateSimple.UserName, pUserCreateSimple.ClientID, lAddress.ID, lPassword));
 
                     //Save user's roles
                     if (pUserCreateSimple.RoleGroupID > 0)
                     {
-                        CyveTor.Management.Data.UserRole pDataUserRole = new CyveTor.Management.Data.UserRole(pUserCreateSimple.CreateUser);
-                        pDataUserRole.SetUserRole(pUserCreateSimple.ClientID, mDatUser.ID, pUserCreateSimple.RoleGroupID);
+                        CyveTor.Management.Data.UserRole lDataUserRole = new CyveTor.Management.Data.UserRole(pUserCreateSimple.CreateUser);
+                        lDataUserRole.SetUserRole(pUserCreateSimple.ClientID, lUser.ID, pUserCreateSimple.RoleGroupID);
                     }
 
                     //Send email.
                     if (pUserCreateSimple.EmailSend)
                     {
-                        LANRELIX.Email pEmail = new LANRELIX.Email(CyveTor.Management.Data.Settings.Mail.SettingSMTP);
-                        string lReceiverEmailAddress = mDatAddress.Email.ToString();
+                        LANRELIX.Email lEmail = new LANRELIX.Email(CyveTor.Management.Data.Settings.Mail.SettingSMTP);
+                        string lReceiverEmailAddress = lAddress.Email.ToString();
                         //Subject
                         string lSubject = Settings.Mail.SettingEmail.Subject + " - "
                             + Dictionary.ToTranslate(pDictionaryUI, ObraBex.Management.DictionaryUIGroup.MessageNotification.ToString() + "Credentials");
@@ -187,9 +187,9 @@ namespace CyveTor.Management.Data
                         lMessage += Dictionary.ToTranslate(pDictionaryUI, ObraBex.Management.DictionaryUIGroup.Common.ToString() + "UserRegisteredSalutation") + Environment.NewLine;
                         lMessage += Environment.NewLine;
                         lMessage += Dictionary.ToTranslate(pDictionaryUI, ObraBex.Management.DictionaryUIGroup.Common.ToString() + "UserRegisteredLine01") + Environment.NewLine;
-                        lMessage += Dictionary.ToTranslate(pDictionaryUI, ObraBex.Management.DictionaryUIGroup.Login.ToString() + "UserName") + ": " + mDatUser.Name + Environment.NewLine;
+                        lMessage += Dictionary.ToTranslate(pDictionaryUI, ObraBex.Management.DictionaryUIGroup.Login.ToString() + "UserName") + ": " + lUser.Name + Environment.NewLine;
                         lMessage += Dictionary.ToTranslate(pDictionaryUI, ObraBex.Management.DictionaryUIGroup.Login.ToString() + "Password") + ": " + lPassword + Environment.NewLine;
-                        pEmail.Send(Settings.Mail.SettingEmail.AddressFrom, lReceiverEmailAddress, lSubject, lMessage, null);
+                        lEmail.Send(Settings.Mail.SettingEmail.AddressFrom, lReceiverEmailAddress, lSubject, lMessage, null);
                     }
                 }
 
@@ -211,22 +211,22 @@ namespace CyveTor.Management.Data
         {
             try
             {
-                ObraBex.Management.User pData = GetByID(pID);
+                ObraBex.Management.User lUser = GetByID(pID);
 
                 //Delete address data
-                new Address(this.UserName).Delete(pData.AddressID);
+                new Address(this.UserName).Delete(lUser.AddressID);
 
                 //Delete User's roles
-                CyveTor.Management.Data.UserRole pDataUserRole = new CyveTor.Management.Data.UserRole(this.UserName);
-                pDataUserRole.DeleteUser(pID);
+                CyveTor.Management.Data.UserRole lDataUserRole = new CyveTor.Management.Data.UserRole(this.UserName);
+                lDataUserRole.DeleteUser(pID);
 
                 //Delete DataGrid
-                DataGrid pDataDataGrid = new DataGrid(this.UserName);
-                pDataDataGrid.DeleteByUser(pData.Name);
+                DataGrid lDataDataGrid = new DataGrid(this.UserName);
+                lDataDataGrid.DeleteByUser(lUser.Name);
 
                 //Delete ListViewConfig
-                ListViewConfig pDataListViewConfig = new ListViewConfig(this.UserName);
-                pDataListViewConfig.DeleteByUser(pData.Name);
+                ListViewConfig lDataListViewConfig = new ListViewConfig(this.UserName);
+                lDataListViewConfig.DeleteByUser(lUser.Name);
 
                 //Delete Data
                 Delete(pID);
@@ -290,10 +290,10 @@ namespace CyveTor.Management.Data
         {
             try
             {
-                List<ObraBex.Management.User> pAddress = GetList().Where(p => p.Address.Email == pEmailAddress).ToList();
-                if (pAddress.Count == 1)
+                List<ObraBex.Management.User> lUsers = GetList().Where(p => p.Address.Email == pEmailAddress).ToList();
+                if (lUsers.Count == 1)
                 {
-                    return pAddress.First();
+                    return lUsers.First();
                 }
                 else
                 {
@@ -316,14 +316,14 @@ namespace CyveTor.Management.Data
         {
             try
             {
-                ObraBex.Management.User pData = GetByName(pUserName);
-                if (pData == null)
+                ObraBex.Management.User lUser = GetByName(pUserName);
+                if (lUser == null)
                 {
                     return 0;
                 }
                 else
                 {
-                    return pData.ID;
+                    return lUser.ID;
                 }
             }
             catch (Exception e)
@@ -371,10 +371,10 @@ namespace CyveTor.Management.Data
         {
             if (this.LogIn(pPasswordChange.UserName, pPasswordChange.OldPassword))
             {
-                ObraBex.Management.User pData = this.GetByName(pPasswordChange.UserName);
-                pData.Description = pData.Description + DateTime.Now.ToString() + " password change" + Environment.NewLine;
-                pData.SetPassword(pPasswordChange.NewPassword);
-                this.Update(pData);
+                ObraBex.Management.User lUser = this.GetByName(pPasswordChange.UserName);
+                lUser.Description = lUser.Description + DateTime.Now.ToString() + " password change" + Environment.NewLine;
+                lUser.SetPassword(pPasswordChange.NewPassword);
+                this.Update(lUser);
                 return new ModelState();
             }
             else
@@ -391,9 +391,9 @@ namespace CyveTor.Management.Data
         /// <returns>Validation password reset.</returns>
         public ModelState PasswordReset(string pUserName, string pEmailAddress)
         {
-            if (pUserName.ToString().Length == 0)
+            if (pUserName.Length == 0)
             {
-                if (pEmailAddress.ToString().Length == 0)
+                if (pEmailAddress.Length == 0)
                 {
                     return new ModelState("", "Enter a user name or an email address.");
                 }
@@ -415,10 +415,10 @@ namespace CyveTor.Management.Data
                 return new ModelState("", "User not exists.");
             }
 
-            ObraBex.Management.User pData = this.GetByName(pUserName);
-            string pReceiverEmailAddress = pData.Address.Email.ToString();
+            ObraBex.Management.User lUser = this.GetByName(pUserName);
+            string lReceiverEmailAddress = lUser.Address.Email;
 
-            if (pReceiverEmailAddress.ToString().Trim().Length == 0)
+            if (lReceiverEmailAddress.Trim().Length == 0)
             {
                 return new ModelState("", "User doesn't exist email address");
             }
@@ -426,20 +426,20 @@ namespace CyveTor.Management.Data
             //Password generate
             string lPassword = Password.GeneratePassword(8);
 
-            pData.SetPassword(lPassword);
-            pData.Description = pData.Description + DateTime.Now.ToString() + " password reset" + Environment.NewLine;
-            pData = this.Update(pData);
+            lUser.SetPassword(lPassword);
+            lUser.Description = lUser.Description + DateTime.Now.ToString() + " password reset" + Environment.NewLine;
+            lUser = this.Update(lUser);
 
-            LANRELIX.Email pEmail = new LANRELIX.Email( CyveTor.Management.Data.Settings.Mail.SettingSMTP);
+            LANRELIX.Email lEmail = new LANRELIX.Email( CyveTor.Management.Data.Settings.Mail.SettingSMTP);
 
             //Subject
             string lSubject = Settings.Mail.SettingEmail.Subject + " - log in data";
             //Message
             string lMessage = "Good day TORVIVAN App user" + Environment.NewLine;
             lMessage += "Your credentials for TORVIVAN App." + Environment.NewLine;
-            lMessage += "User name: " + pData.Name + Environment.NewLine;
+            lMessage += "User name: " + lUser.Name + Environment.NewLine;
             lMessage += "New password: " + lPassword;
-            pEmail.Send(CyveTor.Management.Data.Settings.Mail.SettingEmail.AddressFrom, pReceiverEmailAddress, lSubject, lMessage, null);
+            lEmail.Send(CyveTor.Management.Data.Settings.Mail.SettingEmail.AddressFrom, lReceiverEmailAddress, lSubject, lMessage, null);
 
             return new ModelState();
         }

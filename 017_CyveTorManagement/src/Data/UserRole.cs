@@ -96,8 +96,8 @@ namespace CyveTor.Management.Data
         {
             try
             {
-                Role pDataRole = new Role(pClientID);
-                foreach (var d in pDataRole.GetByRoleGroup(pRoleGroupID))
+                Role lDataRole = new Role(pClientID);
+                foreach (var d in lDataRole.GetByRoleGroup(pRoleGroupID))
                 {
                     if (Count(pClientID, pUserID, d.ID) == 0)
                     {
@@ -121,31 +121,31 @@ namespace CyveTor.Management.Data
         {
             try
             {
-                List<ObraBex.Management.UserRole> pDataUserRoles = this.GetAll();
-                pDataUserRoles = pDataUserRoles.Where(p => p.UserID == pUserID).ToList();
+                List<ObraBex.Management.UserRole> lDataUserRoles = this.GetAll();
+                lDataUserRoles = lDataUserRoles.Where(p => p.UserID == pUserID).ToList();
 
-                foreach (ObraBex.Management.UserRole d in pDataUserRoles)
+                foreach (ObraBex.Management.UserRole d in lDataUserRoles)
                 {
                     d.Checked = false;
                 }
 
                 foreach (int i in pUserRoleIds)
                 {
-                    List<ObraBex.Management.UserRole> pDataFS = pDataUserRoles.Where(p => p.RoleID == i).ToList();
-                    if (pDataFS.Count == 0)//Create Item
+                    List<ObraBex.Management.UserRole> lMatchingUserRoles = lDataUserRoles.Where(p => p.RoleID == i).ToList();
+                    if (lMatchingUserRoles.Count == 0)//Create Item
                     {
                         Insert(new ObraBex.Management.UserRole(pClientID, pUserID, i));
                     }
                     else//Update
                     {
-                        foreach (ObraBex.Management.UserRole d in pDataFS)
+                        foreach (ObraBex.Management.UserRole d in lMatchingUserRoles)
                         {
                             d.Checked = true;
                         }
                     }
                 }
 
-                foreach (int i in pDataUserRoles.Where(p => p.Checked == false).Select(p => p.ID).ToList())
+                foreach (int i in lDataUserRoles.Where(p => p.Checked == false).Select(p => p.ID).ToList())
                 {
                     Delete(i);
                 }

@@ -514,11 +514,11 @@ namespace ObraBex.Database
                     {
                         // Sorting uses GetProperty on every item, so a pSortField that names no
                         // property throws. Null numbers sort as 0 and null strings sort as "".
-                        TheSearch = TheSearch.OrderBy(p => GetProperty(p, pSortField.ToString())).ToList();
+                        TheSearch = TheSearch.OrderBy(p => GetProperty(p, pSortField)).ToList();
                     }
                     else
                     {
-                        TheSearch = TheSearch.OrderByDescending(p => GetProperty(p, pSortField.ToString())).ToList();
+                        TheSearch = TheSearch.OrderByDescending(p => GetProperty(p, pSortField)).ToList();
                     }
                 }
 
@@ -720,7 +720,7 @@ namespace ObraBex.Database
                 ModelState ModelState = this.Validate(pItem, Actions.Insert);
                 if (!ModelState.IsValid)
                 {
-                    throw new Exception(LANRELIX.Messages.ValidationError.ToString(), new Exception(ModelState.Message.ToString()));
+                    throw new Exception(LANRELIX.Messages.ValidationError.ToString(), new Exception(ModelState.Message));
                 }
 
                 //(2) INSERT DATA ITEM
@@ -752,8 +752,8 @@ namespace ObraBex.Database
                         // duplicates.
                         if(Item.ID == 0)
                         {
-                            Indexer XML = new Indexer(this.XML.FileName + ".index", pItem.GetType().Name);
-                            Item.ID = XML.GetNew();
+                            Indexer XMLIndexer = new Indexer(this.XML.FileName + ".index", pItem.GetType().Name);
+                            Item.ID = XMLIndexer.GetNew();
                         }
 
                         this.XML.Insert((DataItemClass)Item);
@@ -882,7 +882,7 @@ namespace ObraBex.Database
                 ModelState ModelState = this.Validate(pItem, Actions.Update);
                 if (!ModelState.IsValid)
                 {
-                    throw new Exception(LANRELIX.Messages.ValidationError.ToString(), new Exception(ModelState.Message.ToString()));
+                    throw new Exception(LANRELIX.Messages.ValidationError.ToString(), new Exception(ModelState.Message));
                 }
 
                 //(2) UPDATE DATA ITEM
@@ -964,7 +964,7 @@ namespace ObraBex.Database
             try
             {
                 //(1) FIND DATA ITEM
-                Item = (DataItemClass)GetByID(pID);
+                Item = GetByID(pID);
                 // GetByID throws when the ID is missing, so this check only matters if the read
                 // handlers return null.
                 if (Item == null)
@@ -1013,7 +1013,7 @@ namespace ObraBex.Database
                 ModelState ModelState = this.Validate(Item, Actions.Delete);
                 if (!ModelState.IsValid)
                 {
-                    throw new Exception(LANRELIX.Messages.ValidationError.ToString(), new Exception(ModelState.Message.ToString()));
+                    throw new Exception(LANRELIX.Messages.ValidationError.ToString(), new Exception(ModelState.Message));
                 }
 
                 //(4) DELETE DATA ITEM

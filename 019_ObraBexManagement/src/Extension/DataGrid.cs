@@ -15,7 +15,7 @@ namespace ObraBex.Management.Extension
         {
             string lViewName = pView.ToString();
             // A row with a null AppName, ViewName or UserName throws on ToString().
-            return pListDataGrid.Where(p => p.AppName.ToString() == pAppName.ToString() && p.ViewName.ToString() == lViewName.ToString() && p.UserName.ToString() == pUserName.ToString() && p.ClientID == pClientID).OrderBy(p => p.Order).ThenBy(p => p.OrderDefault).ToList();
+            return pListDataGrid.Where(p => p.AppName.ToString() == pAppName.ToString() && p.ViewName.ToString() == lViewName && p.UserName.ToString() == pUserName.ToString() && p.ClientID == pClientID).OrderBy(p => p.Order).ThenBy(p => p.OrderDefault).ToList();
         }
     }
 }

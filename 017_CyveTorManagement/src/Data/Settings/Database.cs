@@ -51,17 +51,17 @@ namespace CyveTor.Management.Data.Settings
         private static LANRELIX.Setting.Database GetSetting()
         {
             string lFileName = LANRELIX.Settings.Configuration.FileName;
-            string lSettingname = LANRELIX.Settings.Configuration.SettingName;
+            string lSettingName = LANRELIX.Settings.Configuration.SettingName;
 
 
             try
             {
                 if (System.IO.File.Exists(lFileName))
                 {
-                    LANRELIX.Configuration.Database mDatabase = new LANRELIX.Configuration.Database(lFileName);
-                    if (mDatabase.ExistOne(lSettingname))
+                    LANRELIX.Configuration.Database lDatabase = new LANRELIX.Configuration.Database(lFileName);
+                    if (lDatabase.ExistOne(lSettingName))
                     {
-                        return mDatabase.GetByName(lSettingname);
+                        return lDatabase.GetByName(lSettingName);
                     }
                 }
                 throw new System.Exception("File: " + lFileName + " no exists.");

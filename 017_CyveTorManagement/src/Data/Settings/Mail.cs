@@ -16,16 +16,16 @@ namespace CyveTor.Management.Data.Settings
             {
                 if (System.IO.File.Exists(lFileName))
                 {
-                    LANRELIX.Configuration.SMTP mSMTP = new LANRELIX.Configuration.SMTP(lFileName);
-                    if (mSMTP.ExistOne(lSettingName))
+                    LANRELIX.Configuration.SMTP lSMTP = new LANRELIX.Configuration.SMTP(lFileName);
+                    if (lSMTP.ExistOne(lSettingName))
                     {
-                        SettingSMTP = mSMTP.GetByName(lSettingName);
+                        SettingSMTP = lSMTP.GetByName(lSettingName);
                     }
 
-                    LANRELIX.Configuration.Email mEmail = new LANRELIX.Configuration.Email(lFileName);
-                    if (mEmail.ExistOne(lSettingName))
+                    LANRELIX.Configuration.Email lEmail = new LANRELIX.Configuration.Email(lFileName);
+                    if (lEmail.ExistOne(lSettingName))
                     {
-                        SettingEmail = mEmail.GetByName(lSettingName);
+                        SettingEmail = lEmail.GetByName(lSettingName);
                     }
                 }
                 else
