@@ -18,30 +18,30 @@ namespace SeldeDor.Helper
         {
             // Only the five form views get a path here; Contents.none and unknown values stay
             // empty unless an OnContentsToPath handler supplies one.
-            string controller = "";
+            string path = "";
 
             switch (pContentView)
             {
                 case Contents.none:
-                    controller = "";
+                    path = "";
                     break;
                 case Contents.CreateContent:
-                    controller = "~/Views/Form/CreateContent.cshtml";
+                    path = "~/Views/Form/CreateContent.cshtml";
                     break;
                 case Contents.DeleteContent:
-                    controller = "~/Views/Form/DeleteContent.cshtml";
+                    path = "~/Views/Form/DeleteContent.cshtml";
                     break;
                 case Contents.DetailsContent:
-                    controller = "~/Views/Form/DetailsContent.cshtml";
+                    path = "~/Views/Form/DetailsContent.cshtml";
                     break;
                 case Contents.EditContent:
-                    controller = "~/Views/Form/EditContent.cshtml";
+                    path = "~/Views/Form/EditContent.cshtml";
                     break;
                 case Contents.IndexContentDataTables:
-                    controller = "~/Views/Form/IndexContentDataTables.cshtml";
+                    path = "~/Views/Form/IndexContentDataTables.cshtml";
                     break;
                 default:
-                    controller = "";
+                    path = "";
                     break;
             }
 
@@ -49,19 +49,19 @@ namespace SeldeDor.Helper
             // whatever the handler leaves in epath.Path.
             if (OnContentsToPath != null)
             {
-                EventArgsViewEnum<Contents> epath = new EventArgsViewEnum<Contents>(pContentView, controller);
+                EventArgsViewEnum<Contents> epath = new EventArgsViewEnum<Contents>(pContentView, path);
                 OnContentsToPath(null, epath);
-                controller = epath.Path;
+                path = epath.Path;
             }
 
             // An empty path is never returned; a view that no case and no handler maps throws here
             // instead of rendering an empty view name.
-            if (controller.Length == 0)
+            if (path.Length == 0)
             {
                 throw new Exception(Messages.MessageType.ToString() + " content view path not defined!");
             }
 
-            return controller;
+            return path;
         }
 
         /// <summary>

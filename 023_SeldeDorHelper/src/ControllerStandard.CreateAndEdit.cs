@@ -170,7 +170,7 @@ namespace SeldeDor.Helper
                     {
                         // An empty key makes this a form-wide error, shown in the validation
                         // summary rather than next to a field.
-                        this.ModelState.AddModelError("", vModelState.Message.ToString());
+                        this.ModelState.AddModelError("", vModelState.Message);
                         this.CreateSetViewBag();
 
                         // on failure provide returned data again
@@ -349,7 +349,7 @@ namespace SeldeDor.Helper
                     else
                     {
                         // An empty key puts the AppModule message in the form-wide summary.
-                        this.ModelState.AddModelError("", vModelState.Message.ToString());
+                        this.ModelState.AddModelError("", vModelState.Message);
                         this.EditSetViewBag();
 
                         // on failure provide returned data again

@@ -91,7 +91,7 @@ namespace SeldeDor.Helper
             // was.
             if (Request != null)
             {
-                Session.ReturnUrl = Request.Url.PathAndQuery.ToString();
+                Session.ReturnUrl = Request.Url.PathAndQuery;
             }
 
             Session.Message = Dictionary.ToTranslate(DictionaryUI, Messages.NoAuthority.ToString());

@@ -70,13 +70,13 @@ namespace SeldeDor.Helper
 		{
 			if (CanDelete)
 			{
-				ToolbarButtonsDelete actionResult = new ToolbarButtonsDelete();
+				ToolbarButtonsDelete toolbarButton = new ToolbarButtonsDelete();
 				// A submit value that is not a ToolbarButtonsDelete name goes to
 				// DeleteOnActionResultPostCase, so derived pages can add their own buttons; a name
 				// that parses but is not handled below throws.
-				if (Enum.TryParse(submit, out actionResult))
+				if (Enum.TryParse(submit, out toolbarButton))
 				{
-					switch (actionResult)
+					switch (toolbarButton)
 					{
 						case ToolbarButtonsDelete.Home:
 							{
@@ -130,7 +130,7 @@ namespace SeldeDor.Helper
 				}
 				else
 				{
-					ModelState.AddModelError("", modelState.Message.ToString());
+					ModelState.AddModelError("", modelState.Message);
 					// The ViewBag is filled again because this request rebuilds the delete view
 					// from scratch.
 					DeleteSetViewBag();

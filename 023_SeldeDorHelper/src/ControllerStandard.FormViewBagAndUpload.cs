@@ -18,22 +18,21 @@ namespace SeldeDor.Helper
             {
                 ViewBag.DictionaryUI = DictionaryUI;
             }
-            ViewBag.ControllerName = ControllerName.ToString();
-            ViewBag.ActionName = ActionName.ToString();
+            ViewBag.ControllerName = ControllerName;
+            ViewBag.ActionName = ActionName;
             // Builds the title only when the action set none, e.g. translated controller "Kunden"
             // and action "Bearbeiten" give "Kunden Bearbeiten".
             if (ViewBag.Title == null)
             {
-                string controllerTitle = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Controller.ToString(), ControllerName.ToString());
-                string actionTitle = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Action.ToString(), ActionName.ToString());
+                string controllerTitle = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Controller.ToString(), ControllerName);
+                string actionTitle = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Action.ToString(), ActionName);
                 ViewBag.Title = controllerTitle + " " + actionTitle;
             }
             // Appends a note on the chosen upload file to the session message, so it shows up
             // through ViewBag.Message below.
             if (Session.UploadFile.IsValid == true)
             {
-                string uploadFile = "</br>" + Session.UploadFile.Name.ToString() + "\u00A0für\u00A0das\u00A0Hochladen\u00A0ausgewählt!";
-                Session.Message += uploadFile;
+                Session.Message += "</br>" + Session.UploadFile.Name + "\u00A0für\u00A0das\u00A0Hochladen\u00A0ausgewählt!";
             }
             // Keeps a message set earlier by the action and appends the session message to it
             // instead of replacing it.
@@ -49,7 +48,7 @@ namespace SeldeDor.Helper
             // this page.
             if (ViewBag.ReturnUrl == null)
             {
-                ViewBag.ReturnUrl = Request.Url.PathAndQuery.ToString();
+                ViewBag.ReturnUrl = Request.Url.PathAndQuery;
             }
         }
 
@@ -74,8 +73,7 @@ namespace SeldeDor.Helper
                     }
                     // Reads exactly ContentLength bytes from the request stream; each call to this
                     // property reads the stream again.
-                    byte[] inputData = new System.IO.BinaryReader(uploadFile.InputStream).ReadBytes(uploadFile.ContentLength);
-                    return inputData;
+                    return new System.IO.BinaryReader(uploadFile.InputStream).ReadBytes(uploadFile.ContentLength);
                 }
                 return null;
             }
@@ -90,7 +88,7 @@ namespace SeldeDor.Helper
                 {
                     if (uploadFile.FileName.Length > 0)
                     {
-                        return uploadFile.FileName.ToString();
+                        return uploadFile.FileName;
                     }
                 }
                 return "";
@@ -123,8 +121,7 @@ namespace SeldeDor.Helper
                 {
                     if (Request.Files[fileCounter].FileName.Length > 0)
                     {
-                        HttpPostedFileBase uploadFile = Request.Files[fileCounter];
-                        return uploadFile;
+                        return Request.Files[fileCounter];
                     }
                 }
             }

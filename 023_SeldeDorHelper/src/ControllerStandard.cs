@@ -166,7 +166,7 @@ namespace SeldeDor.Helper
 						case ToolbarButtonsIndex.Refresh:
 							{ return this.IndexOnActionResultPostRefresh(pViewConfig); }
 						case ToolbarButtonsIndex.EditDataGrid:
-							{ return this.RedirectToAction("EditList", "DataGrid", new { id = 0, AppName = this.ControllerName, ViewName = "User", ReturnUrl = Request.Url.PathAndQuery.ToString() }); }
+							{ return this.RedirectToAction("EditList", "DataGrid", new { id = 0, AppName = this.ControllerName, ViewName = "User", ReturnUrl = Request.Url.PathAndQuery }); }
 						case ToolbarButtonsIndex.Import:
 							{
 								if (!this.CanImport)

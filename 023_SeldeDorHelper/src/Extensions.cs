@@ -44,8 +44,7 @@ namespace SeldeDor.Helper
 
         /// <summary>
         /// Collects name, type, enum and list names, the required flag and the help text from the
-        /// grid definition, then delegates to the full overload. pDataGrid must be usable as
-        /// DataStandard, because the help text is read through that cast.
+        /// grid definition, then delegates to the full overload.
         /// </summary>
         public static string ToHTMLEditor(this object pData,DataGrid pDataGrid,TempDataDictionary pTempData = null, string pPlaceholder = "")
         { 
@@ -54,7 +53,7 @@ namespace SeldeDor.Helper
         string pEnumTypeName= pDataGrid.EnumTypeName;
         string pListName=pDataGrid.ListName;
         bool pRequired = pDataGrid.Required;
-        string pTooltipText=((DataStandard)pDataGrid).Help.ToString();
+        string pTooltipText=pDataGrid.Help;
         
             
             return  ToHTMLEditor(pData,pName,pDataType,pPlaceholder, pEnumTypeName,pListName,pTempData,pRequired,pTooltipText);
@@ -461,7 +460,7 @@ namespace SeldeDor.Helper
         string pStyle= "";
         string pHref="";
         string pTitle="";
-        string pListName=(pDataGrid.ListName!=null) ? pDataGrid.ListName.ToString() : "" ;  
+        string pListName=(pDataGrid.ListName!=null) ? pDataGrid.ListName : "" ;  
         
             
             return  pData.ToHTMLDisplay(pName,pDataType,pStyle,pHref, pTitle,pListName,pTempData);
@@ -699,9 +698,9 @@ namespace SeldeDor.Helper
                     break;
             }
 
-            string Help="";
+            string Result="";
 
-            string Placeholder="";
+            string IdAttribute="";
             
             
             if (pName.Length >0)
@@ -709,7 +708,7 @@ namespace SeldeDor.Helper
 
                  // The name goes into the id without sanitising. Names that contain '.' or
                  // brackets keep them here.
-                 Placeholder="id=" + Quote + pName + Quote+" ";
+                 IdAttribute="id=" + Quote + pName + Quote+" ";
             }
 
             
@@ -724,7 +723,7 @@ namespace SeldeDor.Helper
                pTitle=" title="+Quote+pTitle+Quote+" ";
             }
 
-            Help= "<span "+Placeholder+pTitle+pStyle+ ">" +Display+ "</span>";
+            Result= "<span "+IdAttribute+pTitle+pStyle+ ">" +Display+ "</span>";
 
     
 
@@ -734,14 +733,14 @@ namespace SeldeDor.Helper
 
               // The link is built after the span and wraps it, so the id, title and style stay on
               // the inner span.
-              Help = "<a href=" + Quote + HttpUtility.HtmlAttributeEncode(pHref) + Quote + ">" + Help +"</a>";
+              Result = "<a href=" + Quote + HttpUtility.HtmlAttributeEncode(pHref) + Quote + ">" + Result +"</a>";
             }
 
             
 
 
 
-            return Help.ToString();
+            return Result;
         }
 
          /// <summary>
@@ -864,9 +863,8 @@ namespace SeldeDor.Helper
             }
 
 
-String Help= "<input type =" + Quote + "hidden" + Quote + " name =" + Quote + pName + Quote + " id =" + Quote + pName + Quote + " value =" + Quote + HttpUtility.HtmlAttributeEncode(tmpData) + Quote + " />";
             
-        return Help.ToString();
+        return "<input type =" + Quote + "hidden" + Quote + " name =" + Quote + pName + Quote + " id =" + Quote + pName + Quote + " value =" + Quote + HttpUtility.HtmlAttributeEncode(tmpData) + Quote + " />";
 
         }
         
@@ -914,8 +912,7 @@ String Help= "<input type =" + Quote + "hidden" + Quote + " name =" + Quote + pN
                 }
             }
 
-            String Help= "<input type =" + Quote + "hidden" + Quote + " name =" + Quote + pName + Quote + " id =" + Quote + GetMVCFieldIdentification(pName) + Quote + " value =" + Quote + HttpUtility.HtmlAttributeEncode(Data) + Quote + " />";
-            return Help;
+            return "<input type =" + Quote + "hidden" + Quote + " name =" + Quote + pName + Quote + " id =" + Quote + GetMVCFieldIdentification(pName) + Quote + " value =" + Quote + HttpUtility.HtmlAttributeEncode(Data) + Quote + " />";
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace SeldeDor.Administrator.Controllers
             ViewBag.DictionaryUI = base.DictionaryUI;
 
             // Stored so later pages can return to this list with its query string.
-            Session.ReturnUrl = Request.Url.PathAndQuery.ToString();
+            Session.ReturnUrl = Request.Url.PathAndQuery;
 
             bool _CanCreate = false;
 
@@ -88,10 +88,9 @@ namespace SeldeDor.Administrator.Controllers
             // TempData
             // - - -
 
-            List<ModuleStatistic> _ModuleStatistic = CyveTor.Administrator.Module.GetStatistic(Session.ClientID);
             // Add throws if the key already exists in TempData from an earlier call in the same
             // request.
-            TempData.Add("ModuleStatistic", _ModuleStatistic);
+            TempData.Add("ModuleStatistic", CyveTor.Administrator.Module.GetStatistic(Session.ClientID));
         }
 
         /// <summary>
@@ -105,8 +104,7 @@ namespace SeldeDor.Administrator.Controllers
             FormSetViewBag();
             this.SetViewBagList();
 
-            ClientCreate _ClientCreate = new ClientCreate(Session.LanguageUIID);
-            return View(_ClientCreate);
+            return View(new ClientCreate(Session.LanguageUIID));
         }
 
         [HttpPost]
@@ -151,8 +149,7 @@ namespace SeldeDor.Administrator.Controllers
             FormSetViewBag();
             this.SetViewBagList();
 
-            ClientCreateSimple _ClientCreate = new ClientCreateSimple(Session.LanguageUIID);
-            return View(_ClientCreate);
+            return View(new ClientCreateSimple(Session.LanguageUIID));
         }
 
         [HttpPost]

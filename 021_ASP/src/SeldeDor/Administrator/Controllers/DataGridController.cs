@@ -76,7 +76,7 @@ namespace SeldeDor.Administrator.Controllers
         {
             //
             // Daten auslesen
-            List<DataGrid> List = AppDataGrid.GetAppNameList();
+            List<DataGrid> DataGridRecs = AppDataGrid.GetAppNameList();
             //
             // ViewBag füllen
             IndexAppNameListSetViewBag();
@@ -85,7 +85,7 @@ namespace SeldeDor.Administrator.Controllers
             SeldeDor.Helper.Session.ReturnUrl = Url.Action("IndexAppNameList", "DataGrid");
             //
             // View aufbauen
-            return View(List);
+            return View(DataGridRecs);
         }
         /// <summary>
         /// Sets the title, partial view name and toolbar that the shared list layout renders.
@@ -158,10 +158,10 @@ namespace SeldeDor.Administrator.Controllers
         {
             //
             // Daten auslesen
-            List<DataGrid> List = AppDataGrid.GetDataGridViewTemplates();
+            List<DataGrid> DataGridRecs = AppDataGrid.GetDataGridViewTemplates();
             //
             // Sortieren
-            List = List.OrderBy(x => x.AppName).ThenBy(x => x.ViewName).ThenBy(x => x.Order).ToList();
+            DataGridRecs = DataGridRecs.OrderBy(x => x.AppName).ThenBy(x => x.ViewName).ThenBy(x => x.Order).ToList();
             //
             // ViewBag füllen
             IndexByAppnameSetViewBag();
@@ -170,7 +170,7 @@ namespace SeldeDor.Administrator.Controllers
             SeldeDor.Helper.Session.ReturnUrl = Url.Action("IndexByAppName", "DataGrid");
             //
             // View aufbauen
-            return View(List);
+            return View(DataGridRecs);
         }
         /// <summary>
         /// Same layout settings as the application list, but pointing to the partial for templates
@@ -300,7 +300,7 @@ namespace SeldeDor.Administrator.Controllers
         //
         // Aktion 20: EditListOnActionResultPostSave
         [NonAction]
-        private ActionResult EditListOnActionResultPostSave(List<DataGrid> List, string AppName, string ViewName, string ReturnUrl, string UserName)
+        private ActionResult EditListOnActionResultPostSave(List<DataGrid> DataGridRecs, string AppName, string ViewName, string ReturnUrl, string UserName)
         {
             //
             // Model nicht valide
@@ -309,11 +309,11 @@ namespace SeldeDor.Administrator.Controllers
                 // Rebuilds the ViewBag because the redirect is skipped here; the posted list is
                 // shown again unchanged and nothing is stored.
                 EditListSetViewBag(AppName, ViewName, ReturnUrl, ref UserName);
-                return View(List);
+                return View(DataGridRecs);
             }
             //
             // Daten speichern
-            AppDataGrid.UpdateClient(List, AppName, SeldeDor.Helper.Session.ClientID);
+            AppDataGrid.UpdateClient(DataGridRecs, AppName, SeldeDor.Helper.Session.ClientID);
             // The message is kept in the session because the redirect drops the ViewBag;
             // Home/Message reads it from there.
             SeldeDor.Helper.Session.Message = "Data Grid View saved";
@@ -345,10 +345,10 @@ namespace SeldeDor.Administrator.Controllers
             ViewBag.Title = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.DataGridAnwendung.ToString(), "DataGridEditListTitle") + " " + Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.DataGridAnwendungName.ToString(), AppName.ToString());
             //
             // Controllername
-            ViewBag.ControllerName = ControllerName.ToString();
+            ViewBag.ControllerName = ControllerName;
             //
             // Aktion aufbauen
-            ViewBag.ActionName = ActionName.ToString();
+            ViewBag.ActionName = ActionName;
             //
             // Message
             ViewBag.Message = SeldeDor.Helper.Session.Message;

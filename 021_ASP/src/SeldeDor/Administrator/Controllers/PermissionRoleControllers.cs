@@ -44,21 +44,20 @@ namespace SeldeDor.Administrator.Controllers
         private ActionResult RoleCreateGet(int RoleID)
         {
             CreateSetViewBag();
-            Permission m = GetNewDataItem;
+            Permission permission = GetNewDataItem;
             // The new permission is pre-bound to the role from the route id before the create view
             // is shown.
-            m.RoleID = RoleID;
+            permission.RoleID = RoleID;
             ViewBag.ActionName = "Create";
-            return View("Create", m);
+            return View("Create", permission);
         }
 
         [NonAction]
         protected override void SetViewBagList()
         {
-            List<ObraBex.IDataStandard> l = AppPermission.GetModules();
             // The module list goes to TempData for the view to read when building the module
             // selection.
-            TempData["ModuleList"] = l;
+            TempData["ModuleList"] = AppPermission.GetModules();
         }
 
     }
@@ -141,7 +140,7 @@ namespace SeldeDor.Administrator.Controllers
         [ValidateAntiForgeryToken]
         public ActionResult IndexByUser(string submit, List<Role> Role, int UserID, string UserName)
         {
-            // Both the GET and POST forms require index rights plus the Update and cReate checks;
+            // Both the GET and POST forms require index rights plus the Update and Create checks;
             // any submit value not listed in the switch falls through to PermissionDenied.
             if (CanIndex && PermissionCheck(CRUD.Update, CRUD.Create))
                 switch (submit)
@@ -175,14 +174,14 @@ namespace SeldeDor.Administrator.Controllers
         {
             // Only rows whose Checked flag was posted as true are kept, so the saved set is
             // exactly the ticked role IDs; an empty selection passes an empty list.
-            List<int> r = new List<int>();
-            foreach (Role i in Role)
-                if (i.Checked)
-                    r.Add(i.ID);
+            List<int> roleIDs = new List<int>();
+            foreach (Role role in Role)
+                if (role.Checked)
+                    roleIDs.Add(role.ID);
 
             // The client comes from the session, not from the form, so the posted UserID is always
             // paired with the signed-in client.
-            AppRole.SetUserRole(SeldeDor.Helper.Session.ClientID, UserID, r);
+            AppRole.SetUserRole(SeldeDor.Helper.Session.ClientID, UserID, roleIDs);
 
             return RoleContent(UserID, false);
         }
@@ -190,19 +189,19 @@ namespace SeldeDor.Administrator.Controllers
         [NonAction]
         private ActionResult RoleContent(int pUserID, bool pUserEdit)
         {
-            string CheckBoxTitle;
-            bool CheckBox;
+            string userName;
+            bool userCheckBox;
 
-            // GetRole returns the title text and whether the checkbox column is shown through out
+            // GetRole returns the user's name and whether the checkbox column is shown through out
             // parameters; these drive both the view bag and which toolbar buttons are enabled.
-            List<ObraBex.Management.Role> m = AppRole.GetRole(pUserID, DictionaryUI, out CheckBoxTitle, out CheckBox);
+            List<ObraBex.Management.Role> roles = AppRole.GetRole(pUserID, DictionaryUI, out userName, out userCheckBox);
 
-            RoleContentSetViewBag(pUserID, CheckBoxTitle, CheckBox, pUserEdit);
+            RoleContentSetViewBag(pUserID, userName, userCheckBox, pUserEdit);
             // ReturnUrl is set on every render of the role list so later redirects, such as a
             // refused delete, come back to this user's role list.
             SeldeDor.Helper.Session.ReturnUrl = Url.Action("IndexByUser", "Role", new { id = pUserID });
 
-            return View(m);
+            return View(roles);
         }
 
         [NonAction]
@@ -312,20 +311,20 @@ namespace SeldeDor.Administrator.Controllers
 
         protected override List<ToolbarButton> IndexGetToolbar()
         {
-            List<ToolbarButton> t = base.IndexGetToolbar();
+            List<ToolbarButton> toolbar = base.IndexGetToolbar();
             // The Back button is appended after the base toolbar, so it always appears last.
-            t.Add(new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-menu-left", "", false, "Back"));
-            return t;
+            toolbar.Add(new ToolbarButton(ButtonType.Form, "glyphicon glyphicon-menu-left", "", false, "Back"));
+            return toolbar;
         }
 
         protected override ActionResult EditOnActionResultGet(int ID)
         {
-            RoleGroup d = AppModule.GetByID(ID);
+            RoleGroup roleGroup = AppModule.GetByID(ID);
             // Read-only role groups are redirected to their details page instead of being edited.
-            if (d.IsReadOnly)
+            if (roleGroup.IsReadOnly)
             {
                 SeldeDor.Helper.Session.Message = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Message.ToString(), Messages.CannotEditError.ToString());
-                return RedirectToAction("Details", "RoleGroup", new { id = d.ID });
+                return RedirectToAction("Details", "RoleGroup", new { id = roleGroup.ID });
 
             }
             else

@@ -111,8 +111,7 @@ namespace SeldeDor.Administrator.Controllers
         {
             CreateSimpleSetViewBag();
             // The new item is seeded with the session's client, UI language and user name.
-            UserCreateSimple pItem = new UserCreateSimple(SeldeDor.Helper.Session.ClientID, SeldeDor.Helper.Session.LanguageUIID, SeldeDor.Helper.Session.UserName);
-            return View(pItem);
+            return View(new UserCreateSimple(SeldeDor.Helper.Session.ClientID, SeldeDor.Helper.Session.LanguageUIID, SeldeDor.Helper.Session.UserName));
         }
 
         //
@@ -164,13 +163,13 @@ namespace SeldeDor.Administrator.Controllers
                         {
                             // On a failed create the form is shown again with the module's message
                             // as a model-wide error.
-                            ModelState.AddModelError("", pItem.ModelState.Message.ToString());
+                            ModelState.AddModelError("", pItem.ModelState.Message);
                             CreateSimpleSetViewBag();
                             return View(pItem);
                         }
                         return RedirectToLocal(SeldeDor.Helper.Session.ReturnUrl, "Home", "Index");                        
                     }
-                    ModelState.AddModelError("", lResult.Message.ToString());                   
+                    ModelState.AddModelError("", lResult.Message);                   
                 }                
                 // Reached when model binding or required-field validation failed; the view bag
                 // must be rebuilt before the view is shown again.

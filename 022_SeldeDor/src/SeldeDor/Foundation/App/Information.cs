@@ -18,20 +18,20 @@ namespace SeldeDor.Foundation.App
         {
             get
             {
-                char lAQ = '"';
-                string lS;
-                string lSettings = LANRELIX.Settings.Configuration.SettingName;
+                char lQuote = '"';
+                string lHtml;
+                string lSettingName = LANRELIX.Settings.Configuration.SettingName;
                 // Only the Mobile setting gets the plain badge; every other setting is flagged in
                 // red with its name upper-cased.
-                if (lSettings == LANRELIX.Settings.SettingNames.Mobile.ToString())
+                if (lSettingName == LANRELIX.Settings.SettingNames.Mobile.ToString())
                 {
-                    lS = "<span class=" + lAQ.ToString() + "mobile-none" + lAQ.ToString() + ">" + Version.ToString() + " </span>";
+                    lHtml = "<span class=" + lQuote.ToString() + "mobile-none" + lQuote.ToString() + ">" + Version + " </span>";
                 }
                 else
                 {
-                    lS = "<span style =" + lAQ.ToString() + "background-color:red; color:white; font-weight:bolder;" + lAQ.ToString() + ">  " + lSettings.ToUpper() + "  " + Version.ToString() + " </span >";
+                    lHtml = "<span style =" + lQuote.ToString() + "background-color:red; color:white; font-weight:bolder;" + lQuote.ToString() + ">  " + lSettingName.ToUpper() + "  " + Version + " </span >";
                 }
-                return lS;
+                return lHtml;
             }
         }
         public static string DatabaseStatus

@@ -55,7 +55,7 @@ namespace SeldeDor.Foundation.Controllers
                 {
                     // Remembers this page so GoToReturnUrl can come back here after a later
                     // sign-in.
-                    Helper.Session.ReturnUrl = Request.Url.PathAndQuery.ToString();
+                    Helper.Session.ReturnUrl = Request.Url.PathAndQuery;
                     return View();
                 }
                 return Redirect(Home.LogIn.ToURL());
@@ -114,13 +114,13 @@ namespace SeldeDor.Foundation.Controllers
                 }
                 catch { }
                 LANRELIX.Protocol.Write(ref vException, vUserName);
-                string vMessage = vException.Message.ToString();
+                string vMessage = vException.Message;
                 // Only one level of inner exception is appended; deeper causes do not appear on
                 // the page.
                 if (vException.InnerException != null)
                 {
                     vMessage += System.Environment.NewLine;
-                    vMessage += vException.InnerException.Message.ToString();
+                    vMessage += vException.InnerException.Message;
                 }
 
                 ViewBag.Message = vMessage;
@@ -149,9 +149,9 @@ namespace SeldeDor.Foundation.Controllers
 
             // A posted form without a textFeedback field would make ToString throw here; an empty
             // field shows the form again with a message instead of sending.
-            string vTextFeddback = pFormCollection["textFeedback"].ToString();
+            string vTextFeedback = pFormCollection["textFeedback"].ToString();
 
-            if (vTextFeddback.ToString() == "")
+            if (vTextFeedback == "")
             {
                 ViewBag.Message = "Es wurde kein Text erfasst!";
 
@@ -160,7 +160,7 @@ namespace SeldeDor.Foundation.Controllers
 
             //Generate the message body 
 
-            string vMessageBody = vTextFeddback;
+            string vMessageBody = vTextFeedback;
             vMessageBody += System.Environment.NewLine;
             vMessageBody += System.Environment.NewLine;
             vMessageBody += System.Environment.NewLine + "Client: " + Helper.Session.ClientName;
@@ -175,12 +175,12 @@ namespace SeldeDor.Foundation.Controllers
             try
             {
                 Email vEmail = new Email(new LANRELIX.Setting.Protocol().SMTP, new LANRELIX.Setting.Protocol().Email);
-                vEmail.Send("TORVIVAN Web App - Feedback", vMessageBody.ToString());
+                vEmail.Send("TORVIVAN Web App - Feedback", vMessageBody);
                 // On success the page echoes the submitted text with a confirmation line in front
                 // of it.
-                vTextFeddback = "Das Feedback wurde zugestellt!" + System.Environment.NewLine + vTextFeddback;
+                vTextFeedback = "Das Feedback wurde zugestellt!" + System.Environment.NewLine + vTextFeedback;
 
-                ViewBag.Message = vTextFeddback;
+                ViewBag.Message = vTextFeedback;
             }
             catch (Exception exception)
             {
