@@ -89,10 +89,10 @@ namespace LorvaNix.Helper
         /// </summary>
         /// <returns></returns>
         public virtual PageDataGridUI Load() {
-            List<DataItemClass> TextList = new List<DataItemClass>();
+            List<DataItemClass> dataItemList = new List<DataItemClass>();
             // Without a connector the grid is filled with an empty list, not left with old rows.
-            if (AppModule != null) TextList = AppModule.GetAll();
-            SetData(TextList);
+            if (AppModule != null) dataItemList = AppModule.GetAll();
+            SetData(dataItemList);
             return PageDataGridUI;
         }
 

@@ -569,13 +569,13 @@ namespace LorvaNix.Helper
             // The dictionary is set only if missing; controller and action names are always
             // overwritten.
             if (ViewBag.DictionaryUI      == null) ViewBag.DictionaryUI      = DictionaryUI;
-            ViewBag.ControllerName = ControllerName.ToString();
-            ViewBag.ActionName     = ActionName.ToString();
+            ViewBag.ControllerName = ControllerName;
+            ViewBag.ActionName     = ActionName;
             // The title is built from the translated controller name and the translated action
             // name, with a space between them.
             if (ViewBag.Title              == null) { 
-                string controller          = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Controller.ToString(), ControllerName.ToString());
-                string action              = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Action.ToString(), ActionName.ToString());
+                string controller          = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Controller.ToString(), ControllerName);
+                string action              = Dictionary.ToTranslate(DictionaryUI, DictionaryUIGroup.Action.ToString(), ActionName);
                 ViewBag.Title             = controller + " " + action;
             }
             // A session message is added to any message already in the view bag, not put in its

@@ -29,7 +29,7 @@ namespace LorvaNix.Helper
                 }
             // Cancel or closing the dialog gives an empty string, so callers must test for it.
             if (SAVEFILE.ShowDialog().Value) {
-                return SAVEFILE.FileName.ToString();
+                return SAVEFILE.FileName;
             }
             return "";
         }

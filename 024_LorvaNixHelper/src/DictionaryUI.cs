@@ -18,7 +18,7 @@ namespace LorvaNix.Helper
         /// </summary>
         public static void Translate(ref DependencyObject pObject, Dictionary<string, string> pDictionaryUI) {
             string s;
-            string ex;
+            string errorText;
 
             // Walks only the visual tree, so controls not yet rendered or in collapsed templates
             // are not translated.
@@ -38,8 +38,8 @@ namespace LorvaNix.Helper
                         button.Content = pDictionaryUI[button.Name];
                     }
                     catch (Exception ex1) {
-                        ex = button.Name +" #Exception: "+ ex1.Message.ToString();
-                        button.Content = ex;
+                        errorText = button.Name +" #Exception: "+ ex1.Message;
+                        button.Content = errorText;
                     }
                 }
 
@@ -49,8 +49,8 @@ namespace LorvaNix.Helper
                         label.Content = pDictionaryUI[label.Name];
                     }
                     catch (Exception ex2) {
-                        ex = label.Name + " #Exception: " + ex2.Message.ToString();
-                        label.Content = ex;
+                        errorText = label.Name + " #Exception: " + ex2.Message;
+                        label.Content = errorText;
                     }
                 }
 
@@ -60,8 +60,8 @@ namespace LorvaNix.Helper
                         textBlock.Text = pDictionaryUI[textBlock.Name];
                     }
                     catch (Exception ex3) {
-                        ex = textBlock.Name + " #Exception: " + ex3.Message.ToString();
-                        textBlock.Text = ex;
+                        errorText = textBlock.Name + " #Exception: " + ex3.Message;
+                        textBlock.Text = errorText;
                     }
                 }
 
@@ -71,19 +71,19 @@ namespace LorvaNix.Helper
                         checkBox.Content = pDictionaryUI[checkBox.Name];
                     }
                     catch (Exception ex4) {
-                        ex = checkBox.Name + " #Exception: " + ex4.Message.ToString();
-                        checkBox.Content = ex;
+                        errorText = checkBox.Name + " #Exception: " + ex4.Message;
+                        checkBox.Content = errorText;
                     }
                 }
 
                 if (s.Contains("Controls.RadioButton")) {
-                    RadioButton RadioButton = (RadioButton)child;
+                    RadioButton radioButton = (RadioButton)child;
                     try {
-                        RadioButton.Content = pDictionaryUI[RadioButton.Name];
+                        radioButton.Content = pDictionaryUI[radioButton.Name];
                     }
                     catch (Exception ex5) {
-                        ex = RadioButton.Name + " #Exception: " + ex5.Message.ToString();
-                        RadioButton.Content = ex;
+                        errorText = radioButton.Name + " #Exception: " + ex5.Message;
+                        radioButton.Content = errorText;
                     }
                 }
 
@@ -94,8 +94,8 @@ namespace LorvaNix.Helper
                         editTextBox.SetLabel(pDictionaryUI[editTextBox.Name]);
                     }
                     catch (Exception ex6) {
-                        ex = editTextBox.Name + "#Exception: " + ex6.Message.ToString();
-                        editTextBox.SetLabel(ex);
+                        errorText = editTextBox.Name + "#Exception: " + ex6.Message;
+                        editTextBox.SetLabel(errorText);
                     }
                 }
 
@@ -105,8 +105,8 @@ namespace LorvaNix.Helper
                         editCheckBox.SetLabel(pDictionaryUI[editCheckBox.Name]);
                     }
                     catch (Exception ex7) {
-                        ex = editCheckBox.Name + "#Exception: " + ex7.Message.ToString();
-                        editCheckBox.SetLabel(ex);
+                        errorText = editCheckBox.Name + "#Exception: " + ex7.Message;
+                        editCheckBox.SetLabel(errorText);
                     }
                 }
 
@@ -119,8 +119,8 @@ namespace LorvaNix.Helper
                             editComboBoxImage.SetLabel(pDictionaryUI[editComboBoxImage.Name]);
                         }
                         catch (Exception ex8) {
-                            ex = editComboBoxImage.Name + "#Exception: " + ex8.Message.ToString();
-                            editComboBoxImage.SetLabel(ex);
+                            errorText = editComboBoxImage.Name + "#Exception: " + ex8.Message;
+                            editComboBoxImage.SetLabel(errorText);
                         }
                     } else {
                         EditComboBox editComboBox = (EditComboBox)child;
@@ -128,8 +128,8 @@ namespace LorvaNix.Helper
                             editComboBox.SetLabel(pDictionaryUI[editComboBox.Name]);
                         }
                         catch (Exception ex9) {
-                            ex = editComboBox.Name + "#Exception: " + ex9.Message.ToString();
-                            editComboBox.SetLabel(ex);
+                            errorText = editComboBox.Name + "#Exception: " + ex9.Message;
+                            editComboBox.SetLabel(errorText);
                         }
                     }
                 }

@@ -35,8 +35,8 @@ namespace LorvaNix.Helper
                     float scale = objHeader.DpiX / 96;
                     // With the scale, the size becomes Width times 100 divided by 96; for example
                     // 960 gives 1000.
-                    int intWidth = (int)(scale * (float)objMetafile.Width / objHeader.DpiX * 100);
-                    int intHeight = (int)(scale * (float)objMetafile.Height / objHeader.DpiY * 100);
+                    int intWidth = (int)(scale * objMetafile.Width / objHeader.DpiX * 100);
+                    int intHeight = (int)(scale * objMetafile.Height / objHeader.DpiY * 100);
                     using(Bitmap objBitmap = new Bitmap(intWidth, intHeight)) {
                         using(Graphics objGraphics = Graphics.FromImage(objBitmap)) {
                             // Fills the bitmap with white first, because a metafile may not paint

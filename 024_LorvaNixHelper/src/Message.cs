@@ -19,8 +19,8 @@ namespace LorvaNix.Helper
         public static void Show(string pMessage) {
             try {
                 // Opens a modal window; the call returns only after the user closes it.
-                WindowMessage Show = new WindowMessage(pMessage);
-                Show.ShowDialog();
+                WindowMessage messageWindow = new WindowMessage(pMessage);
+                messageWindow.ShowDialog();
             }
             catch {
                 throw;
@@ -38,10 +38,10 @@ namespace LorvaNix.Helper
             try {
                 // Builds the message text from the exception, the item and the description.
                 Result result = new Result(ref pException, pItem, pDescription);
-                WindowMessage Show = new WindowMessage(result.Description);
+                WindowMessage messageWindow = new WindowMessage(result.Description);
                 // A fixed-width font keeps the columns of the error text lined up.
-                Show.Message.FontFamily = new FontFamily("Courier New");
-                Show.ShowDialog();
+                messageWindow.Message.FontFamily = new FontFamily("Courier New");
+                messageWindow.ShowDialog();
             }
             catch {
                 throw;

@@ -90,7 +90,7 @@ namespace LorvaNix.Helper
             }
             catch (Exception ex)
             {
-                Message.Show(ex.Message.ToString());
+                Message.Show(ex.Message);
             }
         }
 
@@ -114,7 +114,7 @@ namespace LorvaNix.Helper
             }
             catch (Exception ex)
             {
-                Message.Show(ex.Message.ToString());
+                Message.Show(ex.Message);
             }
         }
 
@@ -135,7 +135,7 @@ namespace LorvaNix.Helper
                 switch (e.EditingElement.GetType().ToString())
                 {
                     case "System.Windows.Controls.TextBox":
-                        lValue = ((TextBox)e.EditingElement).Text.ToString();
+                        lValue = ((TextBox)e.EditingElement).Text;
                         break;
 
                     case "System.Windows.Controls.CheckBox":

@@ -250,8 +250,8 @@ namespace LorvaNix.Helper
                     if (lPropertyInfo.CanRead)
                     {
                         if (lValueLine.Length > 0) { lValueLine += ";"; }
-                        try { lValueLine += lPropertyInfo.Name.ToString(); }
-                        catch (Exception ex) { lValueLine = lValueLine + '#' + ex.Message.ToString(); }
+                        try { lValueLine += lPropertyInfo.Name; }
+                        catch (Exception ex) { lValueLine = lValueLine + '#' + ex.Message; }
                     }
                 }
                 // The header line fixes the column order used for every row. Rows are written in
@@ -278,7 +278,7 @@ namespace LorvaNix.Helper
                                     // A null property value gives an empty cell; on any other error
                                     // the cell gets '#' followed by the error message in place of a value.
                                     try { Object lPropertyValue = lPropertyInfo.GetValue(lDataItem, null); if (lPropertyValue != null) { lValueLine += lPropertyValue.ToString(); } }
-                                    catch (Exception ex) { lValueLine = lValueLine + '#' + ex.Message.ToString(); }
+                                    catch (Exception ex) { lValueLine = lValueLine + '#' + ex.Message; }
                                 }
                             }
                         }
@@ -315,7 +315,7 @@ namespace LorvaNix.Helper
                     {
                         // The first non-empty line is taken as the header of property names; every
                         // later line is one record.
-                        if ((Object)lProperties == null) { lProperties = lDataItem.Split(';'); }
+                        if (lProperties == null) { lProperties = lDataItem.Split(';'); }
                         else
                         {
                             String[] lValues = lDataItem.Split(';');

@@ -141,10 +141,10 @@ public partial class PageDataGridUI : Page
     /// </summary>
     protected virtual void MenuContextDelete_Click(object sender, RoutedEventArgs e)
     {
-        var lSelectedItemes = DataGridMain.SelectedItems;
-        if (lSelectedItemes != null)
+        var lSelectedItems = DataGridMain.SelectedItems;
+        if (lSelectedItems != null)
         {
-            for (int i = lSelectedItemes.Count - 1; i >= 0; i--)
+            for (int i = lSelectedItems.Count - 1; i >= 0; i--)
             {
                 var lData = (IDataStandard)this.DataGridMain.SelectedItems[i];
 
@@ -152,7 +152,6 @@ public partial class PageDataGridUI : Page
                 {
                     if (Remove != null)
                     {
-                        EventArgs lArgs = new EventArgs();
                         this.Remove(this.DataGridMain.SelectedItems[i], e);
                     }
                 }
@@ -186,8 +185,7 @@ public partial class PageDataGridUI : Page
     {
         if (Copy != null)
         {
-            EventArgs lArgs = new EventArgs();
-            this.Copy(this.DataGridMain.SelectedItem, lArgs);
+            this.Copy(this.DataGridMain.SelectedItem, new EventArgs());
         }
     }
 
@@ -196,8 +194,7 @@ public partial class PageDataGridUI : Page
     {
         if (CopyToClipboard != null)
         {
-            EventArgs lArgs = new EventArgs();
-            this.CopyToClipboard(this.DataGridMain.SelectedItems, lArgs);
+            this.CopyToClipboard(this.DataGridMain.SelectedItems, new EventArgs());
         }
     }
 
@@ -205,8 +202,7 @@ public partial class PageDataGridUI : Page
     {
         if (Paste != null)
         {
-            EventArgs lArgs = new EventArgs();
-            this.Paste(this.DataGridMain, lArgs);
+            this.Paste(this.DataGridMain, new EventArgs());
         }     
     }
     #endregion
@@ -226,22 +222,19 @@ public partial class PageDataGridUI : Page
                 // Setzt die Eigenschaft read-only für jede Spalte (wenn der Event aktiv ist)
                 if (this.SetColumnsReadOnly != null)
                 {
-                    EventArgs lArgs = new EventArgs();
-                    this.SetColumnsReadOnly(this, lArgs);
+                    this.SetColumnsReadOnly(this, new EventArgs());
                 }
 
                 // Setzt die Eigenschaft visibility für jede Spalte (wenn der Event aktiv ist)
                 if (this.SetColumnsVisibility != null)
                 {
-                    EventArgs lArgs = new EventArgs();
-                    this.SetColumnsVisibility(this, lArgs);
+                    this.SetColumnsVisibility(this, new EventArgs());
                 }
 
                 // Setzt die Eigenschaft displayIndex für jede Spalte (wenn der Event aktiv ist)
                 if (this.SetColumnsDisplayIndex != null)
                 {
-                    EventArgs lArgs = new EventArgs();
-                    this.SetColumnsDisplayIndex(this, lArgs);
+                    this.SetColumnsDisplayIndex(this, new EventArgs());
                 }
             }
         }

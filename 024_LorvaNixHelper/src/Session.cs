@@ -68,8 +68,7 @@ public class Session
             CyveTor.Management.DataGrid.ResetDataGridViewTemplates();
 
         // Sets the current application client option
-        ObraBex.Management.Models.AppOption lOption = CyveTor.Management.AppOption.GetAppOption(this.ClientID);
-        _AppOption = lOption;
+        _AppOption = CyveTor.Management.AppOption.GetAppOption(this.ClientID);
 
         return lIsAuthenticated;
     }
@@ -90,8 +89,7 @@ public class Session
         _UserName = "";
         _ReturnWindow = "";
 
-        ObraBex.Management.Models.AppOption lOption = CyveTor.Management.AppOption.GetAppOption(this.ClientID);
-        _AppOption = lOption;
+        _AppOption = CyveTor.Management.AppOption.GetAppOption(this.ClientID);
     }
     #endregion
     #endregion
@@ -183,8 +181,7 @@ public class Session
             // Loaded lazily once; LogIn and the LanguageUIName setter replace it.
             if (_DictionaryUI == null)
             {
-                Dictionary<string, string> lDictionaryUI = CyveTor.Foundation.Session.GetDictionaryUI(this.LanguageUIName, this.ClientID);
-                _DictionaryUI = lDictionaryUI;
+                _DictionaryUI = CyveTor.Foundation.Session.GetDictionaryUI(this.LanguageUIName, this.ClientID);
             }
             return _DictionaryUI;
         }
@@ -256,8 +253,7 @@ public class Session
             // Loaded on first read when neither LogIn nor LogOff has set it.
             if (_AppOption == null)
             {
-                ObraBex.Management.Models.AppOption lOption = CyveTor.Management.AppOption.GetAppOption(this.ClientID);
-                _AppOption = lOption;
+                _AppOption = CyveTor.Management.AppOption.GetAppOption(this.ClientID);
             }
             return _AppOption;
         }

@@ -64,15 +64,15 @@ namespace LorvaNix.Helper
             try
             {
                 // A save dialog, so the user can name a file that does not exist yet.
-                SaveFileDialog ofd = new SaveFileDialog();
+                SaveFileDialog sfd = new SaveFileDialog();
 
-                ofd.Filter = FileFilter;
-                ofd.FilterIndex = FilterIndex;
+                sfd.Filter = FileFilter;
+                sfd.FilterIndex = FilterIndex;
 
                 // ShowDialog returns false on cancel, so nothing changes then.
-                if (ofd.ShowDialog().Value == true)
+                if (sfd.ShowDialog().Value == true)
                 {
-                    SetDataGrid(ofd.FileName);
+                    SetDataGrid(sfd.FileName);
                 }
             }
             catch (Exception ex) { Message.Show(ref ex); }
@@ -99,24 +99,23 @@ namespace LorvaNix.Helper
         {
             try
             {
-                SaveFileDialog ofd = new SaveFileDialog();
+                SaveFileDialog sfd = new SaveFileDialog();
 
-                ofd.Filter = FileFilter;
-                ofd.FilterIndex = FilterIndex;
+                sfd.Filter = FileFilter;
+                sfd.FilterIndex = FilterIndex;
 
                 // SaveAs fires with the new name before SetDataGrid raises FileNameChange, so
                 // handlers can write the current data to the new file before switching to it.
-                if (ofd.ShowDialog().Value == true)
+                if (sfd.ShowDialog().Value == true)
                 {
                     // Event Save As
                     if (SaveAs != null)
                     {
-                        EventArgsFile ef = new EventArgsFile(ofd.FileName);
-                        SaveAs(this, ef);
+                        SaveAs(this, new EventArgsFile(sfd.FileName));
                     }
 
                     // Set State
-                    SetDataGrid(ofd.FileName);
+                    SetDataGrid(sfd.FileName);
                 }
             }
             catch (Exception ex) { Message.Show(ref ex); }
@@ -129,8 +128,7 @@ namespace LorvaNix.Helper
             // Parameter File Event
             if (FileNameChange != null)
             {
-                EventArgsFile ef = new EventArgsFile(pFileName);
-                FileNameChange(this, ef);
+                FileNameChange(this, new EventArgsFile(pFileName));
             }
 
             TabMain.Visibility = Visibility.Visible;

@@ -43,7 +43,7 @@ public partial class WindowLoggingOn : Window
         this.Message.Content = pMessage;
 
         // A given user name moves focus to the password box.
-        if (this.TextBoxUserName.Text.ToString().Length > 0)
+        if (this.TextBoxUserName.Text.Length > 0)
             this.TextBoxPassword.Focus();
         else
             TextBoxUserName.Focus();
@@ -61,7 +61,7 @@ public partial class WindowLoggingOn : Window
         if (CheckLoggingOn != null)
         {
             // The handler reports its result by setting Authorized on the passed arguments.
-            EventHandlerLoggingOn lEventsArgs = new EventHandlerLoggingOn(this.TextBoxUserName.Text.ToString(), this.TextBoxPassword.Password.ToString());
+            EventHandlerLoggingOn lEventsArgs = new EventHandlerLoggingOn(this.TextBoxUserName.Text, this.TextBoxPassword.Password);
             CheckLoggingOn(this, lEventsArgs);
             if (lEventsArgs.Authorized == false)
             {
@@ -70,8 +70,8 @@ public partial class WindowLoggingOn : Window
             }
         }
 
-        this.UserName = this.TextBoxUserName.Text.ToString();
-        this.Password = this.TextBoxPassword.Password.ToString();
+        this.UserName = this.TextBoxUserName.Text;
+        this.Password = this.TextBoxPassword.Password;
 
         // Setting DialogResult is only valid when the window was opened with ShowDialog.
         this.DialogResult = true;

@@ -43,13 +43,13 @@ public partial class WindowPassword : Window
             return;
         }
 
-        if (TextBoxNewPassword.Password.ToString() != TextBoxNewPasswordConfirm.Password.ToString())
+        if (TextBoxNewPassword.Password != TextBoxNewPasswordConfirm.Password)
         {
             this.Message.Content = "Password are not the same.";
             return;
         }
 
-        this.Password = TextBoxNewPassword.Password.ToString();
+        this.Password = TextBoxNewPassword.Password;
 
         // Setting DialogResult is only valid when the window was opened with ShowDialog; callers
         // read Password only after true.

@@ -14,13 +14,13 @@ namespace LorvaNix.Management
         {
                 // Buttons are added after the base constructor has built the toolbar, so they
                 // follow any buttons the base page adds.
-                System.Windows.Controls.Button ButtonLogginOn = new System.Windows.Controls.Button();
-                ButtonLogginOn.Content = "Logging on...";
-                ButtonLogginOn.Height = 25;
-                ButtonLogginOn.VerticalAlignment = System.Windows.VerticalAlignment.Center;
-                ButtonLogginOn.Width = 85;
-                ButtonLogginOn.Click += new System.Windows.RoutedEventHandler(this.ButtonLogginOn_Click);
-                this.PageConfigurationUI.ToolbarMain.Items.Add(ButtonLogginOn);
+                System.Windows.Controls.Button ButtonLoggingOn = new System.Windows.Controls.Button();
+                ButtonLoggingOn.Content = "Logging on...";
+                ButtonLoggingOn.Height = 25;
+                ButtonLoggingOn.VerticalAlignment = System.Windows.VerticalAlignment.Center;
+                ButtonLoggingOn.Width = 85;
+                ButtonLoggingOn.Click += new System.Windows.RoutedEventHandler(this.ButtonLoggingOn_Click);
+                this.PageConfigurationUI.ToolbarMain.Items.Add(ButtonLoggingOn);
 
                 System.Windows.Controls.Button ButtonSetPassword = new System.Windows.Controls.Button();
                 ButtonSetPassword.Content = "Set password...";
@@ -30,7 +30,7 @@ namespace LorvaNix.Management
                 ButtonSetPassword.Click += new System.Windows.RoutedEventHandler(this.ButtonSetPassword_Click);
                 this.PageConfigurationUI.ToolbarMain.Items.Add(ButtonSetPassword);
         }
-        private void ButtonLogginOn_Click(object sender, System.Windows.RoutedEventArgs e)
+        private void ButtonLoggingOn_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             try
             {
@@ -58,7 +58,7 @@ namespace LorvaNix.Management
             }
             catch (System.Exception ex)
             {
-                LorvaNix.Helper.Message.Show(ex.Message.ToString());
+                LorvaNix.Helper.Message.Show(ex.Message);
             }
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace LorvaNix.Management
                 LorvaNix.Helper.WindowPassword WindowPassword = new Helper.WindowPassword();
                 if (WindowPassword.ShowDialog() == true)
                 {
-                    Database.SetPassword(WindowPassword.Password.ToString());
+                    Database.SetPassword(WindowPassword.Password);
 
                     // The grid is rebound after the update so it shows the stored entries rather
                     // than the edited copy.
@@ -108,7 +108,7 @@ namespace LorvaNix.Management
             }
             catch (System.Exception ex)
             {
-                LorvaNix.Helper.Message.Show(ex.Message.ToString());
+                LorvaNix.Helper.Message.Show(ex.Message);
             }
         }
         protected override void OnDataGridLayoutUpdated(object sender, System.EventArgs e)

@@ -38,7 +38,7 @@ namespace LorvaNix.Management
                 LorvaNix.Helper.WindowPassword WindowPassword = new Helper.WindowPassword();
                 if (WindowPassword.ShowDialog() == true)
                 {
-                    smtp.SetPassword(WindowPassword.Password.ToString());
+                    smtp.SetPassword(WindowPassword.Password);
 
                     this.Configuration.Update(smtp, "");
 
@@ -50,7 +50,7 @@ namespace LorvaNix.Management
             }
             catch (System.Exception ex)
             {
-                LorvaNix.Helper.Message.Show(ex.Message.ToString());
+                LorvaNix.Helper.Message.Show(ex.Message);
             }
         }
         protected override void OnDataGridLayoutUpdated(object sender, System.EventArgs e)

@@ -23,7 +23,7 @@ namespace LorvaNix.Management
                     if (args[i].Contains(".sconfig"))
                     {
                         Management.WindowConfiguration Configuration = new Management.WindowConfiguration();
-                        Configuration.WindowConfigurationUI.ShowConfiguration(args[i].ToString());
+                        Configuration.WindowConfigurationUI.ShowConfiguration(args[i]);
                         return;
                     }
                 }
@@ -33,8 +33,8 @@ namespace LorvaNix.Management
             try
             {
 
-                MainWindow WindowLogginOn = new MainWindow();
-                WindowLogginOn.ShowDialog();
+                MainWindow mainWindow = new MainWindow();
+                mainWindow.ShowDialog();
             }
             catch (Exception)
             {

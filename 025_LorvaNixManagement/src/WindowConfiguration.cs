@@ -78,15 +78,15 @@ namespace LorvaNix.Management
             foreach (string item in System.Enum.GetNames(typeof(Tabs)))
             {
 
-                if (item.ToString() != Tabs.none.ToString())
+                if (item != Tabs.none.ToString())
                 {
 
-                    Tabs T;
-                    T = ObraBex.Helper.Enumeration.Parse<Tabs>(item);
+                    Tabs tab;
+                    tab = ObraBex.Helper.Enumeration.Parse<Tabs>(item);
 
-                    System.Windows.Controls.TabItem TabItem = new System.Windows.Controls.TabItem { Header = T.ToString() };
-                    System.Windows.Controls.Frame Frame = new System.Windows.Controls.Frame { Name = "Frame" + T.ToString(), NavigationUIVisibility = System.Windows.Navigation.NavigationUIVisibility.Hidden };
-                    Frames.Add(T, Frame);
+                    System.Windows.Controls.TabItem TabItem = new System.Windows.Controls.TabItem { Header = tab.ToString() };
+                    System.Windows.Controls.Frame Frame = new System.Windows.Controls.Frame { Name = "Frame" + tab.ToString(), NavigationUIVisibility = System.Windows.Navigation.NavigationUIVisibility.Hidden };
+                    Frames.Add(tab, Frame);
 
                     TabItem.Content = Frame;
                     this.WindowConfigurationUI.TabMain.Items.Add(TabItem);

@@ -225,7 +225,7 @@ namespace LorvaNix.Management
             {
                 case 0:
                     ConfigName = "";
-                    Message.Show("No configuration in " + pFileName.ToString());
+                    Message.Show("No configuration in " + pFileName);
                     break;
                 case 1:
                     ConfigName = DatabaseList[0].Name;
@@ -248,7 +248,7 @@ namespace LorvaNix.Management
             {
                 Database = Configurations.GetByName(ConfigName);
                 // A rejected or cancelled logon drops the database, so SetForm shows no data.
-                if (!LogginOn())
+                if (!LoggingOn())
                 {
                     Database = null;
                 }
@@ -258,7 +258,7 @@ namespace LorvaNix.Management
 
 
         }
-        private bool LogginOn()
+        private bool LoggingOn()
         {
             try
             {
@@ -273,7 +273,7 @@ namespace LorvaNix.Management
 
             catch (System.Exception ex)
             {
-                Message.Show(ex.Message.ToString());
+                Message.Show(ex.Message);
                 return false;
             }
         }

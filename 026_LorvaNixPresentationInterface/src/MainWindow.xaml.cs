@@ -307,7 +307,7 @@ namespace LorvaNix.PresentationInterface
                 // stays unregistered.
                 case 0:
                     ConfigName = "";
-                    Helper.Message.Show("No configuration in " + pFileName.ToString());
+                    Helper.Message.Show("No configuration in " + pFileName);
                     break;
 
                 case 1:
@@ -321,8 +321,8 @@ namespace LorvaNix.PresentationInterface
                     ConfigName = Properties.Settings.Default.LastTORVIVANConfigName;
                     if (ConfigName.Length == 0)
                     {
-                        Helper.WindowBuildConfiguration BulidWindow = new Helper.WindowBuildConfiguration();
-                        ConfigName = BulidWindow.ShowConfig(ListConfig);
+                        Helper.WindowBuildConfiguration BuildWindow = new Helper.WindowBuildConfiguration();
+                        ConfigName = BuildWindow.ShowConfig(ListConfig);
                     }
                     break;
             }
@@ -333,10 +333,10 @@ namespace LorvaNix.PresentationInterface
 
             if (ConfigName.Length > 0)
             {
-                // Database must be assigned before LogginOn, because OnCheckLoggingOn calls
+                // Database must be assigned before LoggingOn, because OnCheckLoggingOn calls
                 // Database.CheckLoggingOn during the dialog.
                 Database = BuildConfiguration.GetByName(ConfigName);
-                if (!LogginOn())
+                if (!LoggingOn())
                 {
                     // A cancelled or failed logon drops the configuration, so SetForm shows no
                     // server or database.
@@ -354,18 +354,18 @@ namespace LorvaNix.PresentationInterface
         /// Logg on
         /// </summary>
         /// <returns></returns>
-        private bool LogginOn()
+        private bool LoggingOn()
         {
             try
             {
-                Helper.WindowLoggingOn LogginWindow = new Helper.WindowLoggingOn(Properties.Settings.Default.LastUserName, "");
-                LogginWindow.CheckLoggingOn += OnCheckLoggingOn;
+                Helper.WindowLoggingOn LoggingOnWindow = new Helper.WindowLoggingOn(Properties.Settings.Default.LastUserName, "");
+                LoggingOnWindow.CheckLoggingOn += OnCheckLoggingOn;
                 // Comparing with true makes a null dialog result count as a failed logon.
-                return LogginWindow.ShowDialog() == true;
+                return LoggingOnWindow.ShowDialog() == true;
             }
             catch (Exception E)
             {
-                Helper.Message.Show(E.Message.ToString());
+                Helper.Message.Show(E.Message);
                 return false;
             }
         }
@@ -473,7 +473,7 @@ namespace LorvaNix.PresentationInterface
             }
             catch (Exception E)
             {
-                Helper.Message.Show(E.Message.ToString());
+                Helper.Message.Show(E.Message);
             }
         }
 
@@ -500,7 +500,7 @@ namespace LorvaNix.PresentationInterface
             }
             catch (Exception E)
             {
-                Helper.Message.Show(E.Message.ToString());
+                Helper.Message.Show(E.Message);
             }
         }
 
@@ -692,7 +692,7 @@ namespace LorvaNix.PresentationInterface
 
         private void RibbonButtonSQLToClipboard_Click(object sender, RoutedEventArgs e)
         {
-            Clipboard.SetText(PageSQLScript.SQLScript.Text.ToString());
+            Clipboard.SetText(PageSQLScript.SQLScript.Text);
         }
 
         private void RibbonButtonSQLFromClipboard_Click(object sender, RoutedEventArgs e)

@@ -4,6 +4,6 @@ using System.Windows;using LorvaNix.PresentationInterface;public class Program{[
 // Any argument containing ".sconfig" ends the program before the main window is created, so
 // nothing is shown or loaded for such a start.
 return;}}}try{MainWindow MainWindow=new MainWindow();MainWindow.ShowDialog();}catch(Exception e){MessageBox
-.Show(e.Message.ToString());}}public static string
- Version{get{FileVersionInfo fileVersionInfo=FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().
-Location);return fileVersionInfo.FileVersion;}}}}
+.Show(e.Message);}}public static string
+ Version{get{return FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().
+Location).FileVersion;}}}}

@@ -83,15 +83,15 @@ namespace LorvaNix.Tool
         // Empty text leaves the previously stored text in place instead of clearing it.
         if (this.PageText.TextBoxPastText.Text.Length > 0)
         {
-          Properties.Settings.Default.PastText     = this.PageText.TextBoxPastText.Text.ToString();
+          Properties.Settings.Default.PastText     = this.PageText.TextBoxPastText.Text;
         }
 
         Properties.Settings.Default.Save();
       }
-      catch (Exception Exception)
+      catch (Exception ex)
       {
         // Errors while saving are only reported, so closing still proceeds.
-        Message.Show(ref Exception, null, "");
+        Message.Show(ref ex, null, "");
       }
 
       // Called after saving so a cancel by the base handler or a listener still sees the saved

@@ -36,7 +36,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonCSVFile_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            string lFileName = this.EditCSVFile.Text.ToString();
+            string lFileName = this.EditCSVFile.Text;
             if (GetFile(ref lFileName, FileExtensions.CSV))
             {
                 this.LoadCSVFile(lFileName);
@@ -58,10 +58,10 @@ namespace LorvaNix.Tool
             foreach (System.Data.DataColumn lColumn in lDataTable.Columns)
             {
                 listBoxItem = new System.Windows.Controls.ListBoxItem();
-                listBoxItem.Content = lColumn.ColumnName.ToString();
+                listBoxItem.Content = lColumn.ColumnName;
                 this.ListCSVFields.Items.Add(listBoxItem);
                 comboBoxItem = new System.Windows.Controls.ComboBoxItem();
-                comboBoxItem.Content = lColumn.ColumnName.ToString();
+                comboBoxItem.Content = lColumn.ColumnName;
                 this.ComboBoxCSVField.Items.Add(comboBoxItem);
             }
         }
@@ -71,7 +71,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonCSVFileSave_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            this.SaveCSVFile(this.EditCSVFile.Text.ToString());
+            this.SaveCSVFile(this.EditCSVFile.Text);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonCSVFileSaveAs_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            string lFileName = this.EditCSVFile.Text.ToString();
+            string lFileName = this.EditCSVFile.Text;
             if (SetFile(ref lFileName, FileExtensions.CSV))
             {
                 this.EditCSVFile.Text = lFileName;
@@ -106,8 +106,8 @@ namespace LorvaNix.Tool
             if (!(this.ComboBoxCSVField.SelectedItem == null))
             {
                 string lField = (this.ComboBoxCSVField.SelectedItem as System.Windows.Controls.ComboBoxItem).Content.ToString();
-                string lReplaceFrom = this.EditCSVReplaceFrom.Text.ToString();
-                string lReplaceTo = this.EditCSVReplaceTo.Text.ToString();
+                string lReplaceFrom = this.EditCSVReplaceFrom.Text;
+                string lReplaceTo = this.EditCSVReplaceTo.Text;
                 foreach (object lRow in this.DataGridCSV.Items)
                 {
                     // The check is done by type name, so the new-item placeholder row of the
@@ -137,7 +137,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonXMLFile_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            string lFileName = this.EditXMLFile.Text.ToString();
+            string lFileName = this.EditXMLFile.Text;
             if (GetFile(ref lFileName, FileExtensions.XML))
             {
                 this.LoadXMLFile(lFileName);
@@ -170,7 +170,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonXMLFileSave_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            this.SaveXMLFile(this.EditXMLFileSave.Text.ToString());
+            this.SaveXMLFile(this.EditXMLFileSave.Text);
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonXMLFileSaveAs_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            string lFileName = this.EditXMLFileSave.Text.ToString();
+            string lFileName = this.EditXMLFileSave.Text;
             if (SetFile(ref lFileName, FileExtensions.XML))
             {
                 this.SaveXMLFile(lFileName);
@@ -192,9 +192,9 @@ namespace LorvaNix.Tool
         {
             this.LabelStatusInformation.Content = "Save XML File ...";
             this.EditXMLFileSave.Text = pFileName;
-            string lFileNameXML = this.EditXMLFile.Text.ToString();
+            string lFileNameXML = this.EditXMLFile.Text;
             string lRecordStructure = this.ComboBoxRecordStructure.Text.ToString();
-            string lSaveFileName = this.EditCSVFile.Text.ToString();
+            string lSaveFileName = this.EditCSVFile.Text;
             System.Xml.XmlDocument lXmlDocumentOrigin = new System.Xml.XmlDocument();
             lXmlDocumentOrigin.XmlResolver = null;
             lXmlDocumentOrigin.Load(lFileNameXML);
@@ -210,7 +210,7 @@ namespace LorvaNix.Tool
                 string[] lMatch = ((System.Windows.Controls.ListBoxItem)lMatchItem).Content.ToString().Split(new string[] { " - " }, System.StringSplitOptions.None);
                 // The key is the XML field and the value is the CSV column. Mapping the same XML
                 // field twice keeps the last entry.
-                lMatching[lMatch[1].ToString().Trim()] = lMatch[0].ToString().Trim();
+                lMatching[lMatch[1].Trim()] = lMatch[0].Trim();
             }
             System.Xml.XmlDocument lXmlDocumentNew = new System.Xml.XmlDocument();
             System.Xml.XmlNode lXmlSchema;
@@ -229,9 +229,9 @@ namespace LorvaNix.Tool
                 while (lNode.ParentNode != null)
                 {
                     lNode = lNode.ParentNode;
-                    if ((lNode != null) && (lNode.Name.ToString() != "#document"))
+                    if ((lNode != null) && (lNode.Name != "#document"))
                     {
-                        lParentList.Add(lNode.Name.ToString());
+                        lParentList.Add(lNode.Name);
                     }
                 }
                 lXmlSchema = null;
@@ -241,7 +241,7 @@ namespace LorvaNix.Tool
                 // the original are not copied.
                 foreach (string lParentString in System.Linq.Enumerable.Reverse(lParentList))
                 {
-                    lNode = lXmlDocumentNew.CreateElement(lParentString.ToString());
+                    lNode = lXmlDocumentNew.CreateElement(lParentString);
                     lXmlSchema = lXmlDocumentNew;
                     while (lXmlSchema.HasChildNodes)
                     {
@@ -275,12 +275,12 @@ namespace LorvaNix.Tool
                     string lValueText = "";
                     if (this.CheckBoxPutID.IsChecked.Value)
                     {
-                        if (lXmlProperty.Name.ToString() == "ID")
+                        if (lXmlProperty.Name == "ID")
                         {
                             lID += 1;
                             lValueText = lID.ToString();
                         }
-                        if (lXmlProperty.Name.ToString() == "GUID")
+                        if (lXmlProperty.Name == "GUID")
                         {
                             lValueText = System.Guid.NewGuid().ToString();
                         }
@@ -289,7 +289,7 @@ namespace LorvaNix.Tool
                     // value from the create-data switch.
                     if (this.CheckBoxPutCreateData.IsChecked.Value)
                     {
-                        switch (lXmlProperty.Name.ToString())
+                        switch (lXmlProperty.Name)
                         {
                             case "ActionText":
                                 lValueText = "Added";
@@ -308,7 +308,7 @@ namespace LorvaNix.Tool
                                 break;
 
                             case "CreateUser":
-                                lValueText = System.Environment.UserName.ToString();
+                                lValueText = System.Environment.UserName;
                                 break;
 
                             case "LastEditDate":
@@ -328,7 +328,7 @@ namespace LorvaNix.Tool
                     // A mapped CSV column always overrides any generated ID, GUID or audit value
                     // for the same field. Fields that are neither mapped nor generated are written
                     // as empty elements.
-                    if (lMatching.ContainsKey(lXmlProperty.Name.ToString()))
+                    if (lMatching.ContainsKey(lXmlProperty.Name))
                     {
                         // This throws if the mapped column is not in the current CSV table, for
                         // example after loading a different CSV file.
@@ -370,7 +370,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonSettingFileLoad_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            string lFileName = this.EditSettingFile.Text.ToString();
+            string lFileName = this.EditSettingFile.Text;
             if (GetFile(ref lFileName, FileExtensions.Setting))
             {
                 this.LoadSettingFile(lFileName);
@@ -414,7 +414,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonSettingFileSave_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            this.SaveSettingFile(this.EditSettingFile.Text.ToString());
+            this.SaveSettingFile(this.EditSettingFile.Text);
         }
 
         /// <summary>
@@ -422,7 +422,7 @@ namespace LorvaNix.Tool
         /// </summary>
         private void ButtonSettingFileSaveAs_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            string lFileName = this.EditSettingFile.Text.ToString();
+            string lFileName = this.EditSettingFile.Text;
             if (SetFile(ref lFileName, FileExtensions.Setting))
             {
                 this.EditSettingFile.Text = lFileName;
@@ -437,9 +437,9 @@ namespace LorvaNix.Tool
         {
             this.LabelStatusInformation.Content = "Save Setting File ...";
             Models.CSVToXML lCSVToXML = new Models.CSVToXML();
-            lCSVToXML.CSVFile = this.EditCSVFile.Text.ToString();
-            lCSVToXML.XMLFile = this.EditXMLFile.Text.ToString();
-            lCSVToXML.XMLFileToSave = this.EditXMLFileSave.Text.ToString();
+            lCSVToXML.CSVFile = this.EditCSVFile.Text;
+            lCSVToXML.XMLFile = this.EditXMLFile.Text;
+            lCSVToXML.XMLFileToSave = this.EditXMLFileSave.Text;
             lCSVToXML.PutID = this.CheckBoxPutID.IsChecked.Value;
             lCSVToXML.PutCreateData = this.CheckBoxPutCreateData.IsChecked.Value;
             lCSVToXML.RecordStructure = this.ComboBoxRecordStructure.Text.ToString();
@@ -529,9 +529,9 @@ namespace LorvaNix.Tool
                 // This uses the same "CSV - XML" split as SaveXMLFile. It highlights the CSV
                 // column, the XML list entry and the matching tree node.
                 string[] lConnection = (lListBox.SelectedItem as System.Windows.Controls.ListBoxItem).Content.ToString().Split(new string[] { " - " }, System.StringSplitOptions.None);
-                lSelectedField = lConnection[0].ToString().Trim();
+                lSelectedField = lConnection[0].Trim();
                 this.SelectListBoxItem(this.ListCSVFields, lSelectedField);
-                lSelectedField = lConnection[1].ToString().Trim();
+                lSelectedField = lConnection[1].Trim();
                 this.SelectListBoxItem(this.ListXMLFields, lSelectedField);
                 this.SelectXMLListItem(this.TreeViewXML.Items, lSelectedField);
             }
@@ -557,7 +557,7 @@ namespace LorvaNix.Tool
                     case "System.Xml.XmlElement":
                         lXMLElement = (System.Xml.XmlElement)lXMLNode;
                         lTreeViewItem = new System.Windows.Controls.TreeViewItem();
-                        lTreeViewItem.Header = lXMLElement.Name.ToString();
+                        lTreeViewItem.Header = lXMLElement.Name;
                         lTreeViewItem.AllowDrop = true;
                         if (pTreeView == null)
                         {
@@ -569,11 +569,11 @@ namespace LorvaNix.Tool
                         }
                         lListBoxItem = new System.Windows.Controls.ListBoxItem();
                         lListBoxItem.AllowDrop = true;
-                        lListBoxItem.Content = lXMLElement.Name.ToString();
+                        lListBoxItem.Content = lXMLElement.Name;
                         this.ListXMLFields.Items.Add(lListBoxItem);
                         lComboBoxItem = new System.Windows.Controls.ComboBoxItem();
                         lComboBoxItem.AllowDrop = true;
-                        lComboBoxItem.Content = lXMLElement.Name.ToString();
+                        lComboBoxItem.Content = lXMLElement.Name;
                         this.ComboBoxRecordStructure.Items.Add(lComboBoxItem);
                         // The recursion adds every nested element, at any depth, to the tree, the
                         // flat list and the record-structure combo box. Names that appear more
@@ -601,7 +601,7 @@ namespace LorvaNix.Tool
         {
             foreach (System.Windows.Controls.ComboBoxItem lComboBoxItem in this.ComboBoxRecordStructure.Items)
             {
-                if (lComboBoxItem.Content.ToString() == pRecordStructure.ToString())
+                if (lComboBoxItem.Content.ToString() == pRecordStructure)
                 {
                     this.ComboBoxRecordStructure.SelectedItem = lComboBoxItem;
                     return;

@@ -16,7 +16,7 @@ namespace LorvaNix.Tool
         private void ButtonFolder_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             System.Windows.Forms.FolderBrowserDialog lFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
-            lFolderBrowserDialog.SelectedPath = this.EditFolder.Text.ToString();
+            lFolderBrowserDialog.SelectedPath = this.EditFolder.Text;
             if (lFolderBrowserDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 this.EditFolder.Text = lFolderBrowserDialog.SelectedPath;
@@ -30,7 +30,7 @@ namespace LorvaNix.Tool
         {
             LANRELIX.IDE.Solution.Protocol lProtocol = new LANRELIX.IDE.Solution().Create
             (
-                this.EditSolutionName.Text.ToString(), this.EditFolder.Text.ToString(),
+                this.EditSolutionName.Text, this.EditFolder.Text,
                 this.CheckBoxCreateFolders.IsChecked.Value,
                 this.CheckBoxCreateSolutionFile.IsChecked.Value, this.CheckBoxOverwriteSolutionFile.IsChecked.Value,
                 this.CheckBoxCreateAssemblyInfoFiles.IsChecked.Value, this.CheckBoxOverwriteAssemblyInfoFiles.IsChecked.Value,

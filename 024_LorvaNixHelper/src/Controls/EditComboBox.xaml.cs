@@ -33,7 +33,7 @@ namespace LorvaNix.Helper.Controls
                     // For a dictionary the first generic argument is the key type.
                     Type[] args = EditObject.ItemsSource.GetType().GetGenericArguments();
                     if (args.Length > 0)
-                        t = args[0].Name.ToString();
+                        t = args[0].Name;
                 }
 
                 switch (t)
@@ -201,7 +201,7 @@ namespace LorvaNix.Helper.Controls
                 if (IsEditable)
                 {
                     if (EditObject.Text == null) return "";
-                    else return EditObject.Text.ToString();
+                    else return EditObject.Text;
                 }
 
                 // Combobox Value

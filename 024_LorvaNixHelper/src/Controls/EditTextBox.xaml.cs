@@ -29,8 +29,8 @@ namespace LorvaNix.Helper.Controls
 
         public string Value
         {
-            // Text is never null for a TextBox, so the ToString call cannot fail here.
-            get { return EditObject.Text.ToString(); }
+            // Text is never null for a TextBox.
+            get { return EditObject.Text; }
             set { EditObject.Text = value; }
         }
 
@@ -105,7 +105,7 @@ namespace LorvaNix.Helper.Controls
         {
             get
             {
-                return EditObject.Text.ToString();
+                return EditObject.Text;
             }
         }
 
@@ -125,7 +125,7 @@ namespace LorvaNix.Helper.Controls
             {
                 // TextChangedEventArgs is a RoutedEventArgs, so subscribers get the original
                 // arguments.
-                OnChanged(sender,e as RoutedEventArgs);
+                OnChanged(sender,e);
             }
         }
 

@@ -100,14 +100,14 @@ namespace LorvaNix.Helper.Pages
             SelectionIndex = 0;
 
             // Create Selection if any found
-            if (TextSearch.Text.Length > 0 && TextDetails.Text.Contains(TextSearch.Text.ToString()))
+            if (TextSearch.Text.Length > 0 && TextDetails.Text.Contains(TextSearch.Text))
             {
                 // The start index moves only one past each hit, so overlapping matches count: "aa"
                 // in "aaa" gives offsets 0 and 1.
                 int i = 0;
                 while (i>=0)
                 {
-                    i = TextDetails.Text.IndexOf(TextSearch.Text.ToString(), i);
+                    i = TextDetails.Text.IndexOf(TextSearch.Text, i);
 
                     if (i >= 0)
                     {
@@ -146,7 +146,7 @@ namespace LorvaNix.Helper.Pages
             }
             catch (Exception ex)
             {
-                LabelCount.Content = "#Exception: " + ex.Message.ToString();
+                LabelCount.Content = "#Exception: " + ex.Message;
             }
         }
         private void TextDetails_LostFocus(object sender, RoutedEventArgs e)

@@ -35,12 +35,12 @@ namespace LorvaNix.Management.Controllers
 
         public override PageDataGridUI Load()
         {
-            List<ObraBex.Management.AppOption> AppModules = new List<ObraBex.Management.AppOption>();
+            List<ObraBex.Management.AppOption> appOptions = new List<ObraBex.Management.AppOption>();
 
             // The list created above is replaced at once by the loaded result.
-            AppModules = CyveTor.Management.AppOption.GetAll(this.ConnectionString, this.UserName);
+            appOptions = CyveTor.Management.AppOption.GetAll(this.ConnectionString, this.UserName);
 
-            this.SetData(AppModules);
+            this.SetData(appOptions);
 
             return this.PageDataGridUI;
         }
@@ -56,22 +56,22 @@ namespace LorvaNix.Management.Controllers
                 // Each item's action flag picks insert, update or delete. Items with any other
                 // flag are left alone. The checks are separate ifs, so the order matters only if a
                 // call changes the flag.
-                foreach (ObraBex.Management.AppOption AppModule in DataItems)
+                foreach (ObraBex.Management.AppOption appOption in DataItems)
                 {
-                    if (AppModule.ActionDB == ObraBex.Actions.Create)
+                    if (appOption.ActionDB == ObraBex.Actions.Create)
                     {
-                        CyveTor.Management.AppOption.Insert(AppModule, this.ConnectionString, this.UserName);
+                        CyveTor.Management.AppOption.Insert(appOption, this.ConnectionString, this.UserName);
                     }
                     
-                    if (AppModule.ActionDB == ObraBex.Actions.Update)
+                    if (appOption.ActionDB == ObraBex.Actions.Update)
                     {
-                        CyveTor.Management.AppOption.Update(AppModule, this.ConnectionString, this.UserName);
+                        CyveTor.Management.AppOption.Update(appOption, this.ConnectionString, this.UserName);
                     }
                     
-                    if (AppModule.ActionDB == ObraBex.Actions.Delete)
+                    if (appOption.ActionDB == ObraBex.Actions.Delete)
                     {
                         // A delete needs only the key, not the whole row.
-                        CyveTor.Management.AppOption.Delete(AppModule.ID, this.ConnectionString, this.UserName);
+                        CyveTor.Management.AppOption.Delete(appOption.ID, this.ConnectionString, this.UserName);
                     }
                 }
 

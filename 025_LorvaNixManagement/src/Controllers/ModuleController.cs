@@ -77,22 +77,22 @@ namespace LorvaNix.Management.Controllers
         {
             // Starts with an empty list so that SetData still receives a list, and the grid is
             // cleared, when no data object is present.
-            List<Module> iList = new List<Module>();
+            List<Module> moduleList = new List<Module>();
 
             if (this.AppModule != null)
             {
                 // The list from the data object is replaced rather than added to, so rows from an
                 // earlier load do not stay behind.
-                iList = this.AppModule.GetAll();
+                moduleList = this.AppModule.GetAll();
                 // Rows are sorted by group name first and by order inside each group; for example,
                 // groups "B" order 1 and "A" order 2 come out as "A" before "B". The sort is
                 // stable, so ties keep the order returned by GetAll.
-                iList = iList.OrderBy(p => p.GroupName).ThenBy(p => p.Order).ToList();
+                moduleList = moduleList.OrderBy(p => p.GroupName).ThenBy(p => p.Order).ToList();
             }
 
             // SetData is called on both branches, so the page always reflects the latest load,
             // even when it is empty.
-            this.SetData(iList);
+            this.SetData(moduleList);
 
             // Returns the same page object the base class holds, so the caller shows the grid that
             // SetData has just filled.

@@ -187,7 +187,7 @@ namespace LorvaNix.PresentationInterface.Controllers
         internal string GetSQLEXECSetDictionaryUI()
         {
             string lEXEC = "";
-            string lFirstRowExec = "";
+            string lRowExec = "";
             
             for (int i = 0; i < PageDataGridUI.DataGridMain.Items.Count; i++) 
             {
@@ -198,16 +198,16 @@ namespace LorvaNix.PresentationInterface.Controllers
                     // Each row becomes one EXEC line with six quoted arguments in a fixed order:
                     // group, name, input language, output language, input text, output text. The
                     // order must match the parameters of SetDictionaryUI.
-                    lFirstRowExec = "EXEC SetDictionaryUI ";
-                    lFirstRowExec = lFirstRowExec + "'" + EscapeSQLText(lItem.GroupName) + "',";
-                    lFirstRowExec = lFirstRowExec + "'" + EscapeSQLText(lItem.Name) + "',";
-                    lFirstRowExec = lFirstRowExec + "'" + EscapeSQLText(lItem.LanguageIn) + "',";
-                    lFirstRowExec = lFirstRowExec + "'" + EscapeSQLText(lItem.LanguageOut) + "',";
-                    lFirstRowExec = lFirstRowExec + "'" + EscapeSQLText(lItem.TextIn) + "',";
-                    lFirstRowExec = lFirstRowExec + "'" + EscapeSQLText(lItem.TextOut) + "'";
-                    lFirstRowExec += Environment.NewLine;
+                    lRowExec = "EXEC SetDictionaryUI ";
+                    lRowExec = lRowExec + "'" + EscapeSQLText(lItem.GroupName) + "',";
+                    lRowExec = lRowExec + "'" + EscapeSQLText(lItem.Name) + "',";
+                    lRowExec = lRowExec + "'" + EscapeSQLText(lItem.LanguageIn) + "',";
+                    lRowExec = lRowExec + "'" + EscapeSQLText(lItem.LanguageOut) + "',";
+                    lRowExec = lRowExec + "'" + EscapeSQLText(lItem.TextIn) + "',";
+                    lRowExec = lRowExec + "'" + EscapeSQLText(lItem.TextOut) + "'";
+                    lRowExec += Environment.NewLine;
 
-                    lEXEC += lFirstRowExec;
+                    lEXEC += lRowExec;
                 }
                 catch (Exception ex)
                 {
@@ -215,8 +215,8 @@ namespace LorvaNix.PresentationInterface.Controllers
                     // an SQL line comment holding the exception message, so the script still runs
                     // and shows which row failed. The fragment may still hold the previous row's
                     // text if the cast itself threw.
-                    lFirstRowExec = lFirstRowExec + "-- #" + ex.Message.ToString();
-                    lEXEC += lFirstRowExec;
+                    lRowExec = lRowExec + "-- #" + ex.Message;
+                    lEXEC += lRowExec;
                 }
             }
             return lEXEC;
