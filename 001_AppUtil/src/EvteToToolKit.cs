@@ -944,12 +944,32 @@ namespace AppUtil
         /// </summary>
         private static void ReleaseVMAccess(ref VixDiskLibConnectParams _params, string vmMoRef)
         {
-            try { NativeMethods.VixDiskLib_EndAccess(ref _params, vmMoRef); } catch { }
+            try
+            {
+                // Ends the migration lock taken by PrepareForAccess. The identifier passed
+                // here is the VM moref.
+                NativeMethods.VixDiskLib_EndAccess(ref _params, vmMoRef);
+            }
+            catch
+            { }
+            // The pause gives vSphere time to finish EndAccess before Cleanup looks for
+            // leftover VDDK state.
             System.Threading.Thread.Sleep(1000);
             uint _prepared = 0;
             uint _attempted = 0;
-            try { NativeMethods.VixDiskLib_Cleanup(ref _params, out _prepared, out _attempted); } catch { }
-            try { NativeMethods.VixDiskLib_FreeConnectParams(ref _params); } catch { }
+            try
+            {
+                NativeMethods.VixDiskLib_Cleanup(ref _params, out _prepared, out _attempted);
+            }
+            catch
+            { }
+            try
+            {
+                // Releases the ANSI strings and parameter block allocated for this VM.
+                NativeMethods.VixDiskLib_FreeConnectParams(ref _params);
+            }
+            catch
+            { }
         }
         /// <summary>
         /// Full copy of every sector of the source, 0 to Capacity-1, into a newly created target
@@ -1902,32 +1922,7 @@ namespace AppUtil
                     
                 }
 
-                try
-                {
-                    // Ends the migration lock taken by PrepareForAccess. The identifier passed
-                    // here is the VM moref.
-                    NativeMethods.VixDiskLib_EndAccess(ref _params, vmmor.Value);
-                }
-                catch
-                { }
-                // The pause gives vSphere time to finish EndAccess before Cleanup looks for
-                // leftover VDDK state.
-                System.Threading.Thread.Sleep(1000);
-                uint _prepared = 0;
-                uint _attempted = 0;
-                try
-                {
-                    NativeMethods.VixDiskLib_Cleanup(ref _params, out _prepared, out _attempted);
-                }
-                catch
-                { }
-                try
-                {
-                    // Releases the ANSI strings and parameter block allocated for this VM.
-                    NativeMethods.VixDiskLib_FreeConnectParams(ref _params);
-                }
-                catch
-                { }
+                ReleaseVMAccess(ref _params, vmmor.Value);
             }
             if (diskFailed)
                 result = JobResult.Failed;
@@ -2107,26 +2102,7 @@ namespace AppUtil
                         if (diskFailed)
                             result = JobResult.Failed;
                         #region release virtual machine
-                        try
-                        {
-                            NativeMethods.VixDiskLib_EndAccess(ref _params, newvmmor.Value);
-                        }
-                        catch { }
-                        System.Threading.Thread.Sleep(1000);
-                        uint _prepared = 0;
-                        uint _attempted = 0;
-                        try
-                        {
-                            NativeMethods.VixDiskLib_Cleanup(ref _params, out _prepared, out _attempted);
-                        }
-                        catch
-                        { }
-                        try
-                        {
-                            NativeMethods.VixDiskLib_FreeConnectParams(ref _params);
-                        }
-                        catch
-                        { }
+                        ReleaseVMAccess(ref _params, newvmmor.Value);
                         #endregion
                     }
                     else
