@@ -117,9 +117,10 @@ namespace AppUtil
                         }
                         // Falls back to the last day of the current month when LastDayOfMonth is
                         // set.
+                        DateTime lastdayofmonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), StartTime.Hour, StartTime.Minute, 0);
                         if ((new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), StartTime.Hour, StartTime.Minute, StartTime.Second)) > StartTime && LastDayOfMonth == true
-                            && new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), StartTime.Hour, StartTime.Minute, 0) >= SelectedTime)
-                            return new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), StartTime.Hour, StartTime.Minute, 0);
+                            && lastdayofmonth >= SelectedTime)
+                            return lastdayofmonth;
                         foreach (int day in DaysOfMonth)
                         {
                             // Tries the same listed days one month ahead.

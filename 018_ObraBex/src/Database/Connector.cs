@@ -453,7 +453,7 @@ namespace ObraBex.Database
                             // Equal on non-date values compares the text forms, so 5 and "5"
                             // match, but 5.0 and "5" do not. GetProperty returns null for an empty
                             // Nullable field, and such items do not match.
-                            TheSearch = TheSearch.Where(p => GetProperty(p, pSearchField) != null && GetProperty(p, pSearchField).ToString() == pSearchValue.ToString()).ToList();
+                            TheSearch = TheSearch.Where(p => GetProperty(p, pSearchField)?.ToString() == pSearchValue.ToString()).ToList();
                         };
 
                         // Range operators only apply when the value is numeric; for non-numeric
