@@ -219,7 +219,7 @@ namespace BackEnd.Tests
         public void PermissionCheck_DeniesWhatTheFlagsForbidAndWhatNoLogInAllows()
         {
             // Address has no Create; Edit is allowed by the flags but without a login there is no app module to grant it.
-            foreach (ActionResult result in new[] { new AddressController().Create(), new AddressController().Edit(1) })
+            foreach (ActionResult result in new[] { new AddressController().Create(), new AddressController().Edit(1), new UserController().Edit(1) })
             {
                 var redirect = Assert.IsType<RedirectToRouteResult>(result);
                 Assert.Equal("LogIn", redirect.RouteValues["action"]);

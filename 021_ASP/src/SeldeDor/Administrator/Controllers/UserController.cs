@@ -192,13 +192,18 @@ namespace SeldeDor.Administrator.Controllers
         }
         /// <summary>
         /// A user is edited through their address: the return URL is set first so that the address
-        /// editor can come back to the user list.
+        /// editor can come back to the user list. As in the standard Edit, it needs the Read and the
+        /// Update right.
         /// </summary>
         public override ActionResult Edit(int ID)
         {
-            SeldeDor.Helper.Session.ReturnUrl = Url.Action("Index", "User");
-            int lAddressID = AppUser.GetAddressID(ID);
-            return RedirectToAction("Edit", "Address", new { ID = lAddressID });
+            if (CanEdit && PermissionCheck(CRUD.Read, CRUD.Update))
+            {
+                SeldeDor.Helper.Session.ReturnUrl = Url.Action("Index", "User");
+                int lAddressID = AppUser.GetAddressID(ID);
+                return RedirectToAction("Edit", "Address", new { ID = lAddressID });
+            }
+            return PermissionDenied();
         }
         protected override List<ToolbarButton> DetailsGetToolbar()
         {
