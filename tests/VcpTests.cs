@@ -96,6 +96,10 @@ namespace BackEnd.Tests
                 File.Delete(fetched);
                 manager.Update();
                 Assert.Equal(fixture.Zip, Fetched(fetched));
+                // An upload that fails fails the update, on the caller's thread.
+                File.Delete("QVCPlugin.zip");
+                try { Assert.Equal("Failed to update the plugin in vCenter.", Assert.ThrowsAny<Exception>(() => manager.Update()).Message); }
+                finally { File.WriteAllBytes("QVCPlugin.zip", fixture.Zip); }
                 manager.CheckSessionState();
 
                 manager.Unregister();

@@ -18,6 +18,8 @@ namespace Zenratec.Vcp.Installer
 
         private static readonly AutoResetEvent uploaded = new AutoResetEvent(false);
 
+        private static Exception uploadError;
+
         /// <summary>
         /// Initializes the <see cref="RequestHandler"/>.
         /// </summary>
@@ -62,8 +64,14 @@ namespace Zenratec.Vcp.Installer
 
         public void Wait()
         {
-            // Returns once an upload has finished, also one that finished before this call.
+            // Returns once an upload has finished, also one that finished before this call. A
+            // failed upload is thrown here, on the caller's thread.
             uploaded.WaitOne();
+            Exception e = Interlocked.Exchange(ref uploadError, null);
+            if (e != null)
+            {
+                throw e;
+            }
         }
 
         /// <summary>
@@ -106,7 +114,8 @@ namespace Zenratec.Vcp.Installer
             catch (Exception e)
             {
                 Log.Error(e);
-                throw e;
+                uploadError = e;
+                uploaded.Set();
             }
             finally
             {
