@@ -269,6 +269,11 @@ namespace BackEnd.Tests
             document.AddDocument(other);                       // its paragraphs join this body, no body within a body
             other.Close();
             Assert.Equal("Two", document.MyDocument.MainDocumentPart.Document.Body.Elements<DocumentFormat.OpenXml.Wordprocessing.Paragraph>().Last().InnerText);
+            // The content of the package still open for edit holds its edits; without a file there is none.
+            var copy = new LANRELIX.OpenDocumentFormat.MSWord.Document(document.GetContent, Path.Combine(Dir, "c.docx"), false, LANRELIX.OpenDocumentFormat.MSWord.Types.Document);
+            Assert.Equal("NameCityAnnBernHello BernTwo", copy.MyDocument.MainDocumentPart.Document.Body.InnerText);
+            copy.Close();
+            Assert.Null(new LANRELIX.OpenDocumentFormat.MSWord.Document().GetContent);
             document.Close();
 
             var read = new LANRELIX.OpenDocumentFormat.MSWord.Document(file, false, LANRELIX.OpenDocumentFormat.MSWord.Types.Document);

@@ -25,10 +25,23 @@ namespace LANRELIX.OpenDocumentFormat.MSWord
         {
             get
             {
-                // The file is read back from disk, so edits still held in the open package may not
-                // be in the bytes yet.
-                if (this.FileName.Length > 0)
-                    return System.IO.File.ReadAllBytes(this.FileName);
+                // The open package is cloned into memory, so its edits are in the bytes even while
+                // it holds the file; once it is closed, the file is read back from disk.
+                if (!String.IsNullOrEmpty(this.FileName))
+                {
+                    try
+                    {
+                        using (MemoryStream lStream = new MemoryStream())
+                        {
+                            this.MyDocument.Clone(lStream).Dispose();
+                            return lStream.ToArray();
+                        }
+                    }
+                    catch (ObjectDisposedException)
+                    {
+                        return System.IO.File.ReadAllBytes(this.FileName);
+                    }
+                }
                 else
                     return null;
 
