@@ -73,11 +73,11 @@ namespace BackEnd.Tests
             var del = new TagDel { DateTime = new DateTime(2018, 3, 1, 10, 15, 0) };
             var pre = new TagPre { Class = "", XmlSpace = "preserve" };
             var writer = new StringWriter();
-            new ContainerTag()[td, img, del, pre, new LiteralTag { Text = "<b>raw</b>" }, new TagTd { Id = "b" }.attr(null, null, null, null, null, 3)["\"q\""]].Render(writer, false);
+            new ContainerTag()[td, img, del, pre, new LiteralTag { Text = "<b>raw</b>" }, new TagTd { Id = "b" }.attr(null, null, null, null, null, 3)["\"q\""], new TagObject().type(MimeType.application.pdf)].Render(writer, false);
 
             Assert.Equal(
                 "<td id=\"a\" align=\"char\" char=\":\" rowspan=\"2\"></td><img src=\"x.png\" width=\"50%\" ismap=\"ismap\" />"
-                + "<del datetime=\"2018-03-01T10:15:00\"></del><pre xml:space=\"preserve\"></pre><b>raw</b><td colspan=\"3\">&quot;q&quot;</td>",
+                + "<del datetime=\"2018-03-01T10:15:00\"></del><pre xml:space=\"preserve\"></pre><b>raw</b><td colspan=\"3\">&quot;q&quot;</td><object type=\"application/pdf\"></object>",
                 writer.ToString());
         }
     }
