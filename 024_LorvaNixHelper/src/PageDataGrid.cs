@@ -277,7 +277,7 @@ namespace LorvaNix.Helper
                                     if (lValueLine.Length > 0) { lValueLine += ";"; }
                                     // A null property value gives an empty cell; on any other error
                                     // the cell gets '#' followed by the error message in place of a value.
-                                    try { Object lPropertyValue = lPropertyInfo.GetValue(lDataItem, null); if (lPropertyValue != null) { lValueLine += lPropertyValue.ToString(); } }
+                                    try { Object lPropertyValue = lPropertyInfo.GetValue(lDataItem, null); if (lPropertyValue != null) { lValueLine += ToCell(lPropertyValue.ToString()); } }
                                     catch (Exception ex) { lValueLine = lValueLine + '#' + ex.Message; }
                                 }
                             }
@@ -318,7 +318,7 @@ namespace LorvaNix.Helper
                         if (lProperties == null) { lProperties = lDataItem.Split(';'); }
                         else
                         {
-                            String[] lValues = lDataItem.Split(';');
+                            String[] lValues = SplitCells(lDataItem);
 
                             DataItemClass lItem = (DataItemClass)Activator.CreateInstance(typeof(DataItemClass));
                             PropertyInfo[] lPropertyInfos = lItem.GetType().GetProperties();
@@ -358,6 +358,34 @@ namespace LorvaNix.Helper
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// A value holding ';' or '"' is copied in quotes, with its quotes doubled, so that it is
+        /// pasted back as one cell.
+        /// </summary>
+        private static String ToCell(String pValue)
+        {
+            return pValue.IndexOfAny(new[] { ';', '"' }) < 0 ? pValue : "\"" + pValue.Replace("\"", "\"\"") + "\"";
+        }
+
+        /// <summary>
+        /// Splits a pasted line at each ';' outside quotes, and undoes the quoting of ToCell.
+        /// </summary>
+        private static String[] SplitCells(String pLine)
+        {
+            List<String> lCells = new List<String>();
+            System.Text.StringBuilder lCell = new System.Text.StringBuilder();
+            Boolean lQuoted = false;
+            for (Int32 i = 0; i < pLine.Length; i++)
+            {
+                if (pLine[i] == '"' && lQuoted && i + 1 < pLine.Length && pLine[i + 1] == '"') { lCell.Append('"'); i++; }
+                else if (pLine[i] == '"') { lQuoted = !lQuoted; }
+                else if (pLine[i] == ';' && !lQuoted) { lCells.Add(lCell.ToString()); lCell.Clear(); }
+                else { lCell.Append(pLine[i]); }
+            }
+            lCells.Add(lCell.ToString());
+            return lCells.ToArray();
         }
 
         protected virtual void OnRemove(object sender, EventArgs e)
