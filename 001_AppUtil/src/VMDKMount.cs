@@ -24,6 +24,7 @@ namespace AppUtil
         private int SelectedVolumeNumber { get; set; }
         private IntPtr SelectedDiskSetPtr { get; set; } = IntPtr.Zero;
         private IntPtr SelectedVolumeHandle { get; set; }
+        private IntPtr Connection { get; set; } = IntPtr.Zero;
         public string DriveLetter { get; private set; } = string.Empty;
         public string VolumeLabel { get; set; } = string.Empty;
         public VMDKPartition VMDKPartition { get; private set; }
@@ -171,6 +172,15 @@ namespace AppUtil
             catch
             {
             }
+            // A mount that failed gives back the disk set it opened and its connection; a mounted
+            // volume keeps both until Dismount.
+            if (!mounted)
+            {
+                if (SelectedDiskSetPtr != IntPtr.Zero) VDDKInterface.NativeMethods.VixMntapi_CloseDiskSet(SelectedDiskSetPtr);
+                if (connection != IntPtr.Zero) VDDKInterface.NativeMethods.VixDiskLib_Disconnect(connection);
+                SelectedVolumeHandle = SelectedDiskSetPtr = IntPtr.Zero;
+            }
+            else Connection = connection;
             return mounted;
         }
 
@@ -204,7 +214,10 @@ namespace AppUtil
                     } while (vixError != 0 && retries < 4);
 
                     if (vixError == 0)
+                    {
                         dismounted = true;
+                        VDDKInterface.NativeMethods.VixDiskLib_Disconnect(this.Connection);
+                    }
 
 
                 }
